@@ -55,7 +55,7 @@ namespace EvdaNex
                         info.max_volt.ToString(), info.max_volt_num.ToString(), info.min_volt.ToString(),
                         info.min_volt_num.ToString(),info.max_temp.ToString(),info.max_temp_num.ToString(),
                         info.min_temp.ToString(), info.min_temp_num.ToString()};
-            this.Invoke(new Action(() =>{}));
+            this.Invoke(new Action(() =>{listViewHistory.Items.Add(new ListViewItem(name));}));
         }
 
         /// <summary>

@@ -482,6 +482,7 @@ namespace EvdaNex
 
                         for (int i = 0; i < (num_reg * 2); i++)
                             bms_data[address * 2 + i] = Series_Recv_Data[3 + i];
+                        brd.Data_analysis(bms_data);
 
                         // A good read clears write_t. The write helpers append their label only
                         // while write_t is 0.

@@ -1,6 +1,4 @@
 using BMSTool;
-using BMSUI;
-using BMSUpgrade;
 using System;
 using System.IO;
 using System.IO.Ports;
@@ -390,6 +388,7 @@ namespace EvdaNex
         private void timer1_Tick_1(object sender, EventArgs e)
         {
                 Display_UI_UP();
+                ScanDeviceAddr();
 
         }
 

@@ -257,6 +257,7 @@ namespace EvdaNex
             // 
             // groupBox17
             // 
+            this.groupBox17.Controls.Add(this.label97);
             this.groupBox17.Controls.Add(this.textBoxDoc2Delay);
             this.groupBox17.Controls.Add(this.label68);
             this.groupBox17.Controls.Add(this.label72);
@@ -890,6 +891,7 @@ namespace EvdaNex
             // 
             // groupBox36
             // 
+            this.groupBox36.Controls.Add(this.label185);
             this.groupBox36.Controls.Add(this.buttonRtcCalibate);
             this.groupBox36.Controls.Add(this.labelDateTime);
             this.groupBox36.Location = new System.Drawing.Point(282, 565);

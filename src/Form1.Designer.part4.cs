@@ -1142,6 +1142,7 @@ namespace EvdaNex
             // tabPageLog
             // 
             this.tabPageLog.BackColor = System.Drawing.SystemColors.Control;
+            this.tabPageLog.Controls.Add(this.label182);
             this.tabPageLog.Controls.Add(this.label130);
             this.tabPageLog.Controls.Add(this.buttonReadStop);
             this.tabPageLog.Controls.Add(this.buttonOutputData);
