@@ -14,6 +14,8 @@ namespace EvdaNex
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
+            // 后台线程永不结束; Mono正常退出时会中止它们, 其catch会弹出消息框使进程无法结束, 所以直接退出
+            Environment.Exit(0);
         }
     }
 }

@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using EvdaNex;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EvdaNex.Tests
+{
+    /// <summary>
+    /// Drives one Form1 as a user would: finds controls by name, clicks them, waits for what the
+    /// window shows, and answers the message boxes and file dialogs that a click opens.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public readonly Form1 Form = new Form1();
+
+        static App()
+        {
+            // The windows' background loops never end. A normal shutdown under Mono aborts them and
+            // their catch blocks open message boxes that keep the process alive, so exit at once.
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => Environment.Exit(Environment.ExitCode);
+        }
+
+        public App()
+        {
+            Form.Show();
+            Pump(300);
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        public string Text(string name)
+        {
+            return Get<Control>(name).Text;
+        }
+
+        public string Status(string name)
+        {
+            return Get<StatusStrip>("statusStrip1").Items[name].Text;
+        }
+
+        public void Click(string name)
+        {
+            Get<Button>(name).PerformClick();
+        }
+
+        /// <summary>A private field of the window, for what the program keeps but does not show.</summary>
+        public object Field(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time is up.</summary>
+        public static bool WaitFor(Func<bool> condition, int ms = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>Opens the port and chooses the board address with its D button (D(n) is n-1).</summary>
+        public void Connect(string port = "/dev/ttyUSB0", int address = 1)
+        {
+            Get<ComboBox>("comboBoxCom").Text = port;
+            Click("buttonConn");
+            Click("buttonD" + (address + 1));
+        }
+
+        /// <summary>Waits until the monitor shows values read from the board.</summary>
+        public void WaitForLiveValues()
+        {
+            Xunit.Assert.True(WaitFor(() => Text("textBoxTotalVolt") != "" && Text("textBox27") != ""), "no values from the board");
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers every other window that opens (message boxes,
+        /// file dialogs): answer gets the window and the texts in it, and closes it if it returns
+        /// false. Returns the texts of every window answered.
+        /// </summary>
+        public List<string> WithDialogs(Action action, Func<Form, bool> answer = null)
+        {
+            var seen = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (f == Form || !f.Visible)
+                        continue;
+                    seen.Add(AllText(f));
+                    if (answer == null || !answer(f))
+                        f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return seen;
+        }
+
+        private static string AllText(Control c)
+        {
+            string text = c.Text;
+            foreach (Control child in c.Controls)
+                text += "\n" + AllText(child);
+            return text;
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+            Pump(100);
+        }
+    }
+
+    static class FormCollectionExtensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms)
+                yield return f;
+        }
+    }
+}
