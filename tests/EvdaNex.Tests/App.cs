@@ -45,9 +45,16 @@ namespace EvdaNex.Tests
             return Get<StatusStrip>("statusStrip1").Items[name].Text;
         }
 
+        /// <summary>Clicks a button, first showing the tab pages it sits on, as a user would.</summary>
         public void Click(string name)
         {
-            Get<Button>(name).PerformClick();
+            Button button = Get<Button>(name);
+            for (Control c = button; c != null; c = c.Parent)
+            {
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            button.PerformClick();
         }
 
         /// <summary>A private field of the window, for what the program keeps but does not show.</summary>
@@ -88,10 +95,11 @@ namespace EvdaNex.Tests
             Click("buttonD" + (address + 1));
         }
 
-        /// <summary>Waits until the monitor shows values read from the board.</summary>
+        /// <summary>Waits until the monitor shows a whole cycle of values read from the board (the clock is read last).</summary>
         public void WaitForLiveValues()
         {
-            Xunit.Assert.True(WaitFor(() => Text("textBoxTotalVolt") != "" && Text("textBox27") != ""), "no values from the board");
+            Xunit.Assert.True(WaitFor(() => Text("labelDateTime").StartsWith("20") && !Text("labelDateTime").StartsWith("2000-00")),
+                "no values from the board");
         }
 
         /// <summary>
@@ -136,6 +144,9 @@ namespace EvdaNex.Tests
 
         public void Dispose()
         {
+            // Disconnect as a user would: under Mono disposing the window leaves its port open.
+            if ((int)Field("conn_flag") != 0)
+                Click("buttonConn");
             Form.Close();
             Form.Dispose();
             Pump(100);
