@@ -117,7 +117,9 @@ namespace EvdaNex.Tests
                 {
                     if (f == Form || !f.Visible)
                         continue;
-                    seen.Add(AllText(f));
+                    // a message box draws its text itself; Mono keeps it in a private field
+                    FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    seen.Add(AllText(f) + (message == null ? "" : "\n" + message.GetValue(f)));
                     if (answer == null || !answer(f))
                         f.Close();
                 }
