@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -113,7 +114,7 @@ namespace EvdaNex.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (f == Form || !f.Visible)
                         continue;
@@ -136,6 +137,34 @@ namespace EvdaNex.Tests
             return seen;
         }
 
+        /// <summary>
+        /// An answer for WithDialogs: types the path into the first file dialog and presses its
+        /// Save or Open button (null: presses Cancel); other windows are closed.
+        /// </summary>
+        public static Func<Form, bool> FileDialogAnswer(string path)
+        {
+            bool answered = false;
+            return f =>
+            {
+                var buttons = f.Controls.OfType<Button>().ToList();
+                Button ok = buttons.FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
+                if (ok == null)
+                    return false;
+                if (!answered)
+                {
+                    answered = true;
+                    if (path == null)
+                    {
+                        buttons.First(b => b.Text == "Cancel").PerformClick();
+                        return true;
+                    }
+                    f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
+                    ok.PerformClick();
+                }
+                return true;
+            };
+        }
+
         private static string AllText(Control c)
         {
             string text = c.Text;
@@ -152,15 +181,6 @@ namespace EvdaNex.Tests
             Form.Close();
             Form.Dispose();
             Pump(100);
-        }
-    }
-
-    static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form f in forms)
-                yield return f;
         }
     }
 }
