@@ -153,7 +153,10 @@ namespace SnmpSharpNet
                 DateTime end = DateTime.Now.AddMilliseconds(timeout);
                 while (DateTime.Now < end)
                 {
-                    socket.Client.ReceiveTimeout = Math.Max(1, (int)(end - DateTime.Now).TotalMilliseconds);
+                    // short polls up to the deadline: a blocking receive's own timeout can restart
+                    // when the runtime interrupts the thread, and never end
+                    if (!socket.Client.Poll(10000, SelectMode.SelectRead))
+                        continue;
                     IPEndPoint from = null;
                     byte[] reply;
                     try
@@ -162,7 +165,7 @@ namespace SnmpSharpNet
                     }
                     catch (SocketException)
                     {
-                        break;
+                        continue;
                     }
                     try
                     {
