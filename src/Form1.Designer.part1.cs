@@ -813,7 +813,7 @@ namespace EvdaNex
             this.label183.Name = "label183";
             this.label183.Size = new System.Drawing.Size(47, 12);
             this.label183.TabIndex = 16;
-            this.label183.Text = "风扇MOS";
+            this.label183.Text = "Fan MOS";
             // 
             // textBoxFSSatu
             // 
@@ -827,9 +827,9 @@ namespace EvdaNex
             this.label184.AutoSize = true;
             this.label184.Location = new System.Drawing.Point(15, 352);
             this.label184.Name = "label184";
-            this.label184.Size = new System.Drawing.Size(29, 12);
+            this.label184.Size = new System.Drawing.Size(53, 12);
             this.label184.TabIndex = 18;
-            this.label184.Text = "预留";
+            this.label184.Text = "Reserved";
             // 
             // textBox29
             // 
@@ -1417,9 +1417,9 @@ namespace EvdaNex
             this.label4.AutoSize = true;
             this.label4.Location = new System.Drawing.Point(15, 194);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(77, 12);
+            this.label4.Size = new System.Drawing.Size(83, 12);
             this.label4.TabIndex = 12;
-            this.label4.Text = "额定容量(Ah)";
+            this.label4.Text = "Rated cap(Ah)";
             // 
             // textBoxRateCap
             // 
@@ -1433,9 +1433,9 @@ namespace EvdaNex
             this.label5.AutoSize = true;
             this.label5.Location = new System.Drawing.Point(15, 222);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(53, 12);
+            this.label5.Size = new System.Drawing.Size(71, 12);
             this.label5.TabIndex = 14;
-            this.label5.Text = "循环次数";
+            this.label5.Text = "Cycle count";
             // 
             // textBoxChDischCount
             // 

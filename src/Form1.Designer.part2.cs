@@ -94,7 +94,7 @@ namespace EvdaNex
             this.groupBox25.Size = new System.Drawing.Size(272, 138);
             this.groupBox25.TabIndex = 1;
             this.groupBox25.TabStop = false;
-            this.groupBox25.Text = "休眠参数";
+            this.groupBox25.Text = "Sleep";
             // 
             // checkBoxCellSleepVolt
             // 
@@ -185,7 +185,7 @@ namespace EvdaNex
             this.groupBox24.Size = new System.Drawing.Size(272, 138);
             this.groupBox24.TabIndex = 2;
             this.groupBox24.TabStop = false;
-            this.groupBox24.Text = "均衡参数";
+            this.groupBox24.Text = "Balance";
             // 
             // checkBoxBalOpen
             // 
