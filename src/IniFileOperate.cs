@@ -18,7 +18,7 @@ namespace BMSTool
             if (!File.Exists(filePath))
                 return def;
             string[] lines = File.ReadAllLines(filePath, Encoding.UTF8);
-            int index = FindKey(lines, section, key, out int end);
+            int index = FindKey(lines, section, key, out _);
             return index < 0 ? def : lines[index].Substring(lines[index].IndexOf('=') + 1).Trim();
         }
 
