@@ -343,7 +343,7 @@ namespace EvdaNex
             this.textBoxPnOtRease = new System.Windows.Forms.TextBox();
             this.textBoxPnOtProtect = new System.Windows.Forms.TextBox();
             this.textBoxPnOtAlarm = new System.Windows.Forms.TextBox();
-            this.richTextBox = new System.Windows.Forms.RichTextBox();
+            this.richTextBox = new EvdaNex.LogRichTextBox();
             this.buttonClearAllParam = new System.Windows.Forms.Button();
             this.button17 = new System.Windows.Forms.Button();
             this.buttonReadAllParam = new System.Windows.Forms.Button();
@@ -407,7 +407,7 @@ namespace EvdaNex
             this.label109 = new System.Windows.Forms.Label();
             this.label110 = new System.Windows.Forms.Label();
             this.label111 = new System.Windows.Forms.Label();
-            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox1 = new EvdaNex.LogRichTextBox();
             this.groupBox31 = new System.Windows.Forms.GroupBox();
             this.buttonDesignCap = new System.Windows.Forms.Button();
             this.checkBoxCapMark = new System.Windows.Forms.CheckBox();
@@ -480,7 +480,7 @@ namespace EvdaNex
             this.button6 = new System.Windows.Forms.Button();
             this.button3 = new System.Windows.Forms.Button();
             this.textBox28 = new System.Windows.Forms.TextBox();
-            this.richTextBox3 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox3 = new EvdaNex.LogRichTextBox();
             this.label180 = new System.Windows.Forms.Label();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.button5 = new System.Windows.Forms.Button();

@@ -966,7 +966,7 @@ namespace EvdaNex
         private System.Windows.Forms.TextBox textBoxPnOtRease;
         private System.Windows.Forms.TextBox textBoxPnOtProtect;
         private System.Windows.Forms.TextBox textBoxPnOtAlarm;
-        private System.Windows.Forms.RichTextBox richTextBox;
+        private EvdaNex.LogRichTextBox richTextBox;
         private System.Windows.Forms.Button buttonClearAllParam;
         private System.Windows.Forms.Button button17;
         private System.Windows.Forms.Button buttonReadAllParam;
@@ -1030,7 +1030,7 @@ namespace EvdaNex
         private System.Windows.Forms.Label label109;
         private System.Windows.Forms.Label label110;
         private System.Windows.Forms.Label label111;
-        private System.Windows.Forms.RichTextBox richTextBox1;
+        private EvdaNex.LogRichTextBox richTextBox1;
         private System.Windows.Forms.GroupBox groupBox31;
         private System.Windows.Forms.Button buttonDesignCap;
         private System.Windows.Forms.CheckBox checkBoxCapMark;
@@ -1103,7 +1103,7 @@ namespace EvdaNex
         private System.Windows.Forms.Button button6;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.TextBox textBox28;
-        private System.Windows.Forms.RichTextBox richTextBox3;
+        private EvdaNex.LogRichTextBox richTextBox3;
         private System.Windows.Forms.Label label180;
         private System.Windows.Forms.Splitter splitter1;
         private System.Windows.Forms.Button button5;

@@ -74,7 +74,10 @@ namespace EvdaNex.Tests
             }
         }
 
-        /// <summary>Pumps messages until the condition holds or the time is up.</summary>
+        /// <summary>
+        /// Pumps messages until the condition holds or the time is up, without sleeping between
+        /// them: the UI thread takes each event as it comes, as the program's own message loop does.
+        /// </summary>
         public static bool WaitFor(Func<bool> condition, int ms = 20000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
@@ -83,7 +86,6 @@ namespace EvdaNex.Tests
                 if (DateTime.Now > end)
                     return false;
                 Application.DoEvents();
-                Thread.Sleep(10);
             }
             return true;
         }

@@ -15,13 +15,9 @@ namespace EvdaNex.Tests
             "buttonFsClose", "buttonFsBreak", "buttonPcMosCance", "buttonPcSleep",
         };
 
-        /// <summary>
-        /// Sends one switch command. The log is emptied first: the program appends to it from its
-        /// sending thread, and under Mono an append that scrolls the box from that thread can hang.
-        /// </summary>
+        /// <summary>Sends one switch command.</summary>
         static void Switch(App app, string button, string label, string box, string state)
         {
-            app.Click("button32");
             app.Click(button);
             Assert.True(App.WaitFor(() => app.Text("richTextBox1").EndsWith(label + "\r\nok\r\n")), label + " not answered");
             Assert.True(App.WaitFor(() => app.Text(box) == state), box + " does not show " + state);
@@ -52,7 +48,6 @@ namespace EvdaNex.Tests
                 Switch(app, "buttonFsClose", "风扇MOS闭合", "textBoxFSSatu", "ON");
                 Switch(app, "buttonFsBreak", "风扇MOS断开", "textBoxFSSatu", "OFF");
 
-                app.Click("button32");
                 app.Click("buttonPcMosCance");
                 Assert.True(App.WaitFor(() => app.Text("richTextBox1").EndsWith("取消上位机MOS控制\r\nok\r\n")), "PC control not cancelled");
                 app.Click("buttonPcSleep");
