@@ -297,6 +297,12 @@ namespace EvdaNex
                         if (ctrl is TextBox)
                             ctrl.Text = "";
         }
+
+        //清除信息
+        private void buttonClearInfo_Click(object sender, EventArgs e)
+        {
+            richTextBox.Clear();
+        }
         #endregion
 
         #region 标定

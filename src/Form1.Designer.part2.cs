@@ -42,6 +42,7 @@ namespace EvdaNex
             this.buttonClearInfo.TabIndex = 8;
             this.buttonClearInfo.Text = "清除信息";
             this.buttonClearInfo.UseVisualStyleBackColor = true;
+            this.buttonClearInfo.Click += new System.EventHandler(this.buttonClearInfo_Click);
             // 
             // tabControl2
             // 

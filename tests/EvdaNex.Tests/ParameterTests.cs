@@ -103,6 +103,9 @@ namespace EvdaNex.Tests
                 app.Click("buttonClearAllParam");
                 Assert.All(ticks, c => Assert.False(c.Checked));
                 Assert.All(boxes, b => Assert.Equal("", b.Text));
+                app.Get<RichTextBox>("richTextBox").AppendText("ok\r\n");
+                app.Click("buttonClearInfo");
+                Assert.Equal("", app.Text("richTextBox"));
             }
         }
     }
