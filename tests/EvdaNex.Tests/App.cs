@@ -58,6 +58,24 @@ namespace EvdaNex.Tests
             button.PerformClick();
         }
 
+        /// <summary>
+        /// The lines of a list box that the program's sending thread fills: copied again when a
+        /// line is added while they are read.
+        /// </summary>
+        public List<string> Lines(string name)
+        {
+            while (true)
+            {
+                try
+                {
+                    return Get<ListBox>(name).Items.Cast<object>().Select(i => i.ToString()).ToList();
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+        }
+
         /// <summary>A private field of the window, for what the program keeps but does not show.</summary>
         public object Field(string name)
         {

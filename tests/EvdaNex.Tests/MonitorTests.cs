@@ -94,13 +94,12 @@ namespace EvdaNex.Tests
                 Assert.True(app.Get<ListBox>("listBoxConnect").Visible && app.Get<Button>("button18").Visible);
                 app.Get<CheckBox>("checkBox1").Checked = true;
                 app.Connect();
-                var list = app.Get<ListBox>("listBoxConnect");
-                Assert.True(App.WaitFor(() => list.Items.Cast<object>().Any(i => i.ToString().StartsWith("校验成功"))), "no check listed");
-                Assert.Contains(list.Items.Cast<object>(), i => i.ToString().StartsWith("Send：01 03 00 00 00 10 "));
+                Assert.True(App.WaitFor(() => app.Lines("listBoxConnect").Any(i => i.StartsWith("校验成功"))), "no check listed");
+                Assert.Contains(app.Lines("listBoxConnect"), i => i.StartsWith("Send：01 03 00 00 00 10 "));
                 app.Get<CheckBox>("checkBox1").Checked = false;
                 App.Pump(1500);
                 app.Click("button18");
-                Assert.Empty(list.Items);
+                Assert.Empty(app.Lines("listBoxConnect"));
             }
         }
 

@@ -70,7 +70,7 @@ namespace EvdaNex.Tests
                 });
                 Assert.Equal(Buttons.Length, seen.Count);
                 Assert.All(seen, text => Assert.True(text.Contains("请输入正确的验证码") || text.Contains("Password error"), text));
-                var sent = app.Get<ListBox>("listBoxConnect").Items.Cast<object>().Select(i => i.ToString()).ToList();
+                var sent = app.Lines("listBoxConnect");
                 Assert.Contains(sent, line => line.StartsWith("Send：01 03"));
                 Assert.DoesNotContain(sent, line => line.StartsWith("Send：01 10"));
                 Assert.Equal("", app.Text("richTextBox1"));
