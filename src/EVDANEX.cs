@@ -209,7 +209,7 @@ namespace EvdaNex
             printDat_switch += bit[18] == 1 ? ("CHG MOS" + ":ON" + "  ") : ("CHG MOS" + ":OFF" + "  ");
             printDat_switch += bit[19] == 1 ? ("DSG MOS" + ":ON" + "  ") : ("DSG MOS" + ":OFF" + "  ");
             printDat_switch += bit[20] == 1 ? ("LIMIT MOS" + ":ON" + "  ") : ("LIMIT MOS" + ":OFF" + " ");
-            printDat_switch += bit[21] == 1 ? ("HEAT MOS" + ":ON") : ("HEAT MOS" + ":OFF" + " ");
+            printDat_switch += bit[21] == 1 ? ("HEAT MOS" + ":ON" + "  ") : ("HEAT MOS" + ":OFF" + " ");
             printDat_switch += bit[22] == 1 ? ("DRY CONTACT" + "1" + ":ON" + "  ") : ("DRY CONTACT" +"1"+ ":OFF" + "  ");
             printDat_switch += bit[23] == 1 ? ("DRY CONTACT" + "2" + ":ON" + "  ") : ("DRY CONTACT" +"2"+ ":OFF" + "  ");
             printDat_switch += bit[24] == 1 ? ("PRE MOS" + ":ON" + "  ") : ("PRE MOS" + ":OFF" + "  ");

@@ -162,9 +162,8 @@ namespace EvdaNex
         /* 串口连接按键 */
         private void button1_Click(object sender, EventArgs e)
         {
-            // Every failure is swallowed, for example an empty or busy port name, or no baud rate
-            // selected, which gives index -1. In that case the button text and status label stay
-            // as they were.
+            // A failure, for example an empty or busy port name, or no baud rate selected, which
+            // gives index -1, is shown. The button text and status label stay as they were.
             try
             {
                 // conn_flag makes the button a toggle: 0 means connect, any other value means
@@ -194,9 +193,9 @@ namespace EvdaNex
                 }
                 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
         }
 
@@ -217,9 +216,9 @@ namespace EvdaNex
 
             // Voltages are sent in hundredths. For example, 3.5 in the box goes out as 350.
             // Non-numeric text makes Convert throw.
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxPovAlarm.Text) * 100);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxPovProtext.Text) * 100);
-            ushort pov_rease = (ushort)(Convert.ToDouble(textBoxPovRease.Text) * 100);
+            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxPovAlarm.Text) * 100);
+            ushort pov_protext = (ushort)Math.Round(Convert.ToDouble(textBoxPovProtext.Text) * 100);
+            ushort pov_rease = (ushort)Math.Round(Convert.ToDouble(textBoxPovRease.Text) * 100);
             // The delay is sent as entered, with no scaling. It must be a whole number from 0 to
             // 65535, or Convert.ToUInt16 throws.
             ushort pov_delay = Convert.ToUInt16(textBoxPovDelay.Text);
@@ -316,9 +315,9 @@ namespace EvdaNex
             ushort crc = 0;
 
             // Scaled by 100 like the pack over-voltage values. For example, 48 goes out as 4800.
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxPuvAlarm.Text) * 100);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxPuvProtect.Text) * 100);
-            ushort pov_rease = (ushort)(Convert.ToDouble(textBoxPuvRease.Text) * 100);
+            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxPuvAlarm.Text) * 100);
+            ushort pov_protext = (ushort)Math.Round(Convert.ToDouble(textBoxPuvProtect.Text) * 100);
+            ushort pov_rease = (ushort)Math.Round(Convert.ToDouble(textBoxPuvRease.Text) * 100);
             ushort pov_delay = Convert.ToUInt16(textBoxPuvDelay.Text);
 
 
@@ -408,8 +407,8 @@ namespace EvdaNex
 
             // The two current values are scaled by 100. For example, 10.5 goes out as 1050. The
             // third value comes from the delay box and is sent unscaled.
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxCocAlarm.Text) * 100);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxCocProtect.Text) * 100);
+            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxCocAlarm.Text) * 100);
+            ushort pov_protext = (ushort)Math.Round(Convert.ToDouble(textBoxCocProtect.Text) * 100);
             // This variable holds the delay, despite its name.
             ushort pov_rease = (ushort)Convert.ToDouble(textBoxCocDelay.Text);
 
@@ -455,10 +454,10 @@ namespace EvdaNex
 
             // Current thresholds are scaled by 100, while the two delays are truncated and sent
             // unscaled.
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxDocAlarm.Text) * 100);
-            ushort pov_protext1 = (ushort)(Convert.ToDouble(textBoxDoc1Protect.Text) * 100);
+            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxDocAlarm.Text) * 100);
+            ushort pov_protext1 = (ushort)Math.Round(Convert.ToDouble(textBoxDoc1Protect.Text) * 100);
             ushort pov_delay1 = (ushort)Convert.ToDouble(textBoxDoc1delay.Text);
-            ushort pov_protext2 = (ushort)(Convert.ToDouble(textBoxDoc2Protect.Text) * 100);
+            ushort pov_protext2 = (ushort)Math.Round(Convert.ToDouble(textBoxDoc2Protect.Text) * 100);
             ushort pov_delay2 = (ushort)Convert.ToDouble(textBoxDoc2Delay.Text);
 
 
@@ -841,8 +840,8 @@ namespace EvdaNex
             // 350.
             ushort pov_alarm = (ushort)Convert.ToDouble(textBoxBalStartVolt.Text);
             ushort pov_protext = (ushort)Convert.ToDouble(textBoxBalStartDif.Text);
-            ushort pov_rease = (ushort)(Convert.ToDouble(textBoxFullChVolt.Text) * 100);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxFullChCurrent.Text) * 100);
+            ushort pov_rease = (ushort)Math.Round(Convert.ToDouble(textBoxFullChVolt.Text) * 100);
+            ushort pov_delay = (ushort)Math.Round(Convert.ToDouble(textBoxFullChCurrent.Text) * 100);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -931,7 +930,7 @@ namespace EvdaNex
 
             // Capacity is scaled by 100. For example, 100 goes out as 10000. Values above 655.35
             // do not fit in the 16-bit register.
-            ushort cap = (ushort)((double)(Convert.ToDouble(textBoxDesginCapSet.Text) * 100.0));
+            ushort cap = (ushort)Math.Round((double)(Convert.ToDouble(textBoxDesginCapSet.Text) * 100.0));
             ushort chargtime = (ushort)Convert.ToDouble(textBoxChargeTimeSet.Text);
 
             byte[] tx_buffer = new byte[100];
@@ -971,14 +970,14 @@ namespace EvdaNex
             ushort crc = 0;
             // SOC and SOH are sent in tenths. For example, 85.5 goes out as 855. Capacities are
             // sent in hundredths; for example, 50 goes out as 5000.
-            ushort soc1 = (ushort)(Convert.ToDouble(textBoxSocSet1.Text) * 10);
-            ushort soc2 = (ushort)(Convert.ToDouble(textBoxSocSet2.Text) * 10);
-            ushort soh1 = (ushort)(Convert.ToDouble(textBoxSohSet1.Text) * 10);
-            ushort soh2 = (ushort)(Convert.ToDouble(textBoxSohSet2.Text) * 10);
-            ushort resucap1 = (ushort)(Convert.ToDouble(textBoxResuCapSet1.Text) * 100);
-            ushort resucap2 = (ushort)(Convert.ToDouble(textBoxResuCapSet2.Text) * 100);
-            ushort fullcap1 = (ushort)(Convert.ToDouble(textBoxFullCapSet1.Text) * 100);
-            ushort fullcap2 = (ushort)(Convert.ToDouble(textBoxFullCapSet2.Text) * 100);
+            ushort soc1 = (ushort)Math.Round(Convert.ToDouble(textBoxSocSet1.Text) * 10);
+            ushort soc2 = (ushort)Math.Round(Convert.ToDouble(textBoxSocSet2.Text) * 10);
+            ushort soh1 = (ushort)Math.Round(Convert.ToDouble(textBoxSohSet1.Text) * 10);
+            ushort soh2 = (ushort)Math.Round(Convert.ToDouble(textBoxSohSet2.Text) * 10);
+            ushort resucap1 = (ushort)Math.Round(Convert.ToDouble(textBoxResuCapSet1.Text) * 100);
+            ushort resucap2 = (ushort)Math.Round(Convert.ToDouble(textBoxResuCapSet2.Text) * 100);
+            ushort fullcap1 = (ushort)Math.Round(Convert.ToDouble(textBoxFullCapSet1.Text) * 100);
+            ushort fullcap2 = (ushort)Math.Round(Convert.ToDouble(textBoxFullCapSet2.Text) * 100);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;

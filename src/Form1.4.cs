@@ -76,7 +76,7 @@ namespace EvdaNex
                 wdata = 0x0000;
                 crc = 0x0000;
 
-                wdata = (UInt16)((Convert.ToDouble(textBoxAfePosCurrent.Text)) * 100);
+                wdata = (UInt16)Math.Round((Convert.ToDouble(textBoxAfePosCurrent.Text)) * 100);
 
                 data_buffer[0] = slave_addr;
                 data_buffer[1] = cmd;
@@ -121,7 +121,7 @@ namespace EvdaNex
                 wdata = 0x0000;
                 crc = 0x0000;
 
-                wdata = (UInt16)((Convert.ToDouble(textBoxAfeNecCurrent.Text)) * 100);
+                wdata = (UInt16)Math.Round((Convert.ToDouble(textBoxAfeNecCurrent.Text)) * 100);
 
                 data_buffer[0] = slave_addr;
                 data_buffer[1] = cmd;
@@ -209,7 +209,7 @@ namespace EvdaNex
                 wdata = 0x0000;
                 crc = 0x0000;
 
-                wdata = (UInt16)((Convert.ToDouble(textBoxMcuPosCurrent.Text)) * 100);
+                wdata = (UInt16)Math.Round((Convert.ToDouble(textBoxMcuPosCurrent.Text)) * 100);
 
                 data_buffer[0] = slave_addr;
                 data_buffer[1] = cmd;
@@ -254,7 +254,7 @@ namespace EvdaNex
                 wdata = 0x0000;
                 crc = 0x0000;
 
-                wdata = (UInt16)((Convert.ToDouble(textBoxMcuNecCurrent.Text)) * 100);
+                wdata = (UInt16)Math.Round((Convert.ToDouble(textBoxMcuNecCurrent.Text)) * 100);
 
                 data_buffer[0] = slave_addr;
                 data_buffer[1] = cmd;
@@ -299,9 +299,9 @@ namespace EvdaNex
                 wdata = 0x0000;
                 crc = 0x0000;
 
-                // Voltage goes out in tenths, so 53.6 becomes 536 (0x0218). The cast truncates, so
-                // 53.69 gives 536.
-                wdata = (UInt16)((Convert.ToDouble(textBoxPackVolt1.Text)) * 10);
+                // Voltage goes out in tenths, so 53.6 becomes 536 (0x0218). It is rounded, so
+                // 53.69 gives 537.
+                wdata = (UInt16)Math.Round((Convert.ToDouble(textBoxPackVolt1.Text)) * 10);
 
                 data_buffer[0] = slave_addr;
                 data_buffer[1] = cmd;
@@ -346,7 +346,7 @@ namespace EvdaNex
                 wdata = 0x0000;
                 crc = 0x0000;
 
-                wdata = (UInt16)((Convert.ToDouble(textBoxTotalVoltM.Text)) * 10);
+                wdata = (UInt16)Math.Round((Convert.ToDouble(textBoxTotalVoltM.Text)) * 10);
 
                 data_buffer[0] = slave_addr;
                 data_buffer[1] = cmd;
@@ -430,14 +430,12 @@ namespace EvdaNex
                         System.Windows.Forms.MessageBox.Show(e.ToString());
                     }
                 }
-                serialPort1.Write(send_buffer, 0, 8);
-
-
-                // The length and data are cleared before waiting so an earlier frame cannot pass
-                // as this reply. Series_Recv_len is set elsewhere, so the loop only sees a nonzero
-                // value once new bytes arrive.
+                // The length and data are cleared before sending so an earlier frame cannot pass
+                // as this reply, and a quick reply is not wiped. Series_Recv_len is set elsewhere,
+                // so the loop only sees a nonzero value once new bytes arrive.
                 Series_Recv_len = 0;
                 for (int i = 0; i < 200; i++) Series_Recv_Data[i] = 0;
+                serialPort1.Write(send_buffer, 0, 8);
 
 
                 int tt = 0;
@@ -516,6 +514,8 @@ namespace EvdaNex
                 if (serialPort1.IsOpen)
                 {
 
+                    Series_Recv_len = 0;
+                    for (int i = 0; i < 200; i++) Series_Recv_Data[i] = 0;
                     d1();
                     // The label is logged only while write_t is 0. The "ok" below is logged
                     // whatever write_t is.
@@ -523,9 +523,6 @@ namespace EvdaNex
                     {
                         richTextBox.AppendText(str + "\r\n");
                     }
-
-                    Series_Recv_len = 0;
-                    for (int i = 0; i < 200; i++) Series_Recv_Data[i] = 0;
 
                     int tt = 0;
                     while (Series_Recv_len == 0)
@@ -567,14 +564,13 @@ namespace EvdaNex
         {
             if (serialPort1.IsOpen)
             {
+                Series_Recv_len = 0;
+                for (int i = 0; i < 200; i++) Series_Recv_Data[i] = 0;
                 d1();
                 if (write_t == 0)
                 {
                     richTextBox1.AppendText(str + "\r\n");
                 }
-
-                Series_Recv_len = 0;
-                for (int i = 0; i < 200; i++) Series_Recv_Data[i] = 0;
 
                 int tt = 0;
                 while (Series_Recv_len == 0)
@@ -654,15 +650,14 @@ namespace EvdaNex
             {
                 if (serialPort1.IsOpen)
                 {
+                    Series_Recv_len = 0;
+                    for (int i = 0; i < 200; i++) Series_Recv_Data[i] = 0;
                     d1();
 
                     if (write_t == 0)
                     {
                         richTextBox3.AppendText(str + "\r\n");
                     }
-
-                    Series_Recv_len = 0;
-                    for (int i = 0; i < 200; i++) Series_Recv_Data[i] = 0;
 
                     int tt = 0;
                     while (Series_Recv_len == 0)

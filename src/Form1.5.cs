@@ -1793,8 +1793,8 @@ namespace EvdaNex
                         else if (bms_sleep_flag == true)
                         {
                             Thread.Sleep(300);
-                            // Any exception from the sleep command is swallowed. The flag stays
-                            // set, so the command is tried again on the next call.
+                            // An exception from the sleep command is shown and the command is
+                            // dropped, as after five failures.
                             try
                             {
                                 if (WriteRegOperateExtern(WriteRegSleep, GetControlName("进入休眠"), 280) == true)
@@ -1814,8 +1814,11 @@ namespace EvdaNex
                                     }
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                write_t = 0;
+                                bms_sleep_flag = false;
+                                System.Windows.Forms.MessageBox.Show(ex.ToString());
                             }
 
                         }

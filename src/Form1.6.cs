@@ -21,7 +21,7 @@ namespace EvdaNex
         private bool AppCodeTransport()
         {
             int addr_sn = 0;
-            int obj_len = 0,tmp_page = 0,check_cnt = 0;
+            int obj_len = 0,tmp_page = -1,check_cnt = 0;
             byte data_len = 0;
             bool sta_ret = false;
             write_ack_flag = true;
@@ -90,10 +90,8 @@ namespace EvdaNex
 
 							spec_conut = 0;
 							write_ack_flag = false;
-							// check_cnt is reset just before the repeat test, so it can reach at
-							// most 1 on each pass. The repeated-page abort therefore only fires if
-							// Func_LimitMosConn is 1 or less.
-							check_cnt = 0;
+							// check_cnt counts the sends of the same page in a row. After
+							// Func_LimitMosConn repeats the transfer is given up.
 							if (tmp_page == addr_sn)
 							{
 								check_cnt++;
@@ -238,7 +236,6 @@ namespace EvdaNex
 
 							spec_conut = 0;
 							write_ack_flag = false;
-							check_cnt = 0;
 							if (tmp_page == addr_sn)
 							{
 								check_cnt++;

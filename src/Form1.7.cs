@@ -47,9 +47,8 @@ namespace EvdaNex
                         {
                             str = str + strname[i] + ",";
                         }
-                        // ASCII encoding writes any non-ASCII character, such as Chinese header
-                        // text, as '?'.
-                        using (StreamWriter file = new StreamWriter(filename, true, System.Text.Encoding.ASCII))
+                        // UTF-8 keeps non-ASCII text, such as Chinese, as it is.
+                        using (StreamWriter file = new StreamWriter(filename, true, System.Text.Encoding.UTF8))
                         {
                             file.WriteLine(str);
                             file.Close();
@@ -66,7 +65,7 @@ namespace EvdaNex
                             }
                             // The file is reopened in append mode for each row, so rows land in
                             // list order after the header.
-                            using (StreamWriter file = new StreamWriter(filename, true, System.Text.Encoding.ASCII))
+                            using (StreamWriter file = new StreamWriter(filename, true, System.Text.Encoding.UTF8))
                             {
                                 file.WriteLine(str);
                                 file.Close();
@@ -272,6 +271,7 @@ namespace EvdaNex
 
         private void SnmpTestFunc()
         {
+            UdpTarget target = null;
             try
             {
                 // SNMP community name
@@ -287,7 +287,7 @@ namespace EvdaNex
                 IpAddress agent = new IpAddress(this.textBoxIPAddress.Text.Trim());
 
                 // Construct target
-                UdpTarget target = new UdpTarget((System.Net.IPAddress)agent, 161, 2000, 1);
+                target = new UdpTarget((System.Net.IPAddress)agent, 161, 2000, 1);
 
                 // Pdu class used for all requests
                 Pdu pdu = new Pdu(PduType.Get);
@@ -307,23 +307,23 @@ namespace EvdaNex
                     {
                         // agent reported an error with the request
 
-                        textBoxResult.Text = String.Format("Error in SNMP reply. Error {0} index {1} \r\n", result.Pdu.ErrorStatus, result.Pdu.ErrorIndex);
+                        this.Invoke(new Action(() => { textBoxResult.Text = String.Format("Error in SNMP reply. Error {0} index {1} \r\n", result.Pdu.ErrorStatus, result.Pdu.ErrorIndex); }));
 
                     }
                     else
                     {
                         // Reply variables are returned in the same order as they were added
                         //  to the VbList
-                        textBoxResult.Text = String.Format("sysDescr({0}) ({1}): {2} \r\n",
+                        this.Invoke(new Action(() => { textBoxResult.Text = String.Format("sysDescr({0}) ({1}): {2} \r\n",
                             result.Pdu.VbList[0].Oid.ToString(),
                             SnmpConstants.GetTypeName(result.Pdu.VbList[0].Value.Type),
-                            result.Pdu.VbList[0].Value.ToString());
+                            result.Pdu.VbList[0].Value.ToString()); }));
 
                     }
                 }
                 else
                 {
-                    textBoxResult.Text = String.Format("No response received from SNMP agent. \r\n");
+                    this.Invoke(new Action(() => { textBoxResult.Text = String.Format("No response received from SNMP agent. \r\n"); }));
                 }
                 target.Dispose();
             }
@@ -331,7 +331,8 @@ namespace EvdaNex
             {
                 // Any exception, including an address that cannot be resolved, is reported the
                 // same way as no reply.
-                textBoxResult.Text = String.Format("No response received from SNMP agent. \r\n");
+                if (target != null) target.Dispose();
+                this.Invoke(new Action(() => { textBoxResult.Text = String.Format("No response received from SNMP agent. \r\n"); }));
             }
         }
 

@@ -128,9 +128,9 @@ namespace EvdaNex
                 textBoxCurrent.Text = ((double)(tpData.pack_current) / 100).ToString("0.00");
                 textBoxTotalVolt.Text = ((double)tpData.pack_volt / 100).ToString("0.00");
                 // SOC comes from integer division, so it is truncated: remain_cap 9950 and
-                // full_cap 10000 gives 99. If full_cap is 0 this throws, the catch below ends the
-                // method, and the remaining fields keep their old text.
-                textBoxSoc.Text = (tpData.remain_cap * 100 / brd.tpData[slave_addr - 1].full_cap).ToString();
+                // full_cap 10000 gives 99. A pack with no full capacity (never heard, or cleared
+                // after a timeout) shows 0.
+                textBoxSoc.Text = (tpData.full_cap == 0 ? 0 : tpData.remain_cap * 100 / brd.tpData[slave_addr - 1].full_cap).ToString();
                 // SOH is not read from the board here; it is always shown as 100.
                 textBoxSoh.Text = ("100");
                 textBoxRemainCap.Text = ((double)tpData.remain_cap / 100).ToString("0.0");
@@ -341,26 +341,6 @@ namespace EvdaNex
                     Action att = (() => { textBox27.Text = "DISCHARGE"; });
                     this.Invoke(att);
                 }
-                // textBox9 and textBox10 were already set by the balance bits above, and these
-                // lines then set them again.
-                Action att1 = (() => { textBox9.Text = (tpData.total_discharge).ToString(); });
-                this.Invoke(att1);
-
-                Action att2 = (() => { textBox10.Text = (tpData.total_charge).ToString(); });
-                this.Invoke(att2);
-
-                // The four bms_time parts are shown as raw numbers, one per box.
-                Action att3 = (() => { textBox23.Text = (tpData.bms_time[0]).ToString(); });
-                this.Invoke(att3);
-
-                Action att4 = (() => { textBox24.Text = (tpData.bms_time[1]).ToString(); });
-                this.Invoke(att4);
-
-                Action att5 = (() => { textBox25.Text = (tpData.bms_time[2]).ToString(); });
-                this.Invoke(att5);
-
-                Action att6 = (() => { textBox26.Text = (tpData.bms_time[3]).ToString(); });
-                this.Invoke(att6);
             }
             catch (Exception)
             {

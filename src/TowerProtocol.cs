@@ -43,11 +43,7 @@ namespace BMSTool
         public UInt32 protect_statu;
         public UInt32 sys_statu;
         public UInt16 balance_statu;
-        public UInt16 alarm_statu;
-
-        public UInt32 total_discharge;
-        public UInt32 total_charge;
-        public UInt16[] bms_time = new UInt16[4];
+        public UInt32 alarm_statu;
 
         public WARN_FLAG cwarn_flag = new WARN_FLAG();
         public PROTECT_FLAG cprotect_flag = new PROTECT_FLAG();
@@ -89,9 +85,6 @@ namespace BMSTool
             sys_statu = 0;
             balance_statu = 0;
             alarm_statu = 0;
-            total_discharge = 0;
-            total_charge = 0;
-            Array.Clear(bms_time, 0, bms_time.Length);
             cwarn_flag.WarnFlag_Analysis(0);
             cprotect_flag.DataAnalysis(0);
             cstatu_fault_flag.DataAnalysis(0);

@@ -738,8 +738,8 @@ namespace EvdaNex
                                 // 100.0 %.
                                 tpData[addr_r - 1].soh = 1000;
                                 // SOC is in tenths of a percent. For example, remain 5000 and rate
-                                // 10000 give 500. A rate_cap of 0 throws DivideByZeroException.
-                                tpData[addr_r - 1].soc = (UInt16)(tpData[addr_r - 1].remain_cap * 1000 / tpData[addr_r - 1].rate_cap);
+                                // 10000 give 500. A rate_cap of 0 gives 0.
+                                tpData[addr_r - 1].soc = (UInt16)(tpData[addr_r - 1].rate_cap == 0 ? 0 : tpData[addr_r - 1].remain_cap * 1000 / tpData[addr_r - 1].rate_cap);
 
                                 CellVoltMax(tpData[addr_r - 1].cell_volt, out tpData[addr_r - 1].max_volt, out tpData[addr_r - 1].max_volt_num);
                                 CellVoltMin(tpData[addr_r - 1].cell_volt, out tpData[addr_r - 1].min_volt, out tpData[addr_r - 1].min_volt_num);
@@ -776,9 +776,7 @@ namespace EvdaNex
                                 tpData[addr_r - 1].sys_statu = (UInt32)array[40] << 24 | (UInt32)(array[41] << 16) |
                                                           (UInt32)(array[42] << 8) | (UInt32)(array[43]);
                                 tpData[addr_r - 1].balance_statu = (UInt16)(array[44] << 8 | array[45]);
-                                // Four bytes are combined, but the cast to UInt16 keeps only
-                                // array[48] and array[49].
-                                tpData[addr_r - 1].alarm_statu = (UInt16)(array[46] << 24 | array[47] << 16 | array[48] << 8 | array[49]);
+                                tpData[addr_r - 1].alarm_statu = (UInt32)(array[46] << 24 | array[47] << 16 | array[48] << 8 | array[49]);
 
                                 tpData[addr_r - 1].cwarn_flag.WarnFlag_Analysis(tpData[addr_r - 1].alarm_statu);
                                 tpData[addr_r - 1].cprotect_flag.DataAnalysis(tpData[addr_r - 1].protect_statu);

@@ -64,10 +64,10 @@ namespace EvdaNex.Tests
             using (var app = new App())
             {
                 app.Connect();
-                app.Get<TextBox>("textBoxAfePosCurrent").Text = "10.5";
+                app.Get<TextBox>("textBoxAfePosCurrent").Text = "1.15";     // 114.99999999999999 times 100
                 Calibrate(app, "buttonAFECZ", "AFE充电电流标定");
                 app.Click("buttonReadAllParam");
-                Assert.True(App.WaitFor(() => Register(app, 224) == 1050), "calibration not read back");
+                Assert.True(App.WaitFor(() => Register(app, 224) == 115), "calibration not read back");
 
                 app.Get<TextBox>("textBoxMcuPosCurrent").Text = "";
                 var seen = app.WithDialogs(() =>

@@ -17,7 +17,7 @@ namespace EvdaNex.Tests
         }
 
         [Fact]
-        public void DownloadingAFileInEitherPageSizeEndsWithAPassedCheck()
+        public void DownloadingAFileInEitherPageSizeEndsWithAPassedCheckAndGivesUpWithNoAnswer()
         {
             string path = Path.Combine(Path.GetTempPath(), "evdanex-firmware.bin");
             var image = new byte[1000];
@@ -43,6 +43,10 @@ namespace EvdaNex.Tests
                 Download(app, "radioButton1");       // 9600, 64-byte pages
                 Assert.Contains("pag size:16\n", app.Text("richTextBox1"));
                 Assert.EndsWith("File transfer complete\nFile check ok\n", app.Text("richTextBox1"));
+
+                app.Click("buttonD3");               // no bootloader answers at address 2
+                Download(app, "radioButton2");
+                Assert.EndsWith("文件传输结束\nFile check failed\n", app.Text("richTextBox1"));
                 Assert.False((bool)app.Field("boot_flag"));
             }
             File.Delete(path);

@@ -56,7 +56,7 @@ namespace EvdaNex.Tests
                 foreach (string port in new[] { "", "/dev/ttyUSB9" })
                 {
                     app.Get<ComboBox>("comboBoxCom").Text = port;
-                    app.Click("buttonConn");
+                    Assert.Single(app.WithDialogs(() => app.Click("buttonConn")));     // the failure is shown
                     Assert.Equal("连接", app.Text("buttonConn"));
                     Assert.Equal(0, (int)app.Field("conn_flag"));
                 }

@@ -83,19 +83,28 @@ namespace EvdaNex.Tests
         [Fact]
         public void TheSnmpQueryShowsTheAgentsAnswerOrThatNoneCame()
         {
-            using (var app = new App())
+            // the answer reaches the box on the window's own thread
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
             {
-                app.Get<TextBox>("textBoxIPAddress").Text = "127.0.0.1";
-                app.Click("button4");
-                Assert.True(App.WaitFor(() => app.Text("textBoxResult") != ""), "no answer");
-                Assert.Equal("sysDescr(1.3.6.1.4.1.56789.1.1.1.0) (OctetString): BMS16S-100AH \r\n", app.Text("textBoxResult"));
+                using (var app = new App())
+                {
+                    app.Get<TextBox>("textBoxIPAddress").Text = "127.0.0.1";
+                    app.Click("button4");
+                    Assert.True(App.WaitFor(() => app.Text("textBoxResult") != ""), "no answer");
+                    Assert.Equal("sysDescr(1.3.6.1.4.1.56789.1.1.1.0) (OctetString): BMS16S-100AH \r\n", app.Text("textBoxResult"));
 
-                // a press while a query runs starts no other one
-                Assert.True(App.WaitFor(() => !(bool)app.Field("start_snmp")));
-                app.Get<TextBox>("textBoxIPAddress").Text = "127.0.0.2";
-                app.Click("button4");
-                Assert.True(App.WaitFor(() => app.Text("textBoxResult") != ""), "no result");
-                Assert.Equal("No response received from SNMP agent. \r\n", app.Text("textBoxResult"));
+                    // a press while a query runs starts no other one
+                    Assert.True(App.WaitFor(() => !(bool)app.Field("start_snmp")));
+                    app.Get<TextBox>("textBoxIPAddress").Text = "127.0.0.2";
+                    app.Click("button4");
+                    Assert.True(App.WaitFor(() => app.Text("textBoxResult") != ""), "no result");
+                    Assert.Equal("No response received from SNMP agent. \r\n", app.Text("textBoxResult"));
+                }
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
             }
         }
     }

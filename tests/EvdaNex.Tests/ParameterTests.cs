@@ -63,19 +63,22 @@ namespace EvdaNex.Tests
                 ReadAll(app);
                 app.Get<TextBox>("textBoxCovAlarm").Text = "3580";
                 app.Get<CheckBox>("checkBoxCov").Checked = true;
+                app.Get<TextBox>("textBoxDocAlarm").Text = "130.2";       // 13019.999999999998 times 100
+                app.Get<CheckBox>("checkBoxDoc").Checked = true;
                 app.Get<TextBox>("textBoxPuvAlarm").Text = "47";          // not ticked
                 app.Get<TextBox>("textBoxPovAlarm").Text = "abc";         // ticked, not a number
                 app.Get<CheckBox>("checkBoxPov").Checked = true;
                 var seen = app.WithDialogs(() =>
                 {
                     app.Click("buttonWriteParam");
-                    Assert.True(App.WaitFor(() => app.Text("richTextBox").Contains("单体过压标定\r\nok"), 40000), "cell OV not written");
+                    Assert.True(App.WaitFor(() => app.Text("richTextBox").Contains("放电过流标定\r\nok"), 40000), "discharge OC not written");
                 });
                 Assert.Contains(seen, text => text.Contains("FormatException"));
                 Assert.Contains("Timeout", app.Text("richTextBox"));
 
                 ReadAll(app);
                 Assert.Equal("3580", app.Text("textBoxCovAlarm"));
+                Assert.Equal("130.2", app.Text("textBoxDocAlarm"));
                 Assert.Equal("46", app.Text("textBoxPuvAlarm"));
                 Assert.Equal("57.6", app.Text("textBoxPovAlarm"));
 

@@ -6,7 +6,8 @@ namespace EvdaNex.Tests
     /// <summary>
     /// Polling mode against the stand-in on /dev/ttyUSB1, where packs 1-3 send their frames once a
     /// second: pack n has cells 3300 + 10 n + i mV, temperatures 25 + n + i/10 ℃, a current of
-    /// 5 n A (discharging for even n), 50 + 10 n Ah left of 100 Ah, and balances cell n.
+    /// 5 n A (discharging for even n), 50 + 10 n Ah left of 100 Ah, and balances cell n; pack 3 has no
+    /// design capacity and alarms in both alarm words.
     /// </summary>
     public class PollingTests
     {
@@ -30,14 +31,18 @@ namespace EvdaNex.Tests
                 Assert.Equal("DISCHARGE", app.Text("textBox27"));
                 Assert.Equal("ON", app.Text("textBox5"));
                 Assert.Equal("OFF", app.Text("textBox4"));
+                Assert.Equal("OFF", app.Text("textBox9"));
+                Assert.Equal("OFF", app.Text("textBox10"));
 
                 app.Click("buttonD4");
                 Assert.True(App.WaitFor(() => app.Text("textBoxCellVolt1") == "3330"), "pack 3 not shown");
-                Assert.Equal("LOW SOC ", app.Text("richTextBoxAlarm"));
+                Assert.Equal("LOW SOC NEG_OT ", app.Text("richTextBoxAlarm"));
                 Assert.Equal("15.00", app.Text("textBoxCurrent"));
+                Assert.Equal("3345", app.Text("textBoxMaxVolt"));
 
                 app.Click("buttonD10");
                 Assert.True(App.WaitFor(() => app.Text("label118") == "COMM ERR"), "a pack that never sent is not COMM ERR");
+                Assert.Equal("0", app.Text("textBoxCellVolt1"));
             }
         }
     }

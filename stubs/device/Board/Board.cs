@@ -370,7 +370,7 @@ static class Board
                 analog.Add(2);
                 analog.AddRange(Word(10000));                           // full capacity
                 analog.AddRange(Word(100 + pack));                      // cycles
-                analog.AddRange(Word(10000));                           // design capacity
+                analog.AddRange(Word(pack == 3 ? 0 : 10000));           // design capacity (pack 3 unset)
                 Send(TowerFrame(pack, analog));
 
                 var status = new List<int> { 0x00, 0x00, 0x00 };
@@ -382,7 +382,7 @@ static class Board
                 status.Add(0);
                 status.AddRange(Long((pack % 2 == 1 ? 1u << 16 : 1u << 17) | 1u << 18 | 1u << 19));  // system state
                 status.AddRange(Word(1 << (pack - 1)));                 // balance
-                status.AddRange(Long(pack == 3 ? 1u << 13 : 0));       // alarm
+                status.AddRange(Long(pack == 3 ? 1u << 13 | 1u << 16 : 0));   // alarm
                 Send(TowerFrame(pack, status));
             }
             Thread.Sleep(1000);
