@@ -1,1619 +1,2202 @@
 namespace EvdaNex
 {
-    public partial class Form1
+    partial class Form1
     {
-        private void InitializeComponentPart3()
-        {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
 
-            this.textBoxCutProtect.Location = new System.Drawing.Point(200, 47);
-            this.textBoxCutProtect.Name = "textBoxCutProtect";
-            this.textBoxCutProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCutProtect.TabIndex = 5;
-            // 
-            // textBoxCutAlarm
-            // 
-            this.textBoxCutAlarm.Location = new System.Drawing.Point(200, 17);
-            this.textBoxCutAlarm.Name = "textBoxCutAlarm";
-            this.textBoxCutAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCutAlarm.TabIndex = 1;
-            // 
-            // groupBox19
-            // 
-            this.groupBox19.Controls.Add(this.checkBoxDot);
-            this.groupBox19.Controls.Add(this.label64);
-            this.groupBox19.Controls.Add(this.label76);
-            this.groupBox19.Controls.Add(this.label77);
-            this.groupBox19.Controls.Add(this.textBoxDotRease);
-            this.groupBox19.Controls.Add(this.textBoxDotProtect);
-            this.groupBox19.Controls.Add(this.textBoxDotAlarm);
-            this.groupBox19.Location = new System.Drawing.Point(599, 150);
-            this.groupBox19.Name = "groupBox19";
-            this.groupBox19.Size = new System.Drawing.Size(272, 113);
-            this.groupBox19.TabIndex = Func_FanMosDisconn;
-            this.groupBox19.TabStop = false;
-            this.groupBox19.Text = "放高温报警、保护";
-            // 
-            // checkBoxDot
-            // 
-            this.checkBoxDot.AutoSize = true;
-            this.checkBoxDot.Location = new System.Drawing.Point(12, Func_Sleep);
-            this.checkBoxDot.Name = "checkBoxDot";
-            this.checkBoxDot.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxDot.TabIndex = 14;
-            this.checkBoxDot.UseVisualStyleBackColor = true;
-            this.checkBoxDot.CheckedChanged += new System.EventHandler(this.checkBoxDot_CheckedChanged);
-            // 
-            // label64
-            // 
-            this.label64.AutoSize = true;
-            this.label64.Location = new System.Drawing.Point(35, 80);
-            this.label64.Name = "label64";
-            this.label64.Size = new System.Drawing.Size(125, 12);
-            this.label64.TabIndex = 12;
-            this.label64.Text = "放电高温保护恢复(℃)";
-            // 
-            // label76
-            // 
-            this.label76.AutoSize = true;
-            this.label76.Location = new System.Drawing.Point(35, 50);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(101, 12);
-            this.label76.TabIndex = 11;
-            this.label76.Text = "放电高温保护(℃)";
-            // 
-            // label77
-            // 
-            this.label77.AutoSize = true;
-            this.label77.Location = new System.Drawing.Point(35, Func_LimitMosDisconn);
-            this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(101, 12);
-            this.label77.TabIndex = 1;
-            this.label77.Text = "放电高温报警(℃)";
-            // 
-            // textBoxDotRease
-            // 
-            this.textBoxDotRease.Location = new System.Drawing.Point(197, 75);
-            this.textBoxDotRease.Name = "textBoxDotRease";
-            this.textBoxDotRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDotRease.TabIndex = 8;
-            // 
-            // textBoxDotProtect
-            // 
-            this.textBoxDotProtect.Location = new System.Drawing.Point(197, 46);
-            this.textBoxDotProtect.Name = "textBoxDotProtect";
-            this.textBoxDotProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDotProtect.TabIndex = 5;
-            // 
-            // textBoxDotAlarm
-            // 
-            this.textBoxDotAlarm.Location = new System.Drawing.Point(197, 16);
-            this.textBoxDotAlarm.Name = "textBoxDotAlarm";
-            this.textBoxDotAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDotAlarm.TabIndex = 1;
-            // 
-            // groupBox16
-            // 
-            this.groupBox16.Controls.Add(this.checkBoxCot);
-            this.groupBox16.Controls.Add(this.label65);
-            this.groupBox16.Controls.Add(this.label66);
-            this.groupBox16.Controls.Add(this.label67);
-            this.groupBox16.Controls.Add(this.textBoxCotDelay);
-            this.groupBox16.Controls.Add(this.textBoxCotProtect);
-            this.groupBox16.Controls.Add(this.textBoxCotAlarm);
-            this.groupBox16.Location = new System.Drawing.Point(305, 150);
-            this.groupBox16.Name = "groupBox16";
-            this.groupBox16.Size = new System.Drawing.Size(275, 113);
-            this.groupBox16.TabIndex = Func_FanMosConn;
-            this.groupBox16.TabStop = false;
-            this.groupBox16.Text = "充电高温报警、保护";
-            // 
-            // checkBoxCot
-            // 
-            this.checkBoxCot.AutoSize = true;
-            this.checkBoxCot.Location = new System.Drawing.Point(12, Func_Sleep);
-            this.checkBoxCot.Name = "checkBoxCot";
-            this.checkBoxCot.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxCot.TabIndex = 14;
-            this.checkBoxCot.UseVisualStyleBackColor = true;
-            // 
-            // label65
-            // 
-            this.label65.AutoSize = true;
-            this.label65.Location = new System.Drawing.Point(35, 79);
-            this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(125, 12);
-            this.label65.TabIndex = 12;
-            this.label65.Text = "充电高温保护恢复(℃)";
-            // 
-            // label66
-            // 
-            this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(35, 49);
-            this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(101, 12);
-            this.label66.TabIndex = 11;
-            this.label66.Text = "充电高温保护(℃)";
-            // 
-            // label67
-            // 
-            this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(35, Func_LimitMosDisconn);
-            this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(101, 12);
-            this.label67.TabIndex = 1;
-            this.label67.Text = "充电高温报警(℃)";
-            // 
-            // textBoxCotDelay
-            // 
-            this.textBoxCotDelay.Location = new System.Drawing.Point(199, 74);
-            this.textBoxCotDelay.Name = "textBoxCotDelay";
-            this.textBoxCotDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCotDelay.TabIndex = 8;
-            // 
-            // textBoxCotProtect
-            // 
-            this.textBoxCotProtect.Location = new System.Drawing.Point(199, 45);
-            this.textBoxCotProtect.Name = "textBoxCotProtect";
-            this.textBoxCotProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCotProtect.TabIndex = 5;
-            // 
-            // textBoxCotAlarm
-            // 
-            this.textBoxCotAlarm.Location = new System.Drawing.Point(199, 16);
-            this.textBoxCotAlarm.Name = "textBoxCotAlarm";
-            this.textBoxCotAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCotAlarm.TabIndex = 1;
-            // 
-            // groupBox14
-            // 
-            this.groupBox14.Controls.Add(this.checkBoxCuvAlarm);
-            this.groupBox14.Controls.Add(this.label56);
-            this.groupBox14.Controls.Add(this.label57);
-            this.groupBox14.Controls.Add(this.label58);
-            this.groupBox14.Controls.Add(this.label59);
-            this.groupBox14.Controls.Add(this.textBoxCuvDelay);
-            this.groupBox14.Controls.Add(this.textBoxCuvRease);
-            this.groupBox14.Controls.Add(this.textBoxCuvProtect);
-            this.groupBox14.Controls.Add(this.textBoxCuvAlarm);
-            this.groupBox14.Location = new System.Drawing.Point(888, 8);
-            this.groupBox14.Name = "groupBox14";
-            this.groupBox14.Size = new System.Drawing.Size(272, 136);
-            this.groupBox14.TabIndex = 15;
-            this.groupBox14.TabStop = false;
-            this.groupBox14.Text = "单体过放报警、保护";
-            // 
-            // checkBoxCuvAlarm
-            // 
-            this.checkBoxCuvAlarm.AutoSize = true;
-            this.checkBoxCuvAlarm.Location = new System.Drawing.Point(12, Func_ReCord_Data);
-            this.checkBoxCuvAlarm.Name = "checkBoxCuvAlarm";
-            this.checkBoxCuvAlarm.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxCuvAlarm.TabIndex = 14;
-            this.checkBoxCuvAlarm.UseVisualStyleBackColor = true;
-            // 
-            // label56
-            // 
-            this.label56.AutoSize = true;
-            this.label56.Location = new System.Drawing.Point(38, 109);
-            this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(125, 12);
-            this.label56.TabIndex = 13;
-            this.label56.Text = "单体过放保护延时(ms)";
-            // 
-            // label57
-            // 
-            this.label57.AutoSize = true;
-            this.label57.Location = new System.Drawing.Point(38, 81);
-            this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(125, 12);
-            this.label57.TabIndex = 12;
-            this.label57.Text = "单体过放保护恢复(mV)";
-            // 
-            // label58
-            // 
-            this.label58.AutoSize = true;
-            this.label58.Location = new System.Drawing.Point(38, 53);
-            this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(101, 12);
-            this.label58.TabIndex = 11;
-            this.label58.Text = "单体过放保护(mV)";
-            // 
-            // label59
-            // 
-            this.label59.AutoSize = true;
-            this.label59.Location = new System.Drawing.Point(38, Func_Dry2MosDisconn);
-            this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(101, 12);
-            this.label59.TabIndex = 1;
-            this.label59.Text = "单体过放报警(mV)";
-            // 
-            // textBoxCuvDelay
-            // 
-            this.textBoxCuvDelay.Location = new System.Drawing.Point(199, 104);
-            this.textBoxCuvDelay.Name = "textBoxCuvDelay";
-            this.textBoxCuvDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCuvDelay.TabIndex = 10;
-            // 
-            // textBoxCuvRease
-            // 
-            this.textBoxCuvRease.Location = new System.Drawing.Point(199, 76);
-            this.textBoxCuvRease.Name = "textBoxCuvRease";
-            this.textBoxCuvRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCuvRease.TabIndex = 8;
-            // 
-            // textBoxCuvProtect
-            // 
-            this.textBoxCuvProtect.Location = new System.Drawing.Point(199, 48);
-            this.textBoxCuvProtect.Name = "textBoxCuvProtect";
-            this.textBoxCuvProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCuvProtect.TabIndex = 5;
-            // 
-            // textBoxCuvAlarm
-            // 
-            this.textBoxCuvAlarm.Location = new System.Drawing.Point(199, Func_LimitMosConn);
-            this.textBoxCuvAlarm.Name = "textBoxCuvAlarm";
-            this.textBoxCuvAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCuvAlarm.TabIndex = 1;
-            // 
-            // groupBox17
-            // 
-            this.groupBox17.Controls.Add(this.label97);
-            this.groupBox17.Controls.Add(this.textBoxDoc2Delay);
-            this.groupBox17.Controls.Add(this.label68);
-            this.groupBox17.Controls.Add(this.label72);
-            this.groupBox17.Controls.Add(this.checkBoxDoc);
-            this.groupBox17.Controls.Add(this.label69);
-            this.groupBox17.Controls.Add(this.label70);
-            this.groupBox17.Controls.Add(this.label71);
-            this.groupBox17.Controls.Add(this.textBoxDoc2Protect);
-            this.groupBox17.Controls.Add(this.textBoxDoc1delay);
-            this.groupBox17.Controls.Add(this.textBoxDoc1Protect);
-            this.groupBox17.Controls.Add(this.textBoxDocAlarm);
-            this.groupBox17.Location = new System.Drawing.Point(6, 266);
-            this.groupBox17.Name = "groupBox17";
-            this.groupBox17.Size = new System.Drawing.Size(283, 178);
-            this.groupBox17.TabIndex = Func_FanMosDisconn;
-            this.groupBox17.TabStop = false;
-            this.groupBox17.Text = "放电过流报警、保护";
-            // 
-            // textBoxDoc2Delay
-            // 
-            this.textBoxDoc2Delay.Location = new System.Drawing.Point(199, 140);
-            this.textBoxDoc2Delay.Name = "textBoxDoc2Delay";
-            this.textBoxDoc2Delay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDoc2Delay.TabIndex = 17;
-            // 
-            // label68
-            // 
-            this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(Func_PCMosCance, 143);
-            this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(131, 12);
-            this.label68.TabIndex = 16;
-            this.label68.Text = "放电过流保护2延时(ms)";
-            // 
-            // label72
-            // 
-            this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(Func_PCMosCance, 116);
-            this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(101, 12);
-            this.label72.TabIndex = 15;
-            this.label72.Text = "放电过流保护2(A)";
-            // 
-            // checkBoxDoc
-            // 
-            this.checkBoxDoc.AutoSize = true;
-            this.checkBoxDoc.Location = new System.Drawing.Point(5, Func_Sleep);
-            this.checkBoxDoc.Name = "checkBoxDoc";
-            this.checkBoxDoc.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxDoc.TabIndex = 14;
-            this.checkBoxDoc.UseVisualStyleBackColor = true;
-            // 
-            // label69
-            // 
-            this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(Func_PCMosCance, 85);
-            this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(131, 12);
-            this.label69.TabIndex = 12;
-            this.label69.Text = "放电过流保护1延时(ms)";
-            // 
-            // label70
-            // 
-            this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(Func_PCMosCance, 54);
-            this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(101, 12);
-            this.label70.TabIndex = 11;
-            this.label70.Text = "放电过流保护1(A)";
-            // 
-            // label71
-            // 
-            this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(Func_PCMosCance, Func_Dry2MosConn);
-            this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(95, 12);
-            this.label71.TabIndex = 1;
-            this.label71.Text = "放电过流报警(A)";
-            // 
-            // textBoxDoc2Protect
-            // 
-            this.textBoxDoc2Protect.Location = new System.Drawing.Point(199, 110);
-            this.textBoxDoc2Protect.Name = "textBoxDoc2Protect";
-            this.textBoxDoc2Protect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDoc2Protect.TabIndex = 10;
-            // 
-            // textBoxDoc1delay
-            // 
-            this.textBoxDoc1delay.Location = new System.Drawing.Point(199, 80);
-            this.textBoxDoc1delay.Name = "textBoxDoc1delay";
-            this.textBoxDoc1delay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDoc1delay.TabIndex = 8;
-            // 
-            // textBoxDoc1Protect
-            // 
-            this.textBoxDoc1Protect.Location = new System.Drawing.Point(199, 50);
-            this.textBoxDoc1Protect.Name = "textBoxDoc1Protect";
-            this.textBoxDoc1Protect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDoc1Protect.TabIndex = 5;
-            // 
-            // textBoxDocAlarm
-            // 
-            this.textBoxDocAlarm.Location = new System.Drawing.Point(199, Func_FanMosDisconn);
-            this.textBoxDocAlarm.Name = "textBoxDocAlarm";
-            this.textBoxDocAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxDocAlarm.TabIndex = 1;
-            // 
-            // groupBox13
-            // 
-            this.groupBox13.Controls.Add(this.checkBoxPuv);
-            this.groupBox13.Controls.Add(this.label52);
-            this.groupBox13.Controls.Add(this.label53);
-            this.groupBox13.Controls.Add(this.label54);
-            this.groupBox13.Controls.Add(this.label55);
-            this.groupBox13.Controls.Add(this.textBoxPuvDelay);
-            this.groupBox13.Controls.Add(this.textBoxPuvRease);
-            this.groupBox13.Controls.Add(this.textBoxPuvProtect);
-            this.groupBox13.Controls.Add(this.textBoxPuvAlarm);
-            this.groupBox13.Location = new System.Drawing.Point(599, 8);
-            this.groupBox13.Name = "groupBox13";
-            this.groupBox13.Size = new System.Drawing.Size(272, 136);
-            this.groupBox13.TabIndex = 15;
-            this.groupBox13.TabStop = false;
-            this.groupBox13.Text = "总压过放报警、保护";
-            // 
-            // checkBoxPuv
-            // 
-            this.checkBoxPuv.AutoSize = true;
-            this.checkBoxPuv.Location = new System.Drawing.Point(12, Func_ReCord_Data);
-            this.checkBoxPuv.Name = "checkBoxPuv";
-            this.checkBoxPuv.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxPuv.TabIndex = 14;
-            this.checkBoxPuv.UseVisualStyleBackColor = true;
-            // 
-            // label52
-            // 
-            this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(35, 110);
-            this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(125, 12);
-            this.label52.TabIndex = 13;
-            this.label52.Text = "总压过放保护延时(ms)";
-            // 
-            // label53
-            // 
-            this.label53.AutoSize = true;
-            this.label53.Location = new System.Drawing.Point(36, 81);
-            this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(119, 12);
-            this.label53.TabIndex = 12;
-            this.label53.Text = "总压过放保护恢复(V)";
-            // 
-            // label54
-            // 
-            this.label54.AutoSize = true;
-            this.label54.Location = new System.Drawing.Point(38, 51);
-            this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(95, 12);
-            this.label54.TabIndex = 11;
-            this.label54.Text = "总压过放保护(V)";
-            // 
-            // label55
-            // 
-            this.label55.AutoSize = true;
-            this.label55.Location = new System.Drawing.Point(38, Func_Dry2MosConn);
-            this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(95, 12);
-            this.label55.TabIndex = 1;
-            this.label55.Text = "总压过放报警(V)";
-            // 
-            // textBoxPuvDelay
-            // 
-            this.textBoxPuvDelay.Location = new System.Drawing.Point(197, 105);
-            this.textBoxPuvDelay.Name = "textBoxPuvDelay";
-            this.textBoxPuvDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPuvDelay.TabIndex = 10;
-            // 
-            // textBoxPuvRease
-            // 
-            this.textBoxPuvRease.Location = new System.Drawing.Point(197, 76);
-            this.textBoxPuvRease.Name = "textBoxPuvRease";
-            this.textBoxPuvRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPuvRease.TabIndex = 8;
-            // 
-            // textBoxPuvProtect
-            // 
-            this.textBoxPuvProtect.Location = new System.Drawing.Point(197, 47);
-            this.textBoxPuvProtect.Name = "textBoxPuvProtect";
-            this.textBoxPuvProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPuvProtect.TabIndex = 5;
-            // 
-            // textBoxPuvAlarm
-            // 
-            this.textBoxPuvAlarm.Location = new System.Drawing.Point(197, Func_FanMosDisconn);
-            this.textBoxPuvAlarm.Name = "textBoxPuvAlarm";
-            this.textBoxPuvAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPuvAlarm.TabIndex = 1;
-            // 
-            // groupBox18
-            // 
-            this.groupBox18.Controls.Add(this.checkBoxCoc);
-            this.groupBox18.Controls.Add(this.label73);
-            this.groupBox18.Controls.Add(this.label74);
-            this.groupBox18.Controls.Add(this.label75);
-            this.groupBox18.Controls.Add(this.textBoxCocDelay);
-            this.groupBox18.Controls.Add(this.textBoxCocProtect);
-            this.groupBox18.Controls.Add(this.textBoxCocAlarm);
-            this.groupBox18.Location = new System.Drawing.Point(6, 149);
-            this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(283, 113);
-            this.groupBox18.TabIndex = 16;
-            this.groupBox18.TabStop = false;
-            this.groupBox18.Text = "充电过流报警、保护";
-            // 
-            // checkBoxCoc
-            // 
-            this.checkBoxCoc.AutoSize = true;
-            this.checkBoxCoc.Location = new System.Drawing.Point(5, Func_Sleep);
-            this.checkBoxCoc.Name = "checkBoxCoc";
-            this.checkBoxCoc.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxCoc.TabIndex = 14;
-            this.checkBoxCoc.UseVisualStyleBackColor = true;
-            // 
-            // label73
-            // 
-            this.label73.AutoSize = true;
-            this.label73.Location = new System.Drawing.Point(38, 81);
-            this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(125, 12);
-            this.label73.TabIndex = 12;
-            this.label73.Text = "充电过流保护延时(ms)";
-            // 
-            // label74
-            // 
-            this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(38, 51);
-            this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(95, 12);
-            this.label74.TabIndex = 11;
-            this.label74.Text = "充电过流保护(A)";
-            // 
-            // label75
-            // 
-            this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(38, Func_Dry1MosDisconn);
-            this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(95, 12);
-            this.label75.TabIndex = 1;
-            this.label75.Text = "充电过流报警(A)";
-            // 
-            // textBoxCocDelay
-            // 
-            this.textBoxCocDelay.Location = new System.Drawing.Point(199, 76);
-            this.textBoxCocDelay.Name = "textBoxCocDelay";
-            this.textBoxCocDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCocDelay.TabIndex = 8;
-            // 
-            // textBoxCocProtect
-            // 
-            this.textBoxCocProtect.Location = new System.Drawing.Point(199, 47);
-            this.textBoxCocProtect.Name = "textBoxCocProtect";
-            this.textBoxCocProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCocProtect.TabIndex = 5;
-            // 
-            // textBoxCocAlarm
-            // 
-            this.textBoxCocAlarm.Location = new System.Drawing.Point(199, Func_FanMosConn);
-            this.textBoxCocAlarm.Name = "textBoxCocAlarm";
-            this.textBoxCocAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCocAlarm.TabIndex = 1;
-            // 
-            // groupBox12
-            // 
-            this.groupBox12.Controls.Add(this.checkBoxCov);
-            this.groupBox12.Controls.Add(this.label48);
-            this.groupBox12.Controls.Add(this.label49);
-            this.groupBox12.Controls.Add(this.label50);
-            this.groupBox12.Controls.Add(this.label51);
-            this.groupBox12.Controls.Add(this.textBoxCovDelay);
-            this.groupBox12.Controls.Add(this.textBoxCovRease);
-            this.groupBox12.Controls.Add(this.textBoxCovProtect);
-            this.groupBox12.Controls.Add(this.textBoxCovAlarm);
-            this.groupBox12.Location = new System.Drawing.Point(305, 6);
-            this.groupBox12.Name = "groupBox12";
-            this.groupBox12.Size = new System.Drawing.Size(275, 138);
-            this.groupBox12.TabIndex = 15;
-            this.groupBox12.TabStop = false;
-            this.groupBox12.Text = "单体电压过充报警、保护";
-            // 
-            // checkBoxCov
-            // 
-            this.checkBoxCov.AutoSize = true;
-            this.checkBoxCov.Location = new System.Drawing.Point(12, Func_ReCord_Data);
-            this.checkBoxCov.Name = "checkBoxCov";
-            this.checkBoxCov.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxCov.TabIndex = 14;
-            this.checkBoxCov.UseVisualStyleBackColor = true;
-            // 
-            // label48
-            // 
-            this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(35, 108);
-            this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(125, 12);
-            this.label48.TabIndex = 13;
-            this.label48.Text = "单体过充保护延时(ms)";
-            // 
-            // label49
-            // 
-            this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(35, 81);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(125, 12);
-            this.label49.TabIndex = 12;
-            this.label49.Text = "单体过充保护恢复(mV)";
-            // 
-            // label50
-            // 
-            this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(35, 51);
-            this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(101, 12);
-            this.label50.TabIndex = 11;
-            this.label50.Text = "单体过充保护(mV)";
-            // 
-            // label51
-            // 
-            this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(35, Func_Dry1MosDisconn);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(101, 12);
-            this.label51.TabIndex = 1;
-            this.label51.Text = "单体过充报警(mV)";
-            // 
-            // textBoxCovDelay
-            // 
-            this.textBoxCovDelay.Location = new System.Drawing.Point(198, 105);
-            this.textBoxCovDelay.Name = "textBoxCovDelay";
-            this.textBoxCovDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCovDelay.TabIndex = 10;
-            // 
-            // textBoxCovRease
-            // 
-            this.textBoxCovRease.Location = new System.Drawing.Point(198, 76);
-            this.textBoxCovRease.Name = "textBoxCovRease";
-            this.textBoxCovRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCovRease.TabIndex = 8;
-            // 
-            // textBoxCovProtect
-            // 
-            this.textBoxCovProtect.Location = new System.Drawing.Point(198, 47);
-            this.textBoxCovProtect.Name = "textBoxCovProtect";
-            this.textBoxCovProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCovProtect.TabIndex = 5;
-            // 
-            // textBoxCovAlarm
-            // 
-            this.textBoxCovAlarm.Location = new System.Drawing.Point(198, Func_FanMosConn);
-            this.textBoxCovAlarm.Name = "textBoxCovAlarm";
-            this.textBoxCovAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxCovAlarm.TabIndex = 1;
-            // 
-            // groupBox11
-            // 
-            this.groupBox11.Controls.Add(this.checkBoxPov);
-            this.groupBox11.Controls.Add(this.label47);
-            this.groupBox11.Controls.Add(this.label46);
-            this.groupBox11.Controls.Add(this.label45);
-            this.groupBox11.Controls.Add(this.label44);
-            this.groupBox11.Controls.Add(this.textBoxPovDelay);
-            this.groupBox11.Controls.Add(this.textBoxPovRease);
-            this.groupBox11.Controls.Add(this.textBoxPovProtext);
-            this.groupBox11.Controls.Add(this.textBoxPovAlarm);
-            this.groupBox11.Location = new System.Drawing.Point(6, 6);
-            this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(283, 138);
-            this.groupBox11.TabIndex = 0;
-            this.groupBox11.TabStop = false;
-            this.groupBox11.Text = "总压过充报警、保护";
-            // 
-            // checkBoxPov
-            // 
-            this.checkBoxPov.AutoSize = true;
-            this.checkBoxPov.Location = new System.Drawing.Point(5, Func_ReCord_Data);
-            this.checkBoxPov.Name = "checkBoxPov";
-            this.checkBoxPov.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxPov.TabIndex = 14;
-            this.checkBoxPov.UseVisualStyleBackColor = true;
-            // 
-            // label47
-            // 
-            this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(38, 108);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(125, 12);
-            this.label47.TabIndex = 13;
-            this.label47.Text = "总压过充保护延时(ms)";
-            // 
-            // label46
-            // 
-            this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(38, 81);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(119, 12);
-            this.label46.TabIndex = 12;
-            this.label46.Text = "总压过充保护恢复(V)";
-            // 
-            // label45
-            // 
-            this.label45.AutoSize = true;
-            this.label45.Location = new System.Drawing.Point(38, 51);
-            this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(95, 12);
-            this.label45.TabIndex = 11;
-            this.label45.Text = "总压过充保护(V)";
-            // 
-            // label44
-            // 
-            this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(38, Func_Dry1MosDisconn);
-            this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(95, 12);
-            this.label44.TabIndex = 1;
-            this.label44.Text = "总压过充报警(V)";
-            // 
-            // textBoxPovDelay
-            // 
-            this.textBoxPovDelay.Location = new System.Drawing.Point(199, 105);
-            this.textBoxPovDelay.Name = "textBoxPovDelay";
-            this.textBoxPovDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPovDelay.TabIndex = 10;
-            // 
-            // textBoxPovRease
-            // 
-            this.textBoxPovRease.Location = new System.Drawing.Point(199, 76);
-            this.textBoxPovRease.Name = "textBoxPovRease";
-            this.textBoxPovRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPovRease.TabIndex = 8;
-            // 
-            // textBoxPovProtext
-            // 
-            this.textBoxPovProtext.Location = new System.Drawing.Point(199, 47);
-            this.textBoxPovProtext.Name = "textBoxPovProtext";
-            this.textBoxPovProtext.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPovProtext.TabIndex = 5;
-            // 
-            // textBoxPovAlarm
-            // 
-            this.textBoxPovAlarm.Location = new System.Drawing.Point(199, Func_FanMosConn);
-            this.textBoxPovAlarm.Name = "textBoxPovAlarm";
-            this.textBoxPovAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPovAlarm.TabIndex = 1;
-            // 
-            // tabPage1
-            // 
-            this.tabPage1.BackColor = System.Drawing.SystemColors.Control;
-            this.tabPage1.Controls.Add(this.groupBox40);
-            this.tabPage1.Location = new System.Drawing.Point(4, Func_Dry1MosConn);
-            this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage1.Size = new System.Drawing.Size(1174, 561);
-            this.tabPage1.TabIndex = 1;
-            this.tabPage1.Text = "2";
-            // 
-            // groupBox40
-            // 
-            this.groupBox40.Controls.Add(this.checkBoxPnOtCK);
-            this.groupBox40.Controls.Add(this.label186);
-            this.groupBox40.Controls.Add(this.label187);
-            this.groupBox40.Controls.Add(this.label188);
-            this.groupBox40.Controls.Add(this.label189);
-            this.groupBox40.Controls.Add(this.textBoxPnOtDelay);
-            this.groupBox40.Controls.Add(this.textBoxPnOtRease);
-            this.groupBox40.Controls.Add(this.textBoxPnOtProtect);
-            this.groupBox40.Controls.Add(this.textBoxPnOtAlarm);
-            this.groupBox40.Location = new System.Drawing.Point(6, 16);
-            this.groupBox40.Name = "groupBox40";
-            this.groupBox40.Size = new System.Drawing.Size(275, 138);
-            this.groupBox40.TabIndex = 16;
-            this.groupBox40.TabStop = false;
-            this.groupBox40.Text = "PN OT ALARM AND PROTECT";
-            // 
-            // checkBoxPnOtCK
-            // 
-            this.checkBoxPnOtCK.AutoSize = true;
-            this.checkBoxPnOtCK.Location = new System.Drawing.Point(12, Func_ReCord_Data);
-            this.checkBoxPnOtCK.Name = "checkBoxPnOtCK";
-            this.checkBoxPnOtCK.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxPnOtCK.TabIndex = 14;
-            this.checkBoxPnOtCK.UseVisualStyleBackColor = true;
-            // 
-            // label186
-            // 
-            this.label186.AutoSize = true;
-            this.label186.Location = new System.Drawing.Point(35, 108);
-            this.label186.Name = "label186";
-            this.label186.Size = new System.Drawing.Size(113, 12);
-            this.label186.TabIndex = 13;
-            this.label186.Text = "PN OT Protect Time\r\n";
-            // 
-            // label187
-            // 
-            this.label187.AutoSize = true;
-            this.label187.Location = new System.Drawing.Point(35, 81);
-            this.label187.Name = "label187";
-            this.label187.Size = new System.Drawing.Size(107, 12);
-            this.label187.TabIndex = 12;
-            this.label187.Text = "PN OT Release(℃)";
-            // 
-            // label188
-            // 
-            this.label188.AutoSize = true;
-            this.label188.Location = new System.Drawing.Point(35, 51);
-            this.label188.Name = "label188";
-            this.label188.Size = new System.Drawing.Size(107, 12);
-            this.label188.TabIndex = 11;
-            this.label188.Text = "PN OT Protect(℃)";
-            // 
-            // label189
-            // 
-            this.label189.AutoSize = true;
-            this.label189.Location = new System.Drawing.Point(35, Func_Dry1MosDisconn);
-            this.label189.Name = "label189";
-            this.label189.Size = new System.Drawing.Size(95, 12);
-            this.label189.TabIndex = 1;
-            this.label189.Text = "PN OT Alarm(℃)";
-            // 
-            // textBoxPnOtDelay
-            // 
-            this.textBoxPnOtDelay.Location = new System.Drawing.Point(198, 105);
-            this.textBoxPnOtDelay.Name = "textBoxPnOtDelay";
-            this.textBoxPnOtDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPnOtDelay.TabIndex = 10;
-            // 
-            // textBoxPnOtRease
-            // 
-            this.textBoxPnOtRease.Location = new System.Drawing.Point(198, 76);
-            this.textBoxPnOtRease.Name = "textBoxPnOtRease";
-            this.textBoxPnOtRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPnOtRease.TabIndex = 8;
-            // 
-            // textBoxPnOtProtect
-            // 
-            this.textBoxPnOtProtect.Location = new System.Drawing.Point(198, 47);
-            this.textBoxPnOtProtect.Name = "textBoxPnOtProtect";
-            this.textBoxPnOtProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPnOtProtect.TabIndex = 5;
-            // 
-            // textBoxPnOtAlarm
-            // 
-            this.textBoxPnOtAlarm.Location = new System.Drawing.Point(198, Func_FanMosConn);
-            this.textBoxPnOtAlarm.Name = "textBoxPnOtAlarm";
-            this.textBoxPnOtAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
-            this.textBoxPnOtAlarm.TabIndex = 1;
-            // 
-            // richTextBox
-            // 
-            this.richTextBox.Location = new System.Drawing.Point(4, 73);
-            this.richTextBox.Name = "richTextBox";
-            this.richTextBox.Size = new System.Drawing.Size(115, 587);
-            this.richTextBox.TabIndex = 5;
-            this.richTextBox.Text = "";
-            // 
-            // buttonClearAllParam
-            // 
-            this.buttonClearAllParam.Location = new System.Drawing.Point(902, 15);
-            this.buttonClearAllParam.Name = "buttonClearAllParam";
-            this.buttonClearAllParam.Size = new System.Drawing.Size(112, 42);
-            this.buttonClearAllParam.TabIndex = 9;
-            this.buttonClearAllParam.Text = "清空所有参数";
-            this.buttonClearAllParam.UseVisualStyleBackColor = true;
-            this.buttonClearAllParam.Click += new System.EventHandler(this.buttonClearAllParam_Click);
-            // 
-            // button17
-            // 
-            this.button17.Location = new System.Drawing.Point(238, 16);
-            this.button17.Name = "button17";
-            this.button17.Size = new System.Drawing.Size(112, 42);
-            this.button17.TabIndex = 10;
-            this.button17.Text = "取消全部选择";
-            this.button17.UseVisualStyleBackColor = true;
-            this.button17.Click += new System.EventHandler(this.button17_Click);
-            // 
-            // buttonReadAllParam
-            // 
-            this.buttonReadAllParam.Location = new System.Drawing.Point(736, 15);
-            this.buttonReadAllParam.Name = "buttonReadAllParam";
-            this.buttonReadAllParam.Size = new System.Drawing.Size(112, 42);
-            this.buttonReadAllParam.TabIndex = 0;
-            this.buttonReadAllParam.Text = "读取基本参数";
-            this.buttonReadAllParam.UseVisualStyleBackColor = true;
-            this.buttonReadAllParam.Click += new System.EventHandler(this.buttonReadAllParam_Click);
-            // 
-            // buttonWriteParam
-            // 
-            this.buttonWriteParam.Location = new System.Drawing.Point(404, 15);
-            this.buttonWriteParam.Name = "buttonWriteParam";
-            this.buttonWriteParam.Size = new System.Drawing.Size(112, 42);
-            this.buttonWriteParam.TabIndex = 8;
-            this.buttonWriteParam.Text = "写入参数";
-            this.buttonWriteParam.UseVisualStyleBackColor = true;
-            this.buttonWriteParam.Click += new System.EventHandler(this.buttonWriteParam_Click);
-            // 
-            // buttonStopWrite
-            // 
-            this.buttonStopWrite.Location = new System.Drawing.Point(570, 15);
-            this.buttonStopWrite.Name = "buttonStopWrite";
-            this.buttonStopWrite.Size = new System.Drawing.Size(112, 42);
-            this.buttonStopWrite.TabIndex = 3;
-            this.buttonStopWrite.Text = "停止写入";
-            this.buttonStopWrite.UseVisualStyleBackColor = true;
-            // 
-            // tabPageSetting
-            // 
-            this.tabPageSetting.BackColor = System.Drawing.SystemColors.Control;
-            this.tabPageSetting.Controls.Add(this.groupBox36);
-            this.tabPageSetting.Controls.Add(this.button32);
-            this.tabPageSetting.Controls.Add(this.groupBox33);
-            this.tabPageSetting.Controls.Add(this.groupBox32);
-            this.tabPageSetting.Controls.Add(this.groupBox29);
-            this.tabPageSetting.Controls.Add(this.richTextBox1);
-            this.tabPageSetting.Controls.Add(this.groupBox31);
-            this.tabPageSetting.Controls.Add(this.groupBox30);
-            this.tabPageSetting.Controls.Add(this.groupBox28);
-            this.tabPageSetting.Controls.Add(this.groupBox27);
-            this.tabPageSetting.Location = new System.Drawing.Point(4, Func_Dry1MosConn);
-            this.tabPageSetting.Name = "tabPageSetting";
-            this.tabPageSetting.Size = new System.Drawing.Size(1315, 661);
-            this.tabPageSetting.TabIndex = 4;
-            this.tabPageSetting.Text = "系统设置";
-            // 
-            // groupBox36
-            // 
-            this.groupBox36.Controls.Add(this.label185);
-            this.groupBox36.Controls.Add(this.buttonRtcCalibate);
-            this.groupBox36.Controls.Add(this.labelDateTime);
-            this.groupBox36.Location = new System.Drawing.Point(282, 565);
-            this.groupBox36.Name = "groupBox36";
-            this.groupBox36.Size = new System.Drawing.Size(417, 93);
-            this.groupBox36.TabIndex = Func_FSMosConn;
-            this.groupBox36.TabStop = false;
-            this.groupBox36.Text = "groupBox36";
-            // 
-            // buttonRtcCalibate
-            // 
-            this.buttonRtcCalibate.Location = new System.Drawing.Point(305, Func_FSMosDisconn);
-            this.buttonRtcCalibate.Name = "buttonRtcCalibate";
-            this.buttonRtcCalibate.Size = new System.Drawing.Size(75, 38);
-            this.buttonRtcCalibate.TabIndex = 9;
-            this.buttonRtcCalibate.Text = "校准";
-            this.buttonRtcCalibate.UseVisualStyleBackColor = true;
-            this.buttonRtcCalibate.Click += new System.EventHandler(this.buttonRtcCalibate_Click);
-            // 
-            // labelDateTime
-            // 
-            this.labelDateTime.AutoSize = true;
-            this.labelDateTime.Location = new System.Drawing.Point(122, 46);
-            this.labelDateTime.Name = "labelDateTime";
-            this.labelDateTime.Size = new System.Drawing.Size(53, 12);
-            this.labelDateTime.TabIndex = 8;
-            this.labelDateTime.Text = "label127";
-            // 
-            // button32
-            // 
-            this.button32.Location = new System.Drawing.Point(1094, 585);
-            this.button32.Name = "button32";
-            this.button32.Size = new System.Drawing.Size(176, 43);
-            this.button32.TabIndex = 2;
-            this.button32.Text = "清空";
-            this.button32.UseVisualStyleBackColor = true;
-            this.button32.Click += new System.EventHandler(this.button32_Click);
-            // 
-            // groupBox33
-            // 
-            this.groupBox33.Controls.Add(this.radioButton2);
-            this.groupBox33.Controls.Add(this.radioButton1);
-            this.groupBox33.Controls.Add(this.labelValue);
-            this.groupBox33.Controls.Add(this.labelpm);
-            this.groupBox33.Controls.Add(this.button19);
-            this.groupBox33.Controls.Add(this.progressBar1);
-            this.groupBox33.Controls.Add(this.buttonDownLoad);
-            this.groupBox33.Controls.Add(this.textBox2);
-            this.groupBox33.Controls.Add(this.buttonOpenBin);
-            this.groupBox33.Location = new System.Drawing.Point(707, 328);
-            this.groupBox33.Name = "groupBox33";
-            this.groupBox33.Size = new System.Drawing.Size(603, 156);
-            this.groupBox33.TabIndex = 3;
-            this.groupBox33.TabStop = false;
-            this.groupBox33.Text = "程序升级";
-            // 
-            // radioButton2
-            // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(125, Func_ReCord_Data);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(53, 16);
-            this.radioButton2.TabIndex = 8;
-            this.radioButton2.TabStop = true;
-            this.radioButton2.Text = "38400";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            // 
-            // radioButton1
-            // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(Func_Dry2MosConn, Func_ReCord_Data);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(47, 16);
-            this.radioButton1.TabIndex = 7;
-            this.radioButton1.TabStop = true;
-            this.radioButton1.Text = "9600";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.Visible = false;
-            // 
-            // labelValue
-            // 
-            this.labelValue.AutoSize = true;
-            this.labelValue.Location = new System.Drawing.Point(434, 119);
-            this.labelValue.Name = "labelValue";
-            this.labelValue.Size = new System.Drawing.Size(53, 12);
-            this.labelValue.TabIndex = 6;
-            this.labelValue.Text = "label128";
-            // 
-            // labelpm
-            // 
-            this.labelpm.AutoSize = true;
-            this.labelpm.Location = new System.Drawing.Point(58, 119);
-            this.labelpm.Name = "labelpm";
-            this.labelpm.Size = new System.Drawing.Size(53, 12);
-            this.labelpm.TabIndex = 5;
-            this.labelpm.Text = "label127";
-            this.labelpm.Visible = false;
-            // 
-            // button19
-            // 
-            this.button19.Location = new System.Drawing.Point(508, 107);
-            this.button19.Name = "button19";
-            this.button19.Size = new System.Drawing.Size(75, 38);
-            this.button19.TabIndex = 4;
-            this.button19.Text = "停止";
-            this.button19.UseVisualStyleBackColor = true;
-            this.button19.Click += new System.EventHandler(this.button19_Click);
-            // 
-            // progressBar1
-            // 
-            this.progressBar1.Location = new System.Drawing.Point(115, 115);
-            this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Size = new System.Drawing.Size(313, Func_Dry1MosDisconn);
-            this.progressBar1.TabIndex = 3;
-            // 
-            // buttonDownLoad
-            // 
-            this.buttonDownLoad.Location = new System.Drawing.Point(508, 59);
-            this.buttonDownLoad.Name = "buttonDownLoad";
-            this.buttonDownLoad.Size = new System.Drawing.Size(75, 35);
-            this.buttonDownLoad.TabIndex = 2;
-            this.buttonDownLoad.Text = "下载";
-            this.buttonDownLoad.UseVisualStyleBackColor = true;
-            this.buttonDownLoad.Click += new System.EventHandler(this.buttonDownLoad_Click);
-            // 
-            // textBox2
-            // 
-            this.textBox2.Enabled = false;
-            this.textBox2.Location = new System.Drawing.Point(115, 64);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(370, Func_LimitMosDisconn);
-            this.textBox2.TabIndex = 1;
-            // 
-            // buttonOpenBin
-            // 
-            this.buttonOpenBin.Location = new System.Drawing.Point(17, 59);
-            this.buttonOpenBin.Name = "buttonOpenBin";
-            this.buttonOpenBin.Size = new System.Drawing.Size(75, 35);
-            this.buttonOpenBin.TabIndex = 0;
-            this.buttonOpenBin.Text = "选择bin文件";
-            this.buttonOpenBin.UseVisualStyleBackColor = true;
-            this.buttonOpenBin.Click += new System.EventHandler(this.buttonOpenBin_Click);
-            // 
-            // groupBox32
-            // 
-            this.groupBox32.Controls.Add(this.buttonPcSleep);
-            this.groupBox32.Controls.Add(this.buttonFsBreak);
-            this.groupBox32.Controls.Add(this.buttonFsClose);
-            this.groupBox32.Controls.Add(this.buttonLimitMosBreak);
-            this.groupBox32.Controls.Add(this.label125);
-            this.groupBox32.Controls.Add(this.label181);
-            this.groupBox32.Controls.Add(this.buttonLimitMosClose);
-            this.groupBox32.Controls.Add(this.buttonPcMosCance);
-            this.groupBox32.Controls.Add(this.checkBoxSecret);
-            this.groupBox32.Controls.Add(this.buttonDryContact2Break);
-            this.groupBox32.Controls.Add(this.buttonLogin);
-            this.groupBox32.Controls.Add(this.buttonDryContact2Close);
-            this.groupBox32.Controls.Add(this.label114);
-            this.groupBox32.Controls.Add(this.label126);
-            this.groupBox32.Controls.Add(this.textBoxSecret);
-            this.groupBox32.Controls.Add(this.buttonDryContact1Break);
-            this.groupBox32.Controls.Add(this.buttonDryContact1Close);
-            this.groupBox32.Controls.Add(this.label124);
-            this.groupBox32.Controls.Add(this.buttonFanMosBreak);
-            this.groupBox32.Controls.Add(this.buttonFanMosClose);
-            this.groupBox32.Controls.Add(this.label123);
-            this.groupBox32.Controls.Add(this.buttonPreMosBreak);
-            this.groupBox32.Controls.Add(this.buttonPreMosClose);
-            this.groupBox32.Controls.Add(this.label122);
-            this.groupBox32.Controls.Add(this.buttonDsgMosBreak);
-            this.groupBox32.Controls.Add(this.buttonDsgMosClose);
-            this.groupBox32.Controls.Add(this.label121);
-            this.groupBox32.Controls.Add(this.buttonChgMosBreak);
-            this.groupBox32.Controls.Add(this.buttonChgMosClose);
-            this.groupBox32.Controls.Add(this.label120);
-            this.groupBox32.Location = new System.Drawing.Point(705, 10);
-            this.groupBox32.Name = "groupBox32";
-            this.groupBox32.Size = new System.Drawing.Size(605, 309);
-            this.groupBox32.TabIndex = 0;
-            this.groupBox32.TabStop = false;
-            this.groupBox32.Text = "MOS控制";
-            // 
-            // buttonPcSleep
-            // 
-            this.buttonPcSleep.Location = new System.Drawing.Point(375, 62);
-            this.buttonPcSleep.Name = "buttonPcSleep";
-            this.buttonPcSleep.Size = new System.Drawing.Size(165, 35);
-            this.buttonPcSleep.TabIndex = Func_IpConfig;
-            this.buttonPcSleep.Text = "休眠";
-            this.buttonPcSleep.UseVisualStyleBackColor = true;
-            this.buttonPcSleep.Click += new System.EventHandler(this.buttonPcSleep_Click);
-            // 
-            // buttonFsBreak
-            // 
-            this.buttonFsBreak.Location = new System.Drawing.Point(465, 207);
-            this.buttonFsBreak.Name = "buttonFsBreak";
-            this.buttonFsBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonFsBreak.TabIndex = Func_FSMosConn;
-            this.buttonFsBreak.Text = "断开";
-            this.buttonFsBreak.UseVisualStyleBackColor = true;
-            this.buttonFsBreak.Click += new System.EventHandler(this.buttonFsBreak_Click);
-            // 
-            // buttonFsClose
-            // 
-            this.buttonFsClose.Location = new System.Drawing.Point(375, 207);
-            this.buttonFsClose.Name = "buttonFsClose";
-            this.buttonFsClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonFsClose.TabIndex = Func_IpConfig;
-            this.buttonFsClose.Text = "闭合";
-            this.buttonFsClose.UseVisualStyleBackColor = true;
-            this.buttonFsClose.Click += new System.EventHandler(this.buttonFsClose_Click);
-            // 
-            // buttonLimitMosBreak
-            // 
-            this.buttonLimitMosBreak.Location = new System.Drawing.Point(206, 62);
-            this.buttonLimitMosBreak.Name = "buttonLimitMosBreak";
-            this.buttonLimitMosBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonLimitMosBreak.TabIndex = Func_LimitMosDisconn;
-            this.buttonLimitMosBreak.Text = "断开";
-            this.buttonLimitMosBreak.UseVisualStyleBackColor = true;
-            this.buttonLimitMosBreak.Click += new System.EventHandler(this.buttonLimitMosBreak_Click);
-            // 
-            // label125
-            // 
-            this.label125.AutoSize = true;
-            this.label125.Location = new System.Drawing.Point(37, 73);
-            this.label125.Name = "label125";
-            this.label125.Size = new System.Drawing.Size(59, 12);
-            this.label125.TabIndex = Func_FanMosDisconn;
-            this.label125.Text = "限流板MOS";
-            // 
-            // label181
-            // 
-            this.label181.AutoSize = true;
-            this.label181.Location = new System.Drawing.Point(290, 218);
-            this.label181.Name = "label181";
-            this.label181.Size = new System.Drawing.Size(47, 12);
-            this.label181.TabIndex = Func_Sleep;
-            this.label181.Text = "风扇MOS";
-            // 
-            // buttonLimitMosClose
-            // 
-            this.buttonLimitMosClose.Location = new System.Drawing.Point(115, 62);
-            this.buttonLimitMosClose.Name = "buttonLimitMosClose";
-            this.buttonLimitMosClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonLimitMosClose.TabIndex = Func_LimitMosConn;
-            this.buttonLimitMosClose.Text = "闭合";
-            this.buttonLimitMosClose.UseVisualStyleBackColor = true;
-            this.buttonLimitMosClose.Click += new System.EventHandler(this.buttonLimitMosClose_Click);
-            // 
-            // buttonPcMosCance
-            // 
-            this.buttonPcMosCance.Location = new System.Drawing.Point(375, 255);
-            this.buttonPcMosCance.Name = "buttonPcMosCance";
-            this.buttonPcMosCance.Size = new System.Drawing.Size(165, 35);
-            this.buttonPcMosCance.TabIndex = Func_ReCord_Data;
-            this.buttonPcMosCance.Text = "取消上位机MOS控制";
-            this.buttonPcMosCance.UseVisualStyleBackColor = true;
-            this.buttonPcMosCance.Click += new System.EventHandler(this.buttonPcMosCance_Click);
-            // 
-            // checkBoxSecret
-            // 
-            this.checkBoxSecret.AutoSize = true;
-            this.checkBoxSecret.Enabled = false;
-            this.checkBoxSecret.Location = new System.Drawing.Point(303, Func_ReCord_Len);
-            this.checkBoxSecret.Name = "checkBoxSecret";
-            this.checkBoxSecret.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxSecret.TabIndex = 7;
-            this.checkBoxSecret.UseVisualStyleBackColor = true;
-            this.checkBoxSecret.Visible = false;
-            // 
-            // buttonDryContact2Break
-            // 
-            this.buttonDryContact2Break.Location = new System.Drawing.Point(465, 156);
-            this.buttonDryContact2Break.Name = "buttonDryContact2Break";
-            this.buttonDryContact2Break.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact2Break.TabIndex = Func_PCMosCance;
-            this.buttonDryContact2Break.Text = "断开";
-            this.buttonDryContact2Break.UseVisualStyleBackColor = true;
-            this.buttonDryContact2Break.Click += new System.EventHandler(this.buttonDryContact2Break_Click);
-            // 
-            // buttonLogin
-            // 
-            this.buttonLogin.Location = new System.Drawing.Point(222, Func_FanMosConn);
-            this.buttonLogin.Name = "buttonLogin";
-            this.buttonLogin.Size = new System.Drawing.Size(75, 34);
-            this.buttonLogin.TabIndex = 6;
-            this.buttonLogin.Text = "验证";
-            this.buttonLogin.UseVisualStyleBackColor = true;
-            this.buttonLogin.Click += new System.EventHandler(this.buttonLogin_Click_1);
-            // 
-            // buttonDryContact2Close
-            // 
-            this.buttonDryContact2Close.Location = new System.Drawing.Point(375, 156);
-            this.buttonDryContact2Close.Name = "buttonDryContact2Close";
-            this.buttonDryContact2Close.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact2Close.TabIndex = Func_RestoreParam;
-            this.buttonDryContact2Close.Text = "闭合";
-            this.buttonDryContact2Close.UseVisualStyleBackColor = true;
-            this.buttonDryContact2Close.Click += new System.EventHandler(this.buttonDryContact2Close_Click);
-            // 
-            // label114
-            // 
-            this.label114.AutoSize = true;
-            this.label114.Location = new System.Drawing.Point(37, Func_ReCord_Data);
-            this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(41, 12);
-            this.label114.TabIndex = 4;
-            this.label114.Text = "验证码";
-            this.label114.Click += new System.EventHandler(this.label114_Click);
-            // 
-            // label126
-            // 
-            this.label126.AutoSize = true;
-            this.label126.Location = new System.Drawing.Point(287, 167);
-            this.label126.Name = "label126";
-            this.label126.Size = new System.Drawing.Size(47, 12);
-            this.label126.TabIndex = Func_Dry2MosDisconn;
-            this.label126.Text = "干接点2";
-            // 
-            // textBoxSecret
-            // 
-            this.textBoxSecret.Location = new System.Drawing.Point(112, Func_Dry2MosDisconn);
-            this.textBoxSecret.Name = "textBoxSecret";
-            this.textBoxSecret.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxSecret.TabIndex = 5;
-            // 
-            // buttonDryContact1Break
-            // 
-            this.buttonDryContact1Break.Location = new System.Drawing.Point(465, 108);
-            this.buttonDryContact1Break.Name = "buttonDryContact1Break";
-            this.buttonDryContact1Break.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact1Break.TabIndex = Func_Dry2MosConn;
-            this.buttonDryContact1Break.Text = "断开";
-            this.buttonDryContact1Break.UseVisualStyleBackColor = true;
-            this.buttonDryContact1Break.Click += new System.EventHandler(this.buttonDryContact1Break_Click);
-            // 
-            // buttonDryContact1Close
-            // 
-            this.buttonDryContact1Close.Location = new System.Drawing.Point(375, 108);
-            this.buttonDryContact1Close.Name = "buttonDryContact1Close";
-            this.buttonDryContact1Close.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact1Close.TabIndex = Func_Dry1MosDisconn;
-            this.buttonDryContact1Close.Text = "闭合";
-            this.buttonDryContact1Close.UseVisualStyleBackColor = true;
-            this.buttonDryContact1Close.Click += new System.EventHandler(this.buttonDryContact1Close_Click);
-            // 
-            // label124
-            // 
-            this.label124.AutoSize = true;
-            this.label124.Location = new System.Drawing.Point(287, 119);
-            this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(47, 12);
-            this.label124.TabIndex = Func_Dry1MosConn;
-            this.label124.Text = "干接点1";
-            // 
-            // buttonFanMosBreak
-            // 
-            this.buttonFanMosBreak.Location = new System.Drawing.Point(206, 254);
-            this.buttonFanMosBreak.Name = "buttonFanMosBreak";
-            this.buttonFanMosBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonFanMosBreak.TabIndex = 15;
-            this.buttonFanMosBreak.Text = "断开";
-            this.buttonFanMosBreak.UseVisualStyleBackColor = true;
-            this.buttonFanMosBreak.Click += new System.EventHandler(this.buttonFanMosBreak_Click);
-            // 
-            // buttonFanMosClose
-            // 
-            this.buttonFanMosClose.Location = new System.Drawing.Point(116, 254);
-            this.buttonFanMosClose.Name = "buttonFanMosClose";
-            this.buttonFanMosClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonFanMosClose.TabIndex = 14;
-            this.buttonFanMosClose.Text = "闭合";
-            this.buttonFanMosClose.UseVisualStyleBackColor = true;
-            this.buttonFanMosClose.Click += new System.EventHandler(this.buttonFanMosClose_Click);
-            // 
-            // label123
-            // 
-            this.label123.AutoSize = true;
-            this.label123.Location = new System.Drawing.Point(49, 265);
-            this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(47, 12);
-            this.label123.TabIndex = 13;
-            this.label123.Text = "加热MOS";
-            // 
-            // buttonPreMosBreak
-            // 
-            this.buttonPreMosBreak.Location = new System.Drawing.Point(206, 207);
-            this.buttonPreMosBreak.Name = "buttonPreMosBreak";
-            this.buttonPreMosBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonPreMosBreak.TabIndex = 12;
-            this.buttonPreMosBreak.Text = "断开";
-            this.buttonPreMosBreak.UseVisualStyleBackColor = true;
-            this.buttonPreMosBreak.Click += new System.EventHandler(this.buttonPreMosBreak_Click);
-            // 
-            // buttonPreMosClose
-            // 
-            this.buttonPreMosClose.Location = new System.Drawing.Point(116, 207);
-            this.buttonPreMosClose.Name = "buttonPreMosClose";
-            this.buttonPreMosClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonPreMosClose.TabIndex = 11;
-            this.buttonPreMosClose.Text = "闭合";
-            this.buttonPreMosClose.UseVisualStyleBackColor = true;
-            this.buttonPreMosClose.Click += new System.EventHandler(this.buttonPreMosClose_Click);
-            // 
-            // label122
-            // 
-            this.label122.AutoSize = true;
-            this.label122.Location = new System.Drawing.Point(49, 218);
-            this.label122.Name = "label122";
-            this.label122.Size = new System.Drawing.Size(47, 12);
-            this.label122.TabIndex = 10;
-            this.label122.Text = "预充MOS";
-            // 
-            // buttonDsgMosBreak
-            // 
-            this.buttonDsgMosBreak.Location = new System.Drawing.Point(206, 156);
-            this.buttonDsgMosBreak.Name = "buttonDsgMosBreak";
-            this.buttonDsgMosBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonDsgMosBreak.TabIndex = 9;
-            this.buttonDsgMosBreak.Text = "断开";
-            this.buttonDsgMosBreak.UseVisualStyleBackColor = true;
-            this.buttonDsgMosBreak.Click += new System.EventHandler(this.buttonDsgMosBreak_Click);
-            // 
-            // buttonDsgMosClose
-            // 
-            this.buttonDsgMosClose.Location = new System.Drawing.Point(116, 156);
-            this.buttonDsgMosClose.Name = "buttonDsgMosClose";
-            this.buttonDsgMosClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonDsgMosClose.TabIndex = 8;
-            this.buttonDsgMosClose.Text = "闭合";
-            this.buttonDsgMosClose.UseVisualStyleBackColor = true;
-            this.buttonDsgMosClose.Click += new System.EventHandler(this.buttonDsgMosClose_Click);
-            // 
-            // label121
-            // 
-            this.label121.AutoSize = true;
-            this.label121.Location = new System.Drawing.Point(49, 167);
-            this.label121.Name = "label121";
-            this.label121.Size = new System.Drawing.Size(47, 12);
-            this.label121.TabIndex = 7;
-            this.label121.Text = "放电MOS";
-            // 
-            // buttonChgMosBreak
-            // 
-            this.buttonChgMosBreak.Location = new System.Drawing.Point(206, 108);
-            this.buttonChgMosBreak.Name = "buttonChgMosBreak";
-            this.buttonChgMosBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonChgMosBreak.TabIndex = 6;
-            this.buttonChgMosBreak.Text = "断开";
-            this.buttonChgMosBreak.UseVisualStyleBackColor = true;
-            this.buttonChgMosBreak.Click += new System.EventHandler(this.buttonChgMosBreak_Click);
-            // 
-            // buttonChgMosClose
-            // 
-            this.buttonChgMosClose.Location = new System.Drawing.Point(116, 108);
-            this.buttonChgMosClose.Name = "buttonChgMosClose";
-            this.buttonChgMosClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonChgMosClose.TabIndex = 5;
-            this.buttonChgMosClose.Text = "闭合";
-            this.buttonChgMosClose.UseVisualStyleBackColor = true;
-            this.buttonChgMosClose.Click += new System.EventHandler(this.buttonChgMosClose_Click);
-            // 
-            // label120
-            // 
-            this.label120.AutoSize = true;
-            this.label120.Location = new System.Drawing.Point(49, 119);
-            this.label120.Name = "label120";
-            this.label120.Size = new System.Drawing.Size(47, 12);
-            this.label120.TabIndex = 4;
-            this.label120.Text = "充电MOS";
-            // 
-            // groupBox29
-            // 
-            this.groupBox29.Controls.Add(this.buttonMCUDI);
-            this.groupBox29.Controls.Add(this.buttonMCUCI);
-            this.groupBox29.Controls.Add(this.buttonMCUIZ);
-            this.groupBox29.Controls.Add(this.textBox3);
-            this.groupBox29.Controls.Add(this.radioButtonMcuNecCurrent);
-            this.groupBox29.Controls.Add(this.radioButtonMcuPosCurrent);
-            this.groupBox29.Controls.Add(this.textBoxMcuNecCurrent);
-            this.groupBox29.Controls.Add(this.radioButtonMcuCurrentZ);
-            this.groupBox29.Controls.Add(this.textBoxMcuPosCurrent);
-            this.groupBox29.Controls.Add(this.label109);
-            this.groupBox29.Controls.Add(this.label110);
-            this.groupBox29.Controls.Add(this.label111);
-            this.groupBox29.Location = new System.Drawing.Point(280, 205);
-            this.groupBox29.Name = "groupBox29";
-            this.groupBox29.Size = new System.Drawing.Size(420, 200);
-            this.groupBox29.TabIndex = Func_ReCord_Data;
-            this.groupBox29.TabStop = false;
-            this.groupBox29.Text = "光伏电流标定";
-            // 
-            // buttonMCUDI
-            // 
-            this.buttonMCUDI.Location = new System.Drawing.Point(305, 145);
-            this.buttonMCUDI.Name = "buttonMCUDI";
-            this.buttonMCUDI.Size = new System.Drawing.Size(75, 38);
-            this.buttonMCUDI.TabIndex = 39;
-            this.buttonMCUDI.Text = "标定";
-            this.buttonMCUDI.UseVisualStyleBackColor = true;
-            this.buttonMCUDI.Click += new System.EventHandler(this.buttonMCUDI_Click);
-            // 
-            // buttonMCUCI
-            // 
-            this.buttonMCUCI.Location = new System.Drawing.Point(305, 91);
-            this.buttonMCUCI.Name = "buttonMCUCI";
-            this.buttonMCUCI.Size = new System.Drawing.Size(75, 38);
-            this.buttonMCUCI.TabIndex = 38;
-            this.buttonMCUCI.Text = "标定";
-            this.buttonMCUCI.UseVisualStyleBackColor = true;
-            this.buttonMCUCI.Click += new System.EventHandler(this.buttonMCUCI_Click);
-            // 
-            // buttonMCUIZ
-            // 
-            this.buttonMCUIZ.Location = new System.Drawing.Point(305, 40);
-            this.buttonMCUIZ.Name = "buttonMCUIZ";
-            this.buttonMCUIZ.Size = new System.Drawing.Size(75, 38);
-            this.buttonMCUIZ.TabIndex = 37;
-            this.buttonMCUIZ.Text = "标定";
-            this.buttonMCUIZ.UseVisualStyleBackColor = true;
-            this.buttonMCUIZ.Click += new System.EventHandler(this.buttonMCUIZ_Click);
-            // 
-            // textBox3
-            // 
-            this.textBox3.Location = new System.Drawing.Point(173, 47);
-            this.textBox3.Name = "textBox3";
-            this.textBox3.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBox3.TabIndex = 36;
-            // 
-            // radioButtonMcuNecCurrent
-            // 
-            this.radioButtonMcuNecCurrent.AutoSize = true;
-            this.radioButtonMcuNecCurrent.Location = new System.Drawing.Point(39, 16);
-            this.radioButtonMcuNecCurrent.Name = "radioButtonMcuNecCurrent";
-            this.radioButtonMcuNecCurrent.Size = new System.Drawing.Size(14, 13);
-            this.radioButtonMcuNecCurrent.TabIndex = 35;
-            this.radioButtonMcuNecCurrent.TabStop = true;
-            this.radioButtonMcuNecCurrent.UseVisualStyleBackColor = true;
-            this.radioButtonMcuNecCurrent.Visible = false;
-            // 
-            // radioButtonMcuPosCurrent
-            // 
-            this.radioButtonMcuPosCurrent.AutoSize = true;
-            this.radioButtonMcuPosCurrent.Location = new System.Drawing.Point(Func_Dry1MosConn, 16);
-            this.radioButtonMcuPosCurrent.Name = "radioButtonMcuPosCurrent";
-            this.radioButtonMcuPosCurrent.Size = new System.Drawing.Size(14, 13);
-            this.radioButtonMcuPosCurrent.TabIndex = 34;
-            this.radioButtonMcuPosCurrent.TabStop = true;
-            this.radioButtonMcuPosCurrent.UseVisualStyleBackColor = true;
-            this.radioButtonMcuPosCurrent.Visible = false;
-            // 
-            // textBoxMcuNecCurrent
-            // 
-            this.textBoxMcuNecCurrent.Location = new System.Drawing.Point(173, 152);
-            this.textBoxMcuNecCurrent.Name = "textBoxMcuNecCurrent";
-            this.textBoxMcuNecCurrent.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxMcuNecCurrent.TabIndex = Func_ReCord_Len;
-            // 
-            // radioButtonMcuCurrentZ
-            // 
-            this.radioButtonMcuCurrentZ.AutoSize = true;
-            this.radioButtonMcuCurrentZ.Location = new System.Drawing.Point(2, 16);
-            this.radioButtonMcuCurrentZ.Name = "radioButtonMcuCurrentZ";
-            this.radioButtonMcuCurrentZ.Size = new System.Drawing.Size(14, 13);
-            this.radioButtonMcuCurrentZ.TabIndex = Func_FSMosDisconn;
-            this.radioButtonMcuCurrentZ.TabStop = true;
-            this.radioButtonMcuCurrentZ.UseVisualStyleBackColor = true;
-            this.radioButtonMcuCurrentZ.Visible = false;
-            // 
-            // textBoxMcuPosCurrent
-            // 
-            this.textBoxMcuPosCurrent.Location = new System.Drawing.Point(173, 98);
-            this.textBoxMcuPosCurrent.Name = "textBoxMcuPosCurrent";
-            this.textBoxMcuPosCurrent.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxMcuPosCurrent.TabIndex = Func_PCMosCance;
-            // 
-            // label109
-            // 
-            this.label109.AutoSize = true;
-            this.label109.Location = new System.Drawing.Point(10, 157);
-            this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(95, 12);
-            this.label109.TabIndex = Func_LimitMosDisconn;
-            this.label109.Text = "放电电流标定(A)";
-            // 
-            // label110
-            // 
-            this.label110.AutoSize = true;
-            this.label110.Location = new System.Drawing.Point(10, 103);
-            this.label110.Name = "label110";
-            this.label110.Size = new System.Drawing.Size(95, 12);
-            this.label110.TabIndex = Func_FanMosDisconn;
-            this.label110.Text = "充电电流标定(A)";
-            // 
-            // label111
-            // 
-            this.label111.AutoSize = true;
-            this.label111.Location = new System.Drawing.Point(10, 52);
-            this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(53, 12);
-            this.label111.TabIndex = 17;
-            this.label111.Text = "零点标定";
-            // 
-            // richTextBox1
-            // 
-            this.richTextBox1.Location = new System.Drawing.Point(709, 495);
-            this.richTextBox1.Name = "richTextBox1";
-            this.richTextBox1.Size = new System.Drawing.Size(601, 157);
-            this.richTextBox1.TabIndex = 1;
-            this.richTextBox1.Text = "";
-            // 
-            // groupBox31
-            // 
-            this.groupBox31.Controls.Add(this.buttonDesignCap);
-            this.groupBox31.Controls.Add(this.checkBoxCapMark);
-            this.groupBox31.Controls.Add(this.label105);
-            this.groupBox31.Controls.Add(this.textBoxDesginCapSet);
-            this.groupBox31.Controls.Add(this.label104);
-            this.groupBox31.Controls.Add(this.textBoxChargeTimeSet);
-            this.groupBox31.Location = new System.Drawing.Point(6, 10);
-            this.groupBox31.Name = "groupBox31";
-            this.groupBox31.Size = new System.Drawing.Size(268, 200);
-            this.groupBox31.TabIndex = Func_IpConfig;
-            this.groupBox31.TabStop = false;
-            this.groupBox31.Text = "容量";
-            // 
-            // buttonDesignCap
-            // 
-            this.buttonDesignCap.Location = new System.Drawing.Point(71, 120);
-            this.buttonDesignCap.Name = "buttonDesignCap";
-            this.buttonDesignCap.Size = new System.Drawing.Size(75, 38);
-            this.buttonDesignCap.TabIndex = Func_FSMosConn;
-            this.buttonDesignCap.Text = "标定";
-            this.buttonDesignCap.UseVisualStyleBackColor = true;
-            this.buttonDesignCap.Click += new System.EventHandler(this.buttonDesignCap_Click);
-            // 
-            // checkBoxCapMark
-            // 
-            this.checkBoxCapMark.AutoSize = true;
-            this.checkBoxCapMark.Location = new System.Drawing.Point(6, 139);
-            this.checkBoxCapMark.Name = "checkBoxCapMark";
-            this.checkBoxCapMark.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxCapMark.TabIndex = 34;
-            this.checkBoxCapMark.UseVisualStyleBackColor = true;
-            this.checkBoxCapMark.Visible = false;
-            // 
-            // label105
-            // 
-            this.label105.AutoSize = true;
-            this.label105.Location = new System.Drawing.Point(14, 73);
-            this.label105.Name = "label105";
-            this.label105.Size = new System.Drawing.Size(53, 12);
-            this.label105.TabIndex = Func_LimitMosConn;
-            this.label105.Text = "充电次数";
-            // 
-            // textBoxDesginCapSet
-            // 
-            this.textBoxDesginCapSet.Location = new System.Drawing.Point(144, Func_Dry1MosConn);
-            this.textBoxDesginCapSet.Name = "textBoxDesginCapSet";
-            this.textBoxDesginCapSet.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxDesginCapSet.TabIndex = Func_Dry2MosConn;
-            // 
-            // label104
-            // 
-            this.label104.AutoSize = true;
-            this.label104.Location = new System.Drawing.Point(14, Func_RestoreParam);
-            this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(77, 12);
-            this.label104.TabIndex = Func_FanMosDisconn;
-            this.label104.Text = "设计容量(AH)";
-            // 
-            // textBoxChargeTimeSet
-            // 
-            this.textBoxChargeTimeSet.Location = new System.Drawing.Point(144, 69);
-            this.textBoxChargeTimeSet.Name = "textBoxChargeTimeSet";
-            this.textBoxChargeTimeSet.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxChargeTimeSet.TabIndex = Func_Dry2MosDisconn;
-            // 
-            // groupBox30
-            // 
-            this.groupBox30.Controls.Add(this.buttonV2C);
-            this.groupBox30.Controls.Add(this.buttonV1C);
-            this.groupBox30.Controls.Add(this.textBoxPackVolt1);
-            this.groupBox30.Controls.Add(this.label119);
-            this.groupBox30.Controls.Add(this.radioButtonTotalVoltM);
-            this.groupBox30.Controls.Add(this.radioButtonTotalVoltZ);
-            this.groupBox30.Controls.Add(this.textBoxTotalVoltM);
-            this.groupBox30.Controls.Add(this.label113);
-            this.groupBox30.Location = new System.Drawing.Point(281, 412);
-            this.groupBox30.Name = "groupBox30";
-            this.groupBox30.Size = new System.Drawing.Size(420, 145);
-            this.groupBox30.TabIndex = Func_Sleep;
-            this.groupBox30.TabStop = false;
-            this.groupBox30.Text = "总压标定";
-            // 
-            // buttonV2C
-            // 
-            this.buttonV2C.Location = new System.Drawing.Point(305, 97);
-            this.buttonV2C.Name = "buttonV2C";
-            this.buttonV2C.Size = new System.Drawing.Size(75, 38);
-            this.buttonV2C.TabIndex = 41;
-            this.buttonV2C.Text = "标定";
-            this.buttonV2C.UseVisualStyleBackColor = true;
-            this.buttonV2C.Click += new System.EventHandler(this.buttonV2C_Click);
-            // 
-            // buttonV1C
-            // 
-            this.buttonV1C.Enabled = false;
-            this.buttonV1C.Location = new System.Drawing.Point(305, 35);
-            this.buttonV1C.Name = "buttonV1C";
-            this.buttonV1C.Size = new System.Drawing.Size(75, 38);
-            this.buttonV1C.TabIndex = 40;
-            this.buttonV1C.Text = "标定";
-            this.buttonV1C.UseVisualStyleBackColor = true;
-            this.buttonV1C.Click += new System.EventHandler(this.buttonV1C_Click);
-            // 
-            // textBoxPackVolt1
-            // 
-            this.textBoxPackVolt1.Enabled = false;
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPageMinitor = new System.Windows.Forms.TabPage();
+            this.tabPageParam = new System.Windows.Forms.TabPage();
+            this.tabPageSetting = new System.Windows.Forms.TabPage();
+            this.tabPageExSetting = new System.Windows.Forms.TabPage();
+            this.tabPageLog = new System.Windows.Forms.TabPage();
+            this.tabPageHelp = new System.Windows.Forms.TabPage();
+            this.groupBox34 = new System.Windows.Forms.GroupBox();
+            this.label131 = new System.Windows.Forms.Label();
+            this.textBox27 = new System.Windows.Forms.TextBox();
+            this.label132 = new System.Windows.Forms.Label();
+            this.textBox26 = new System.Windows.Forms.TextBox();
+            this.label133 = new System.Windows.Forms.Label();
+            this.textBox25 = new System.Windows.Forms.TextBox();
+            this.label134 = new System.Windows.Forms.Label();
+            this.textBox24 = new System.Windows.Forms.TextBox();
+            this.label135 = new System.Windows.Forms.Label();
+            this.textBox23 = new System.Windows.Forms.TextBox();
+            this.label136 = new System.Windows.Forms.Label();
+            this.textBox22 = new System.Windows.Forms.TextBox();
+            this.label137 = new System.Windows.Forms.Label();
+            this.textBox21 = new System.Windows.Forms.TextBox();
+            this.label138 = new System.Windows.Forms.Label();
+            this.textBox20 = new System.Windows.Forms.TextBox();
+            this.label183 = new System.Windows.Forms.Label();
+            this.textBoxFSSatu = new System.Windows.Forms.TextBox();
+            this.label184 = new System.Windows.Forms.Label();
+            this.textBox29 = new System.Windows.Forms.TextBox();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.label139 = new System.Windows.Forms.Label();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.label140 = new System.Windows.Forms.Label();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.label141 = new System.Windows.Forms.Label();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.label142 = new System.Windows.Forms.Label();
+            this.textBox7 = new System.Windows.Forms.TextBox();
+            this.label143 = new System.Windows.Forms.Label();
+            this.textBox8 = new System.Windows.Forms.TextBox();
+            this.label144 = new System.Windows.Forms.Label();
+            this.textBox9 = new System.Windows.Forms.TextBox();
+            this.label145 = new System.Windows.Forms.Label();
+            this.textBox10 = new System.Windows.Forms.TextBox();
+            this.label146 = new System.Windows.Forms.Label();
+            this.textBox11 = new System.Windows.Forms.TextBox();
+            this.label147 = new System.Windows.Forms.Label();
+            this.textBox12 = new System.Windows.Forms.TextBox();
+            this.label148 = new System.Windows.Forms.Label();
+            this.textBox13 = new System.Windows.Forms.TextBox();
+            this.label149 = new System.Windows.Forms.Label();
+            this.textBox14 = new System.Windows.Forms.TextBox();
+            this.label150 = new System.Windows.Forms.Label();
+            this.textBox15 = new System.Windows.Forms.TextBox();
+            this.label151 = new System.Windows.Forms.Label();
+            this.textBox16 = new System.Windows.Forms.TextBox();
+            this.label152 = new System.Windows.Forms.Label();
+            this.textBox17 = new System.Windows.Forms.TextBox();
+            this.label153 = new System.Windows.Forms.Label();
+            this.textBox18 = new System.Windows.Forms.TextBox();
+            this.label154 = new System.Windows.Forms.Label();
+            this.textBox19 = new System.Windows.Forms.TextBox();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.richTextBox2 = new System.Windows.Forms.RichTextBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.richTextBoxProtect = new System.Windows.Forms.RichTextBox();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.checkBoxPolling = new System.Windows.Forms.CheckBox();
+            this.label118 = new System.Windows.Forms.Label();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.comboBoxCom = new System.Windows.Forms.ComboBox();
+            this.buttonReflash = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.comboBoxBrate = new System.Windows.Forms.ComboBox();
+            this.buttonConn = new System.Windows.Forms.Button();
+            this.label36 = new System.Windows.Forms.Label();
+            this.checkBoxSave = new System.Windows.Forms.CheckBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.textBoxCurrent = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.textBoxTotalVolt = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.textBoxSoc = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.textBoxSoh = new System.Windows.Forms.TextBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.textBoxRemainCap = new System.Windows.Forms.TextBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.textBoxFullCap = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.textBoxRateCap = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.textBoxChDischCount = new System.Windows.Forms.TextBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt1 = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt2 = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt3 = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt4 = new System.Windows.Forms.TextBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt5 = new System.Windows.Forms.TextBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt6 = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt7 = new System.Windows.Forms.TextBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt8 = new System.Windows.Forms.TextBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt9 = new System.Windows.Forms.TextBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt10 = new System.Windows.Forms.TextBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt11 = new System.Windows.Forms.TextBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt12 = new System.Windows.Forms.TextBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt13 = new System.Windows.Forms.TextBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt14 = new System.Windows.Forms.TextBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt15 = new System.Windows.Forms.TextBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.textBoxCellVolt16 = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.textBoxMaxVolt = new System.Windows.Forms.TextBox();
+            this.textBoxMaxVoltNum = new System.Windows.Forms.TextBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.textBoxMinVolt = new System.Windows.Forms.TextBox();
+            this.textBoxMinVoltNum = new System.Windows.Forms.TextBox();
+            this.label155 = new System.Windows.Forms.Label();
+            this.textBoxVoltDif = new System.Windows.Forms.TextBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.buttonD1 = new System.Windows.Forms.Button();
+            this.buttonD2 = new System.Windows.Forms.Button();
+            this.buttonD3 = new System.Windows.Forms.Button();
+            this.buttonD4 = new System.Windows.Forms.Button();
+            this.buttonD5 = new System.Windows.Forms.Button();
+            this.buttonD6 = new System.Windows.Forms.Button();
+            this.buttonD7 = new System.Windows.Forms.Button();
+            this.buttonD8 = new System.Windows.Forms.Button();
+            this.buttonD9 = new System.Windows.Forms.Button();
+            this.buttonD10 = new System.Windows.Forms.Button();
+            this.buttonD11 = new System.Windows.Forms.Button();
+            this.buttonD12 = new System.Windows.Forms.Button();
+            this.buttonD13 = new System.Windows.Forms.Button();
+            this.buttonD14 = new System.Windows.Forms.Button();
+            this.buttonD15 = new System.Windows.Forms.Button();
+            this.buttonD16 = new System.Windows.Forms.Button();
+            this.button23 = new System.Windows.Forms.Button();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.label127 = new System.Windows.Forms.Label();
+            this.textBoxTemp1 = new System.Windows.Forms.TextBox();
+            this.label128 = new System.Windows.Forms.Label();
+            this.textBoxTemp2 = new System.Windows.Forms.TextBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.textBoxTemp3 = new System.Windows.Forms.TextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.textBoxTemp4 = new System.Windows.Forms.TextBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.textBoxMosTemp = new System.Windows.Forms.TextBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.textBoxEnvTemp = new System.Windows.Forms.TextBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.textBoxMaxTemp = new System.Windows.Forms.TextBox();
+            this.textBoxMaxTempNum = new System.Windows.Forms.TextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.textBoxMinTemp = new System.Windows.Forms.TextBox();
+            this.textBoxMinTempNum = new System.Windows.Forms.TextBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.richTextBoxAlarm = new System.Windows.Forms.RichTextBox();
+            this.buttonRestoreDefaultValue = new System.Windows.Forms.Button();
+            this.buttonClearInfo = new System.Windows.Forms.Button();
+            this.tabControl2 = new System.Windows.Forms.TabControl();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.checkBoxCellSleepVolt = new System.Windows.Forms.CheckBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.textBoxCellSleepVolt = new System.Windows.Forms.TextBox();
+            this.textBoxCellSleepTime = new System.Windows.Forms.TextBox();
+            this.textBoxShourCuirtTime = new System.Windows.Forms.TextBox();
+            this.textBoxSocMark = new System.Windows.Forms.TextBox();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.checkBoxBalOpen = new System.Windows.Forms.CheckBox();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.textBoxBalStartVolt = new System.Windows.Forms.TextBox();
+            this.textBoxBalStartDif = new System.Windows.Forms.TextBox();
+            this.textBoxFullChVolt = new System.Windows.Forms.TextBox();
+            this.textBoxFullChCurrent = new System.Windows.Forms.TextBox();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.checkBoxEut = new System.Windows.Forms.CheckBox();
+            this.label88 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label86 = new System.Windows.Forms.Label();
+            this.textBoxEutAlarm = new System.Windows.Forms.TextBox();
+            this.textBoxEutProtect = new System.Windows.Forms.TextBox();
+            this.textBoxEutRease = new System.Windows.Forms.TextBox();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.checkBoxEot = new System.Windows.Forms.CheckBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label83 = new System.Windows.Forms.Label();
+            this.textBoxEotAlarm = new System.Windows.Forms.TextBox();
+            this.textBoxEotProtect = new System.Windows.Forms.TextBox();
+            this.textBoxEotRelease = new System.Windows.Forms.TextBox();
+            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.checkBoxMot = new System.Windows.Forms.CheckBox();
+            this.label82 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.textBoxMotAlarm = new System.Windows.Forms.TextBox();
+            this.textBoxMotProtect = new System.Windows.Forms.TextBox();
+            this.textBoxMotRease = new System.Windows.Forms.TextBox();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.checkBoxDut = new System.Windows.Forms.CheckBox();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.textBoxDutAlarm = new System.Windows.Forms.TextBox();
+            this.textBoxDutProtect = new System.Windows.Forms.TextBox();
+            this.textBoxDutRease = new System.Windows.Forms.TextBox();
+            this.groupBox20 = new System.Windows.Forms.GroupBox();
+            this.checkBoxCut = new System.Windows.Forms.CheckBox();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.textBoxCutRease = new System.Windows.Forms.TextBox();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label182 = new System.Windows.Forms.Label();
+            this.label185 = new System.Windows.Forms.Label();
+            this.textBoxCutAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.checkBoxDot = new System.Windows.Forms.CheckBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.textBoxDotRease = new System.Windows.Forms.TextBox();
+            this.textBoxDotProtect = new System.Windows.Forms.TextBox();
+            this.textBoxDotAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.checkBoxCot = new System.Windows.Forms.CheckBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.textBoxCotDelay = new System.Windows.Forms.TextBox();
+            this.textBoxCotProtect = new System.Windows.Forms.TextBox();
+            this.textBoxCotAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.checkBoxCuvAlarm = new System.Windows.Forms.CheckBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.textBoxCuvDelay = new System.Windows.Forms.TextBox();
+            this.textBoxCuvRease = new System.Windows.Forms.TextBox();
+            this.textBoxCuvProtect = new System.Windows.Forms.TextBox();
+            this.textBoxCuvAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.textBoxDoc2Delay = new System.Windows.Forms.TextBox();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.checkBoxDoc = new System.Windows.Forms.CheckBox();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.textBoxDoc2Protect = new System.Windows.Forms.TextBox();
+            this.textBoxDoc1delay = new System.Windows.Forms.TextBox();
+            this.textBoxDoc1Protect = new System.Windows.Forms.TextBox();
+            this.textBoxDocAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.checkBoxPuv = new System.Windows.Forms.CheckBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.textBoxPuvDelay = new System.Windows.Forms.TextBox();
+            this.textBoxPuvRease = new System.Windows.Forms.TextBox();
+            this.textBoxPuvProtect = new System.Windows.Forms.TextBox();
+            this.textBoxPuvAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.checkBoxCoc = new System.Windows.Forms.CheckBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.textBoxCocDelay = new System.Windows.Forms.TextBox();
+            this.textBoxCocProtect = new System.Windows.Forms.TextBox();
+            this.textBoxCocAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.checkBoxCov = new System.Windows.Forms.CheckBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.textBoxCovDelay = new System.Windows.Forms.TextBox();
+            this.textBoxCovRease = new System.Windows.Forms.TextBox();
+            this.textBoxCovProtect = new System.Windows.Forms.TextBox();
+            this.textBoxCovAlarm = new System.Windows.Forms.TextBox();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.checkBoxPov = new System.Windows.Forms.CheckBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.textBoxPovDelay = new System.Windows.Forms.TextBox();
+            this.textBoxPovRease = new System.Windows.Forms.TextBox();
+            this.textBoxPovProtext = new System.Windows.Forms.TextBox();
+            this.textBoxPovAlarm = new System.Windows.Forms.TextBox();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.groupBox40 = new System.Windows.Forms.GroupBox();
+            this.checkBoxPnOtCK = new System.Windows.Forms.CheckBox();
+            this.label186 = new System.Windows.Forms.Label();
+            this.label187 = new System.Windows.Forms.Label();
+            this.label188 = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
+            this.textBoxPnOtDelay = new System.Windows.Forms.TextBox();
+            this.textBoxPnOtRease = new System.Windows.Forms.TextBox();
+            this.textBoxPnOtProtect = new System.Windows.Forms.TextBox();
+            this.textBoxPnOtAlarm = new System.Windows.Forms.TextBox();
+            this.richTextBox = new EvdaNex.LogRichTextBox();
+            this.buttonClearAllParam = new System.Windows.Forms.Button();
+            this.button17 = new System.Windows.Forms.Button();
+            this.buttonReadAllParam = new System.Windows.Forms.Button();
+            this.buttonWriteParam = new System.Windows.Forms.Button();
+            this.buttonStopWrite = new System.Windows.Forms.Button();
+            this.groupBox36 = new System.Windows.Forms.GroupBox();
+            this.buttonRtcCalibate = new System.Windows.Forms.Button();
+            this.labelDateTime = new System.Windows.Forms.Label();
+            this.button32 = new System.Windows.Forms.Button();
+            this.groupBox33 = new System.Windows.Forms.GroupBox();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.labelValue = new System.Windows.Forms.Label();
+            this.labelpm = new System.Windows.Forms.Label();
+            this.button19 = new System.Windows.Forms.Button();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.buttonDownLoad = new System.Windows.Forms.Button();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.buttonOpenBin = new System.Windows.Forms.Button();
+            this.groupBox32 = new System.Windows.Forms.GroupBox();
+            this.buttonPcSleep = new System.Windows.Forms.Button();
+            this.buttonFsBreak = new System.Windows.Forms.Button();
+            this.buttonFsClose = new System.Windows.Forms.Button();
+            this.buttonLimitMosBreak = new System.Windows.Forms.Button();
+            this.label125 = new System.Windows.Forms.Label();
+            this.label181 = new System.Windows.Forms.Label();
+            this.buttonLimitMosClose = new System.Windows.Forms.Button();
+            this.buttonPcMosCance = new System.Windows.Forms.Button();
+            this.checkBoxSecret = new System.Windows.Forms.CheckBox();
+            this.buttonDryContact2Break = new System.Windows.Forms.Button();
+            this.buttonLogin = new System.Windows.Forms.Button();
+            this.buttonDryContact2Close = new System.Windows.Forms.Button();
+            this.label114 = new System.Windows.Forms.Label();
+            this.label126 = new System.Windows.Forms.Label();
+            this.textBoxSecret = new System.Windows.Forms.TextBox();
+            this.buttonDryContact1Break = new System.Windows.Forms.Button();
+            this.buttonDryContact1Close = new System.Windows.Forms.Button();
+            this.label124 = new System.Windows.Forms.Label();
+            this.buttonFanMosBreak = new System.Windows.Forms.Button();
+            this.buttonFanMosClose = new System.Windows.Forms.Button();
+            this.label123 = new System.Windows.Forms.Label();
+            this.buttonPreMosBreak = new System.Windows.Forms.Button();
+            this.buttonPreMosClose = new System.Windows.Forms.Button();
+            this.label122 = new System.Windows.Forms.Label();
+            this.buttonDsgMosBreak = new System.Windows.Forms.Button();
+            this.buttonDsgMosClose = new System.Windows.Forms.Button();
+            this.label121 = new System.Windows.Forms.Label();
+            this.buttonChgMosBreak = new System.Windows.Forms.Button();
+            this.buttonChgMosClose = new System.Windows.Forms.Button();
+            this.label120 = new System.Windows.Forms.Label();
+            this.groupBox29 = new System.Windows.Forms.GroupBox();
+            this.buttonMCUDI = new System.Windows.Forms.Button();
+            this.buttonMCUCI = new System.Windows.Forms.Button();
+            this.buttonMCUIZ = new System.Windows.Forms.Button();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.radioButtonMcuNecCurrent = new System.Windows.Forms.RadioButton();
+            this.radioButtonMcuPosCurrent = new System.Windows.Forms.RadioButton();
+            this.textBoxMcuNecCurrent = new System.Windows.Forms.TextBox();
+            this.radioButtonMcuCurrentZ = new System.Windows.Forms.RadioButton();
+            this.textBoxMcuPosCurrent = new System.Windows.Forms.TextBox();
+            this.label109 = new System.Windows.Forms.Label();
+            this.label110 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.richTextBox1 = new EvdaNex.LogRichTextBox();
+            this.groupBox31 = new System.Windows.Forms.GroupBox();
+            this.buttonDesignCap = new System.Windows.Forms.Button();
+            this.checkBoxCapMark = new System.Windows.Forms.CheckBox();
+            this.label105 = new System.Windows.Forms.Label();
+            this.textBoxDesginCapSet = new System.Windows.Forms.TextBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.textBoxChargeTimeSet = new System.Windows.Forms.TextBox();
+            this.groupBox30 = new System.Windows.Forms.GroupBox();
+            this.buttonV2C = new System.Windows.Forms.Button();
+            this.buttonV1C = new System.Windows.Forms.Button();
+            this.textBoxPackVolt1 = new System.Windows.Forms.TextBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.radioButtonTotalVoltM = new System.Windows.Forms.RadioButton();
+            this.radioButtonTotalVoltZ = new System.Windows.Forms.RadioButton();
+            this.textBoxTotalVoltM = new System.Windows.Forms.TextBox();
+            this.label113 = new System.Windows.Forms.Label();
+            this.groupBox28 = new System.Windows.Forms.GroupBox();
+            this.buttonAfeDCZ = new System.Windows.Forms.Button();
+            this.buttonAFECZ = new System.Windows.Forms.Button();
+            this.buttonAfeIZ = new System.Windows.Forms.Button();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.radioButtonAfeNecCurrent = new System.Windows.Forms.RadioButton();
+            this.radioButtonAfePosCurrent = new System.Windows.Forms.RadioButton();
+            this.radioButtonAfeCurrent = new System.Windows.Forms.RadioButton();
+            this.textBoxAfeNecCurrent = new System.Windows.Forms.TextBox();
+            this.textBoxAfePosCurrent = new System.Windows.Forms.TextBox();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.buttonSocCalib = new System.Windows.Forms.Button();
+            this.textBoxFullCapSet2 = new System.Windows.Forms.TextBox();
+            this.label117 = new System.Windows.Forms.Label();
+            this.textBoxResuCapSet2 = new System.Windows.Forms.TextBox();
+            this.label116 = new System.Windows.Forms.Label();
+            this.textBoxSohSet2 = new System.Windows.Forms.TextBox();
+            this.label115 = new System.Windows.Forms.Label();
+            this.textBoxSocSet2 = new System.Windows.Forms.TextBox();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label103 = new System.Windows.Forms.Label();
+            this.textBoxResuCapSet1 = new System.Windows.Forms.TextBox();
+            this.textBoxFullCapSet1 = new System.Windows.Forms.TextBox();
+            this.textBoxSohSet1 = new System.Windows.Forms.TextBox();
+            this.textBoxSocSet1 = new System.Windows.Forms.TextBox();
+            this.label102 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.checkBoxSocMark = new System.Windows.Forms.CheckBox();
+            this.groupBox39 = new System.Windows.Forms.GroupBox();
+            this.groupBox42 = new System.Windows.Forms.GroupBox();
+            this.buttonCanInvertW = new System.Windows.Forms.Button();
+            this.comboBoxCanInvertertW = new System.Windows.Forms.ComboBox();
+            this.buttonCanInverterR = new System.Windows.Forms.Button();
+            this.label193 = new System.Windows.Forms.Label();
+            this.textBoxCanInverterR = new System.Windows.Forms.TextBox();
+            this.label192 = new System.Windows.Forms.Label();
+            this.groupBox41 = new System.Windows.Forms.GroupBox();
+            this.buttonRs485InvertW = new System.Windows.Forms.Button();
+            this.comboBoxRs485InverW = new System.Windows.Forms.ComboBox();
+            this.label191 = new System.Windows.Forms.Label();
+            this.label190 = new System.Windows.Forms.Label();
+            this.textBoxRs485InverTypeR = new System.Windows.Forms.TextBox();
+            this.buttonRs485InvertR = new System.Windows.Forms.Button();
+            this.groupBox38 = new System.Windows.Forms.GroupBox();
+            this.label178 = new System.Windows.Forms.Label();
+            this.textBoxResult = new System.Windows.Forms.TextBox();
+            this.button4 = new System.Windows.Forms.Button();
+            this.textBoxIPAddress = new System.Windows.Forms.TextBox();
+            this.label177 = new System.Windows.Forms.Label();
+            this.button6 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.textBox28 = new System.Windows.Forms.TextBox();
+            this.richTextBox3 = new EvdaNex.LogRichTextBox();
+            this.label180 = new System.Windows.Forms.Label();
+            this.splitter1 = new System.Windows.Forms.Splitter();
+            this.button5 = new System.Windows.Forms.Button();
+            this.label179 = new System.Windows.Forms.Label();
+            this.groupBox37 = new System.Windows.Forms.GroupBox();
+            this.label174 = new System.Windows.Forms.Label();
+            this.label175 = new System.Windows.Forms.Label();
+            this.label176 = new System.Windows.Forms.Label();
+            this.label171 = new System.Windows.Forms.Label();
+            this.label172 = new System.Windows.Forms.Label();
+            this.label173 = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
+            this.label169 = new System.Windows.Forms.Label();
+            this.label170 = new System.Windows.Forms.Label();
+            this.label167 = new System.Windows.Forms.Label();
+            this.label166 = new System.Windows.Forms.Label();
+            this.label165 = new System.Windows.Forms.Label();
+            this.label164 = new System.Windows.Forms.Label();
+            this.label163 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
+            this.label161 = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.button10 = new System.Windows.Forms.Button();
+            this.button8 = new System.Windows.Forms.Button();
+            this.textBoxMac6 = new System.Windows.Forms.TextBox();
+            this.textBoxMac1 = new System.Windows.Forms.TextBox();
+            this.textBoxMac2 = new System.Windows.Forms.TextBox();
+            this.textBoxMac3 = new System.Windows.Forms.TextBox();
+            this.textBoxMac4 = new System.Windows.Forms.TextBox();
+            this.textBoxMac5 = new System.Windows.Forms.TextBox();
+            this.button2 = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
+            this.textBoxDns4 = new System.Windows.Forms.TextBox();
+            this.textBoxDns3 = new System.Windows.Forms.TextBox();
+            this.textBoxDns2 = new System.Windows.Forms.TextBox();
+            this.label159 = new System.Windows.Forms.Label();
+            this.textBoxDns1 = new System.Windows.Forms.TextBox();
+            this.textBoxGateway4 = new System.Windows.Forms.TextBox();
+            this.textBoxGateway3 = new System.Windows.Forms.TextBox();
+            this.textBoxGateway2 = new System.Windows.Forms.TextBox();
+            this.label158 = new System.Windows.Forms.Label();
+            this.textBoxGateway1 = new System.Windows.Forms.TextBox();
+            this.textBoxSubnet4 = new System.Windows.Forms.TextBox();
+            this.textBoxSubnet3 = new System.Windows.Forms.TextBox();
+            this.textBoxSubnet2 = new System.Windows.Forms.TextBox();
+            this.label157 = new System.Windows.Forms.Label();
+            this.textBoxSubnet1 = new System.Windows.Forms.TextBox();
+            this.textBoxIp4 = new System.Windows.Forms.TextBox();
+            this.textBoxIp3 = new System.Windows.Forms.TextBox();
+            this.textBoxIp2 = new System.Windows.Forms.TextBox();
+            this.label156 = new System.Windows.Forms.Label();
+            this.textBoxIp1 = new System.Windows.Forms.TextBox();
+            this.label129 = new System.Windows.Forms.Label();
+            this.comboBoxInver = new System.Windows.Forms.ComboBox();
+            this.label130 = new System.Windows.Forms.Label();
+            this.buttonReadStop = new System.Windows.Forms.Button();
+            this.buttonOutputData = new System.Windows.Forms.Button();
+            this.buttonClearData = new System.Windows.Forms.Button();
+            this.buttonReadHistory = new System.Windows.Forms.Button();
+            this.checkBoxDebugPrintf = new System.Windows.Forms.CheckBox();
+            this.button18 = new System.Windows.Forms.Button();
+            this.groupBox35 = new System.Windows.Forms.GroupBox();
+            this.radioButtonEnglish = new System.Windows.Forms.RadioButton();
+            this.radioButtonChinese = new System.Windows.Forms.RadioButton();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.listBoxConnect = new System.Windows.Forms.ListBox();
+            this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel4 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.listViewHistory = new System.Windows.Forms.ListView();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.textBoxCutProtect = new System.Windows.Forms.TextBox();
+            this.tabControl1.SuspendLayout();
+            this.tabPageMinitor.SuspendLayout();
+            this.groupBox34.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.tabPageParam.SuspendLayout();
+            this.tabControl2.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.groupBox26.SuspendLayout();
+            this.groupBox25.SuspendLayout();
+            this.groupBox24.SuspendLayout();
+            this.groupBox23.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.groupBox21.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.groupBox20.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.groupBox40.SuspendLayout();
+            this.tabPageSetting.SuspendLayout();
+            this.groupBox36.SuspendLayout();
+            this.groupBox33.SuspendLayout();
+            this.groupBox32.SuspendLayout();
+            this.groupBox29.SuspendLayout();
+            this.groupBox31.SuspendLayout();
+            this.groupBox30.SuspendLayout();
+            this.groupBox28.SuspendLayout();
+            this.groupBox27.SuspendLayout();
+            this.tabPageExSetting.SuspendLayout();
+            this.groupBox39.SuspendLayout();
+            this.groupBox42.SuspendLayout();
+            this.groupBox41.SuspendLayout();
+            this.groupBox38.SuspendLayout();
+            this.groupBox37.SuspendLayout();
+            this.tabPageLog.SuspendLayout();
+            this.tabPageHelp.SuspendLayout();
+            this.groupBox35.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPageMinitor);
+            this.tabControl1.Controls.Add(this.tabPageParam);
+            this.tabControl1.Controls.Add(this.tabPageSetting);
+            this.tabControl1.Controls.Add(this.tabPageExSetting);
+            this.tabControl1.Controls.Add(this.tabPageLog);
+            this.tabControl1.Controls.Add(this.tabPageHelp);
+            this.tabControl1.Location = new System.Drawing.Point(3, 3);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(1323, 687);
+            this.tabControl1.TabIndex = 0;
+            // 
+            // tabPageMinitor
+            // 
+            this.tabPageMinitor.BackColor = System.Drawing.SystemColors.Control;
+            this.tabPageMinitor.Controls.Add(this.groupBox34);
+            this.tabPageMinitor.Controls.Add(this.groupBox10);
+            this.tabPageMinitor.Controls.Add(this.groupBox9);
+            this.tabPageMinitor.Controls.Add(this.groupBox7);
+            this.tabPageMinitor.Controls.Add(this.groupBox8);
+            this.tabPageMinitor.Controls.Add(this.groupBox1);
+            this.tabPageMinitor.Controls.Add(this.groupBox3);
+            this.tabPageMinitor.Controls.Add(this.groupBox4);
+            this.tabPageMinitor.Controls.Add(this.groupBox2);
+            this.tabPageMinitor.Controls.Add(this.groupBox5);
+            this.tabPageMinitor.Controls.Add(this.groupBox6);
+            this.tabPageMinitor.Location = new System.Drawing.Point(4, 22);
+            this.tabPageMinitor.Name = "tabPageMinitor";
+            this.tabPageMinitor.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageMinitor.Size = new System.Drawing.Size(1315, 661);
+            this.tabPageMinitor.TabIndex = 0;
+            this.tabPageMinitor.Text = "实时监控";
+            // 
+            // groupBox34
+            // 
+            this.groupBox34.Controls.Add(this.label131);
+            this.groupBox34.Controls.Add(this.textBox27);
+            this.groupBox34.Controls.Add(this.label132);
+            this.groupBox34.Controls.Add(this.textBox26);
+            this.groupBox34.Controls.Add(this.label133);
+            this.groupBox34.Controls.Add(this.textBox25);
+            this.groupBox34.Controls.Add(this.label134);
+            this.groupBox34.Controls.Add(this.textBox24);
+            this.groupBox34.Controls.Add(this.label135);
+            this.groupBox34.Controls.Add(this.textBox23);
+            this.groupBox34.Controls.Add(this.label136);
+            this.groupBox34.Controls.Add(this.textBox22);
+            this.groupBox34.Controls.Add(this.label137);
+            this.groupBox34.Controls.Add(this.textBox21);
+            this.groupBox34.Controls.Add(this.label138);
+            this.groupBox34.Controls.Add(this.textBox20);
+            this.groupBox34.Controls.Add(this.label183);
+            this.groupBox34.Controls.Add(this.textBoxFSSatu);
+            this.groupBox34.Controls.Add(this.label184);
+            this.groupBox34.Controls.Add(this.textBox29);
+            this.groupBox34.Location = new System.Drawing.Point(954, 262);
+            this.groupBox34.Name = "groupBox34";
+            this.groupBox34.Size = new System.Drawing.Size(355, 393);
+            this.groupBox34.TabIndex = 0;
+            this.groupBox34.TabStop = false;
+            this.groupBox34.Text = "系统状态";
+            // 
+            // label131
+            // 
+            this.label131.AutoSize = true;
+            this.label131.Location = new System.Drawing.Point(15, 28);
+            this.label131.Name = "label131";
+            this.label131.Size = new System.Drawing.Size(29, 12);
+            this.label131.TabIndex = 0;
+            this.label131.Text = "状态";
+            // 
+            // textBox27
+            // 
+            this.textBox27.Location = new System.Drawing.Point(120, 24);
+            this.textBox27.Name = "textBox27";
+            this.textBox27.Size = new System.Drawing.Size(200, 21);
+            this.textBox27.TabIndex = 1;
+            // 
+            // label132
+            // 
+            this.label132.AutoSize = true;
+            this.label132.Location = new System.Drawing.Point(15, 64);
+            this.label132.Name = "label132";
+            this.label132.Size = new System.Drawing.Size(47, 12);
+            this.label132.TabIndex = 2;
+            this.label132.Text = "充电MOS";
+            // 
+            // textBox26
+            // 
+            this.textBox26.Location = new System.Drawing.Point(120, 60);
+            this.textBox26.Name = "textBox26";
+            this.textBox26.Size = new System.Drawing.Size(200, 21);
+            this.textBox26.TabIndex = 3;
+            // 
+            // label133
+            // 
+            this.label133.AutoSize = true;
+            this.label133.Location = new System.Drawing.Point(15, 100);
+            this.label133.Name = "label133";
+            this.label133.Size = new System.Drawing.Size(47, 12);
+            this.label133.TabIndex = 4;
+            this.label133.Text = "放电MOS";
+            // 
+            // textBox25
+            // 
+            this.textBox25.Location = new System.Drawing.Point(120, 96);
+            this.textBox25.Name = "textBox25";
+            this.textBox25.Size = new System.Drawing.Size(200, 21);
+            this.textBox25.TabIndex = 5;
+            // 
+            // label134
+            // 
+            this.label134.AutoSize = true;
+            this.label134.Location = new System.Drawing.Point(15, 136);
+            this.label134.Name = "label134";
+            this.label134.Size = new System.Drawing.Size(47, 12);
+            this.label134.TabIndex = 6;
+            this.label134.Text = "限流MOS";
+            // 
+            // textBox24
+            // 
+            this.textBox24.Location = new System.Drawing.Point(120, 132);
+            this.textBox24.Name = "textBox24";
+            this.textBox24.Size = new System.Drawing.Size(200, 21);
+            this.textBox24.TabIndex = 7;
+            // 
+            // label135
+            // 
+            this.label135.AutoSize = true;
+            this.label135.Location = new System.Drawing.Point(15, 172);
+            this.label135.Name = "label135";
+            this.label135.Size = new System.Drawing.Size(47, 12);
+            this.label135.TabIndex = 8;
+            this.label135.Text = "加热MOS";
+            // 
+            // textBox23
+            // 
+            this.textBox23.Location = new System.Drawing.Point(120, 168);
+            this.textBox23.Name = "textBox23";
+            this.textBox23.Size = new System.Drawing.Size(200, 21);
+            this.textBox23.TabIndex = 9;
+            // 
+            // label136
+            // 
+            this.label136.AutoSize = true;
+            this.label136.Location = new System.Drawing.Point(15, 208);
+            this.label136.Name = "label136";
+            this.label136.Size = new System.Drawing.Size(47, 12);
+            this.label136.TabIndex = 10;
+            this.label136.Text = "干接点1";
+            // 
+            // textBox22
+            // 
+            this.textBox22.Location = new System.Drawing.Point(120, 204);
+            this.textBox22.Name = "textBox22";
+            this.textBox22.Size = new System.Drawing.Size(200, 21);
+            this.textBox22.TabIndex = 11;
+            // 
+            // label137
+            // 
+            this.label137.AutoSize = true;
+            this.label137.Location = new System.Drawing.Point(15, 244);
+            this.label137.Name = "label137";
+            this.label137.Size = new System.Drawing.Size(47, 12);
+            this.label137.TabIndex = 12;
+            this.label137.Text = "干接点2";
+            // 
+            // textBox21
+            // 
+            this.textBox21.Location = new System.Drawing.Point(120, 240);
+            this.textBox21.Name = "textBox21";
+            this.textBox21.Size = new System.Drawing.Size(200, 21);
+            this.textBox21.TabIndex = 13;
+            // 
+            // label138
+            // 
+            this.label138.AutoSize = true;
+            this.label138.Location = new System.Drawing.Point(15, 280);
+            this.label138.Name = "label138";
+            this.label138.Size = new System.Drawing.Size(47, 12);
+            this.label138.TabIndex = 14;
+            this.label138.Text = "预充MOS";
+            // 
+            // textBox20
+            // 
+            this.textBox20.Location = new System.Drawing.Point(120, 276);
+            this.textBox20.Name = "textBox20";
+            this.textBox20.Size = new System.Drawing.Size(200, 21);
+            this.textBox20.TabIndex = 15;
+            // 
+            // label183
+            // 
+            this.label183.AutoSize = true;
+            this.label183.Location = new System.Drawing.Point(15, 316);
+            this.label183.Name = "label183";
+            this.label183.Size = new System.Drawing.Size(47, 12);
+            this.label183.TabIndex = 16;
+            this.label183.Text = "Fan MOS";
+            // 
+            // textBoxFSSatu
+            // 
+            this.textBoxFSSatu.Location = new System.Drawing.Point(120, 312);
+            this.textBoxFSSatu.Name = "textBoxFSSatu";
+            this.textBoxFSSatu.Size = new System.Drawing.Size(200, 21);
+            this.textBoxFSSatu.TabIndex = 17;
+            // 
+            // label184
+            // 
+            this.label184.AutoSize = true;
+            this.label184.Location = new System.Drawing.Point(15, 352);
+            this.label184.Name = "label184";
+            this.label184.Size = new System.Drawing.Size(53, 12);
+            this.label184.TabIndex = 18;
+            this.label184.Text = "Reserved";
+            // 
+            // textBox29
+            // 
+            this.textBox29.Location = new System.Drawing.Point(120, 348);
+            this.textBox29.Name = "textBox29";
+            this.textBox29.Size = new System.Drawing.Size(200, 21);
+            this.textBox29.TabIndex = 19;
+            // 
+            // groupBox10
+            // 
+            this.groupBox10.Controls.Add(this.label139);
+            this.groupBox10.Controls.Add(this.textBox4);
+            this.groupBox10.Controls.Add(this.label140);
+            this.groupBox10.Controls.Add(this.textBox5);
+            this.groupBox10.Controls.Add(this.label141);
+            this.groupBox10.Controls.Add(this.textBox6);
+            this.groupBox10.Controls.Add(this.label142);
+            this.groupBox10.Controls.Add(this.textBox7);
+            this.groupBox10.Controls.Add(this.label143);
+            this.groupBox10.Controls.Add(this.textBox8);
+            this.groupBox10.Controls.Add(this.label144);
+            this.groupBox10.Controls.Add(this.textBox9);
+            this.groupBox10.Controls.Add(this.label145);
+            this.groupBox10.Controls.Add(this.textBox10);
+            this.groupBox10.Controls.Add(this.label146);
+            this.groupBox10.Controls.Add(this.textBox11);
+            this.groupBox10.Controls.Add(this.label147);
+            this.groupBox10.Controls.Add(this.textBox12);
+            this.groupBox10.Controls.Add(this.label148);
+            this.groupBox10.Controls.Add(this.textBox13);
+            this.groupBox10.Controls.Add(this.label149);
+            this.groupBox10.Controls.Add(this.textBox14);
+            this.groupBox10.Controls.Add(this.label150);
+            this.groupBox10.Controls.Add(this.textBox15);
+            this.groupBox10.Controls.Add(this.label151);
+            this.groupBox10.Controls.Add(this.textBox16);
+            this.groupBox10.Controls.Add(this.label152);
+            this.groupBox10.Controls.Add(this.textBox17);
+            this.groupBox10.Controls.Add(this.label153);
+            this.groupBox10.Controls.Add(this.textBox18);
+            this.groupBox10.Controls.Add(this.label154);
+            this.groupBox10.Controls.Add(this.textBox19);
+            this.groupBox10.Location = new System.Drawing.Point(954, 6);
+            this.groupBox10.Name = "groupBox10";
+            this.groupBox10.Size = new System.Drawing.Size(355, 250);
+            this.groupBox10.TabIndex = 1;
+            this.groupBox10.TabStop = false;
+            this.groupBox10.Text = "均衡状态";
+            // 
+            // label139
+            // 
+            this.label139.AutoSize = true;
+            this.label139.Location = new System.Drawing.Point(15, 26);
+            this.label139.Name = "label139";
+            this.label139.Size = new System.Drawing.Size(35, 12);
+            this.label139.TabIndex = 0;
+            this.label139.Text = "电池1";
+            // 
+            // textBox4
+            // 
+            this.textBox4.Location = new System.Drawing.Point(90, 22);
+            this.textBox4.Name = "textBox4";
+            this.textBox4.Size = new System.Drawing.Size(70, 21);
+            this.textBox4.TabIndex = 1;
+            // 
+            // label140
+            // 
+            this.label140.AutoSize = true;
+            this.label140.Location = new System.Drawing.Point(15, 53);
+            this.label140.Name = "label140";
+            this.label140.Size = new System.Drawing.Size(35, 12);
+            this.label140.TabIndex = 2;
+            this.label140.Text = "电池2";
+            // 
+            // textBox5
+            // 
+            this.textBox5.Location = new System.Drawing.Point(90, 49);
+            this.textBox5.Name = "textBox5";
+            this.textBox5.Size = new System.Drawing.Size(70, 21);
+            this.textBox5.TabIndex = 3;
+            // 
+            // label141
+            // 
+            this.label141.AutoSize = true;
+            this.label141.Location = new System.Drawing.Point(15, 80);
+            this.label141.Name = "label141";
+            this.label141.Size = new System.Drawing.Size(35, 12);
+            this.label141.TabIndex = 4;
+            this.label141.Text = "电池3";
+            // 
+            // textBox6
+            // 
+            this.textBox6.Location = new System.Drawing.Point(90, 76);
+            this.textBox6.Name = "textBox6";
+            this.textBox6.Size = new System.Drawing.Size(70, 21);
+            this.textBox6.TabIndex = 5;
+            // 
+            // label142
+            // 
+            this.label142.AutoSize = true;
+            this.label142.Location = new System.Drawing.Point(15, 107);
+            this.label142.Name = "label142";
+            this.label142.Size = new System.Drawing.Size(35, 12);
+            this.label142.TabIndex = 6;
+            this.label142.Text = "电池4";
+            // 
+            // textBox7
+            // 
+            this.textBox7.Location = new System.Drawing.Point(90, 103);
+            this.textBox7.Name = "textBox7";
+            this.textBox7.Size = new System.Drawing.Size(70, 21);
+            this.textBox7.TabIndex = 7;
+            // 
+            // label143
+            // 
+            this.label143.AutoSize = true;
+            this.label143.Location = new System.Drawing.Point(15, 134);
+            this.label143.Name = "label143";
+            this.label143.Size = new System.Drawing.Size(35, 12);
+            this.label143.TabIndex = 8;
+            this.label143.Text = "电池5";
+            // 
+            // textBox8
+            // 
+            this.textBox8.Location = new System.Drawing.Point(90, 130);
+            this.textBox8.Name = "textBox8";
+            this.textBox8.Size = new System.Drawing.Size(70, 21);
+            this.textBox8.TabIndex = 9;
+            // 
+            // label144
+            // 
+            this.label144.AutoSize = true;
+            this.label144.Location = new System.Drawing.Point(15, 161);
+            this.label144.Name = "label144";
+            this.label144.Size = new System.Drawing.Size(35, 12);
+            this.label144.TabIndex = 10;
+            this.label144.Text = "电池6";
+            // 
+            // textBox9
+            // 
+            this.textBox9.Location = new System.Drawing.Point(90, 157);
+            this.textBox9.Name = "textBox9";
+            this.textBox9.Size = new System.Drawing.Size(70, 21);
+            this.textBox9.TabIndex = 11;
+            // 
+            // label145
+            // 
+            this.label145.AutoSize = true;
+            this.label145.Location = new System.Drawing.Point(15, 188);
+            this.label145.Name = "label145";
+            this.label145.Size = new System.Drawing.Size(35, 12);
+            this.label145.TabIndex = 12;
+            this.label145.Text = "电池7";
+            // 
+            // textBox10
+            // 
+            this.textBox10.Location = new System.Drawing.Point(90, 184);
+            this.textBox10.Name = "textBox10";
+            this.textBox10.Size = new System.Drawing.Size(70, 21);
+            this.textBox10.TabIndex = 13;
+            // 
+            // label146
+            // 
+            this.label146.AutoSize = true;
+            this.label146.Location = new System.Drawing.Point(15, 215);
+            this.label146.Name = "label146";
+            this.label146.Size = new System.Drawing.Size(35, 12);
+            this.label146.TabIndex = 14;
+            this.label146.Text = "电池8";
+            // 
+            // textBox11
+            // 
+            this.textBox11.Location = new System.Drawing.Point(90, 211);
+            this.textBox11.Name = "textBox11";
+            this.textBox11.Size = new System.Drawing.Size(70, 21);
+            this.textBox11.TabIndex = 15;
+            // 
+            // label147
+            // 
+            this.label147.AutoSize = true;
+            this.label147.Location = new System.Drawing.Point(185, 26);
+            this.label147.Name = "label147";
+            this.label147.Size = new System.Drawing.Size(35, 12);
+            this.label147.TabIndex = 16;
+            this.label147.Text = "电池9";
+            // 
+            // textBox12
+            // 
+            this.textBox12.Location = new System.Drawing.Point(260, 22);
+            this.textBox12.Name = "textBox12";
+            this.textBox12.Size = new System.Drawing.Size(70, 21);
+            this.textBox12.TabIndex = 17;
+            // 
+            // label148
+            // 
+            this.label148.AutoSize = true;
+            this.label148.Location = new System.Drawing.Point(185, 53);
+            this.label148.Name = "label148";
+            this.label148.Size = new System.Drawing.Size(41, 12);
+            this.label148.TabIndex = 18;
+            this.label148.Text = "电池10";
+            // 
+            // textBox13
+            // 
+            this.textBox13.Location = new System.Drawing.Point(260, 49);
+            this.textBox13.Name = "textBox13";
+            this.textBox13.Size = new System.Drawing.Size(70, 21);
+            this.textBox13.TabIndex = 19;
+            // 
+            // label149
+            // 
+            this.label149.AutoSize = true;
+            this.label149.Location = new System.Drawing.Point(185, 80);
+            this.label149.Name = "label149";
+            this.label149.Size = new System.Drawing.Size(41, 12);
+            this.label149.TabIndex = 20;
+            this.label149.Text = "电池11";
+            // 
+            // textBox14
+            // 
+            this.textBox14.Location = new System.Drawing.Point(260, 76);
+            this.textBox14.Name = "textBox14";
+            this.textBox14.Size = new System.Drawing.Size(70, 21);
+            this.textBox14.TabIndex = 21;
+            // 
+            // label150
+            // 
+            this.label150.AutoSize = true;
+            this.label150.Location = new System.Drawing.Point(185, 107);
+            this.label150.Name = "label150";
+            this.label150.Size = new System.Drawing.Size(41, 12);
+            this.label150.TabIndex = 22;
+            this.label150.Text = "电池12";
+            // 
+            // textBox15
+            // 
+            this.textBox15.Location = new System.Drawing.Point(260, 103);
+            this.textBox15.Name = "textBox15";
+            this.textBox15.Size = new System.Drawing.Size(70, 21);
+            this.textBox15.TabIndex = 23;
+            // 
+            // label151
+            // 
+            this.label151.AutoSize = true;
+            this.label151.Location = new System.Drawing.Point(185, 134);
+            this.label151.Name = "label151";
+            this.label151.Size = new System.Drawing.Size(41, 12);
+            this.label151.TabIndex = 24;
+            this.label151.Text = "电池13";
+            // 
+            // textBox16
+            // 
+            this.textBox16.Location = new System.Drawing.Point(260, 130);
+            this.textBox16.Name = "textBox16";
+            this.textBox16.Size = new System.Drawing.Size(70, 21);
+            this.textBox16.TabIndex = 25;
+            // 
+            // label152
+            // 
+            this.label152.AutoSize = true;
+            this.label152.Location = new System.Drawing.Point(185, 161);
+            this.label152.Name = "label152";
+            this.label152.Size = new System.Drawing.Size(41, 12);
+            this.label152.TabIndex = 26;
+            this.label152.Text = "电池14";
+            // 
+            // textBox17
+            // 
+            this.textBox17.Location = new System.Drawing.Point(260, 157);
+            this.textBox17.Name = "textBox17";
+            this.textBox17.Size = new System.Drawing.Size(70, 21);
+            this.textBox17.TabIndex = 27;
+            // 
+            // label153
+            // 
+            this.label153.AutoSize = true;
+            this.label153.Location = new System.Drawing.Point(185, 188);
+            this.label153.Name = "label153";
+            this.label153.Size = new System.Drawing.Size(41, 12);
+            this.label153.TabIndex = 28;
+            this.label153.Text = "电池15";
+            // 
+            // textBox18
+            // 
+            this.textBox18.Location = new System.Drawing.Point(260, 184);
+            this.textBox18.Name = "textBox18";
+            this.textBox18.Size = new System.Drawing.Size(70, 21);
+            this.textBox18.TabIndex = 29;
+            // 
+            // label154
+            // 
+            this.label154.AutoSize = true;
+            this.label154.Location = new System.Drawing.Point(185, 215);
+            this.label154.Name = "label154";
+            this.label154.Size = new System.Drawing.Size(41, 12);
+            this.label154.TabIndex = 30;
+            this.label154.Text = "电池16";
+            // 
+            // textBox19
+            // 
+            this.textBox19.Location = new System.Drawing.Point(260, 211);
+            this.textBox19.Name = "textBox19";
+            this.textBox19.Size = new System.Drawing.Size(70, 21);
+            this.textBox19.TabIndex = 31;
+            // 
+            // groupBox9
+            // 
+            this.groupBox9.Controls.Add(this.richTextBox2);
+            this.groupBox9.Location = new System.Drawing.Point(618, 518);
+            this.groupBox9.Name = "groupBox9";
+            this.groupBox9.Size = new System.Drawing.Size(330, 137);
+            this.groupBox9.TabIndex = 2;
+            this.groupBox9.TabStop = false;
+            this.groupBox9.Text = "故障";
+            // 
+            // richTextBox2
+            // 
+            this.richTextBox2.Location = new System.Drawing.Point(6, 20);
+            this.richTextBox2.Name = "richTextBox2";
+            this.richTextBox2.Size = new System.Drawing.Size(318, 111);
+            this.richTextBox2.TabIndex = 0;
+            this.richTextBox2.Text = "";
+            // 
+            // groupBox7
+            // 
+            this.groupBox7.Controls.Add(this.richTextBoxProtect);
+            this.groupBox7.Location = new System.Drawing.Point(312, 518);
+            this.groupBox7.Name = "groupBox7";
+            this.groupBox7.Size = new System.Drawing.Size(300, 137);
+            this.groupBox7.TabIndex = 3;
+            this.groupBox7.TabStop = false;
+            this.groupBox7.Text = "保护";
+            // 
+            // richTextBoxProtect
+            // 
+            this.richTextBoxProtect.Location = new System.Drawing.Point(6, 20);
+            this.richTextBoxProtect.Name = "richTextBoxProtect";
+            this.richTextBoxProtect.Size = new System.Drawing.Size(288, 111);
+            this.richTextBoxProtect.TabIndex = 0;
+            this.richTextBoxProtect.Text = "";
+            // 
+            // groupBox8
+            // 
+            this.groupBox8.Controls.Add(this.checkBoxPolling);
+            this.groupBox8.Controls.Add(this.label118);
+            this.groupBox8.Location = new System.Drawing.Point(6, 348);
+            this.groupBox8.Name = "groupBox8";
+            this.groupBox8.Size = new System.Drawing.Size(300, 60);
+            this.groupBox8.TabIndex = 4;
+            this.groupBox8.TabStop = false;
+            // 
+            // checkBoxPolling
+            // 
+            this.checkBoxPolling.AutoSize = true;
+            this.checkBoxPolling.Location = new System.Drawing.Point(15, 26);
+            this.checkBoxPolling.Name = "checkBoxPolling";
+            this.checkBoxPolling.Size = new System.Drawing.Size(66, 16);
+            this.checkBoxPolling.TabIndex = 0;
+            this.checkBoxPolling.Text = "Polling";
+            this.checkBoxPolling.UseVisualStyleBackColor = true;
+            // 
+            // label118
+            // 
+            this.label118.AutoSize = true;
+            this.label118.Location = new System.Drawing.Point(150, 28);
+            this.label118.Name = "label118";
+            this.label118.Size = new System.Drawing.Size(5, 12);
+            this.label118.TabIndex = 1;
+            this.label118.Text = "";
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.comboBoxCom);
+            this.groupBox1.Controls.Add(this.buttonReflash);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.comboBoxBrate);
+            this.groupBox1.Controls.Add(this.buttonConn);
+            this.groupBox1.Controls.Add(this.label36);
+            this.groupBox1.Controls.Add(this.checkBoxSave);
+            this.groupBox1.Location = new System.Drawing.Point(6, 6);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(300, 125);
+            this.groupBox1.TabIndex = 5;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "串口设置";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(15, 27);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(29, 12);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "串口";
+            // 
+            // comboBoxCom
+            // 
+            this.comboBoxCom.FormattingEnabled = true;
+            this.comboBoxCom.Location = new System.Drawing.Point(75, 23);
+            this.comboBoxCom.Name = "comboBoxCom";
+            this.comboBoxCom.Size = new System.Drawing.Size(120, 20);
+            this.comboBoxCom.TabIndex = 1;
+            // 
+            // buttonReflash
+            // 
+            this.buttonReflash.Location = new System.Drawing.Point(210, 21);
+            this.buttonReflash.Name = "buttonReflash";
+            this.buttonReflash.Size = new System.Drawing.Size(75, 25);
+            this.buttonReflash.TabIndex = 2;
+            this.buttonReflash.Text = "刷新";
+            this.buttonReflash.UseVisualStyleBackColor = true;
+            this.buttonReflash.Click += new System.EventHandler(this.buttonReflash_Click);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(15, 58);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(41, 12);
+            this.label2.TabIndex = 3;
+            this.label2.Text = "波特率";
+            // 
+            // comboBoxBrate
+            // 
+            this.comboBoxBrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxBrate.FormattingEnabled = true;
+            this.comboBoxBrate.Location = new System.Drawing.Point(75, 54);
+            this.comboBoxBrate.Name = "comboBoxBrate";
+            this.comboBoxBrate.Size = new System.Drawing.Size(120, 20);
+            this.comboBoxBrate.TabIndex = 4;
+            // 
+            // buttonConn
+            // 
+            this.buttonConn.Location = new System.Drawing.Point(210, 52);
+            this.buttonConn.Name = "buttonConn";
+            this.buttonConn.Size = new System.Drawing.Size(75, 25);
+            this.buttonConn.TabIndex = 5;
+            this.buttonConn.Text = "连接";
+            this.buttonConn.UseVisualStyleBackColor = true;
+            this.buttonConn.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // label36
+            // 
+            this.label36.AutoSize = true;
+            this.label36.Location = new System.Drawing.Point(15, 92);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(53, 12);
+            this.label36.TabIndex = 6;
+            this.label36.Text = "数据记录";
+            // 
+            // checkBoxSave
+            // 
+            this.checkBoxSave.AutoSize = true;
+            this.checkBoxSave.Location = new System.Drawing.Point(75, 90);
+            this.checkBoxSave.Name = "checkBoxSave";
+            this.checkBoxSave.Size = new System.Drawing.Size(48, 16);
+            this.checkBoxSave.TabIndex = 7;
+            this.checkBoxSave.Text = "保存";
+            this.checkBoxSave.UseVisualStyleBackColor = true;
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.label3);
+            this.groupBox3.Controls.Add(this.textBoxCurrent);
+            this.groupBox3.Controls.Add(this.label6);
+            this.groupBox3.Controls.Add(this.textBoxTotalVolt);
+            this.groupBox3.Controls.Add(this.label12);
+            this.groupBox3.Controls.Add(this.textBoxSoc);
+            this.groupBox3.Controls.Add(this.label14);
+            this.groupBox3.Controls.Add(this.textBoxSoh);
+            this.groupBox3.Controls.Add(this.label16);
+            this.groupBox3.Controls.Add(this.textBoxRemainCap);
+            this.groupBox3.Controls.Add(this.label38);
+            this.groupBox3.Controls.Add(this.textBoxFullCap);
+            this.groupBox3.Controls.Add(this.label4);
+            this.groupBox3.Controls.Add(this.textBoxRateCap);
+            this.groupBox3.Controls.Add(this.label5);
+            this.groupBox3.Controls.Add(this.textBoxChDischCount);
+            this.groupBox3.Location = new System.Drawing.Point(312, 6);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(300, 250);
+            this.groupBox3.TabIndex = 6;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "基本信息";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(15, 26);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(47, 12);
+            this.label3.TabIndex = 0;
+            this.label3.Text = "电流(A)";
+            // 
+            // textBoxCurrent
+            // 
+            this.textBoxCurrent.Location = new System.Drawing.Point(130, 22);
+            this.textBoxCurrent.Name = "textBoxCurrent";
+            this.textBoxCurrent.Size = new System.Drawing.Size(150, 21);
+            this.textBoxCurrent.TabIndex = 1;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(15, 54);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(47, 12);
+            this.label6.TabIndex = 2;
+            this.label6.Text = "总压(V)";
+            // 
+            // textBoxTotalVolt
+            // 
+            this.textBoxTotalVolt.Location = new System.Drawing.Point(130, 50);
+            this.textBoxTotalVolt.Name = "textBoxTotalVolt";
+            this.textBoxTotalVolt.Size = new System.Drawing.Size(150, 21);
+            this.textBoxTotalVolt.TabIndex = 3;
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(15, 82);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(41, 12);
+            this.label12.TabIndex = 4;
+            this.label12.Text = "SOC(%)";
+            // 
+            // textBoxSoc
+            // 
+            this.textBoxSoc.Location = new System.Drawing.Point(130, 78);
+            this.textBoxSoc.Name = "textBoxSoc";
+            this.textBoxSoc.Size = new System.Drawing.Size(150, 21);
+            this.textBoxSoc.TabIndex = 5;
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.Location = new System.Drawing.Point(15, 110);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(41, 12);
+            this.label14.TabIndex = 6;
+            this.label14.Text = "SOH(%)";
+            // 
+            // textBoxSoh
+            // 
+            this.textBoxSoh.Location = new System.Drawing.Point(130, 106);
+            this.textBoxSoh.Name = "textBoxSoh";
+            this.textBoxSoh.Size = new System.Drawing.Size(150, 21);
+            this.textBoxSoh.TabIndex = 7;
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(15, 138);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(77, 12);
+            this.label16.TabIndex = 8;
+            this.label16.Text = "剩余容量(Ah)";
+            // 
+            // textBoxRemainCap
+            // 
+            this.textBoxRemainCap.Location = new System.Drawing.Point(130, 134);
+            this.textBoxRemainCap.Name = "textBoxRemainCap";
+            this.textBoxRemainCap.Size = new System.Drawing.Size(150, 21);
+            this.textBoxRemainCap.TabIndex = 9;
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.Location = new System.Drawing.Point(15, 166);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(77, 12);
+            this.label38.TabIndex = 10;
+            this.label38.Text = "满充容量(Ah)";
+            // 
+            // textBoxFullCap
+            // 
+            this.textBoxFullCap.Location = new System.Drawing.Point(130, 162);
+            this.textBoxFullCap.Name = "textBoxFullCap";
+            this.textBoxFullCap.Size = new System.Drawing.Size(150, 21);
+            this.textBoxFullCap.TabIndex = 11;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(15, 194);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(83, 12);
+            this.label4.TabIndex = 12;
+            this.label4.Text = "Rated cap(Ah)";
+            // 
+            // textBoxRateCap
+            // 
+            this.textBoxRateCap.Location = new System.Drawing.Point(130, 190);
+            this.textBoxRateCap.Name = "textBoxRateCap";
+            this.textBoxRateCap.Size = new System.Drawing.Size(150, 21);
+            this.textBoxRateCap.TabIndex = 13;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(15, 222);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(71, 12);
+            this.label5.TabIndex = 14;
+            this.label5.Text = "Cycle count";
+            // 
+            // textBoxChDischCount
+            // 
+            this.textBoxChDischCount.Location = new System.Drawing.Point(130, 218);
+            this.textBoxChDischCount.Name = "textBoxChDischCount";
+            this.textBoxChDischCount.Size = new System.Drawing.Size(150, 21);
+            this.textBoxChDischCount.TabIndex = 15;
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.label17);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt1);
+            this.groupBox4.Controls.Add(this.label18);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt2);
+            this.groupBox4.Controls.Add(this.label19);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt3);
+            this.groupBox4.Controls.Add(this.label20);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt4);
+            this.groupBox4.Controls.Add(this.label21);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt5);
+            this.groupBox4.Controls.Add(this.label22);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt6);
+            this.groupBox4.Controls.Add(this.label23);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt7);
+            this.groupBox4.Controls.Add(this.label24);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt8);
+            this.groupBox4.Controls.Add(this.label27);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt9);
+            this.groupBox4.Controls.Add(this.label28);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt10);
+            this.groupBox4.Controls.Add(this.label29);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt11);
+            this.groupBox4.Controls.Add(this.label30);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt12);
+            this.groupBox4.Controls.Add(this.label31);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt13);
+            this.groupBox4.Controls.Add(this.label32);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt14);
+            this.groupBox4.Controls.Add(this.label33);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt15);
+            this.groupBox4.Controls.Add(this.label34);
+            this.groupBox4.Controls.Add(this.textBoxCellVolt16);
+            this.groupBox4.Controls.Add(this.label25);
+            this.groupBox4.Controls.Add(this.textBoxMaxVolt);
+            this.groupBox4.Controls.Add(this.textBoxMaxVoltNum);
+            this.groupBox4.Controls.Add(this.label26);
+            this.groupBox4.Controls.Add(this.textBoxMinVolt);
+            this.groupBox4.Controls.Add(this.textBoxMinVoltNum);
+            this.groupBox4.Controls.Add(this.label155);
+            this.groupBox4.Controls.Add(this.textBoxVoltDif);
+            this.groupBox4.Location = new System.Drawing.Point(618, 6);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(330, 506);
+            this.groupBox4.TabIndex = 7;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "单体电压";
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(15, 28);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(59, 12);
+            this.label17.TabIndex = 0;
+            this.label17.Text = "单体1(mV)";
+            // 
+            // textBoxCellVolt1
+            // 
+            this.textBoxCellVolt1.Location = new System.Drawing.Point(90, 24);
+            this.textBoxCellVolt1.Name = "textBoxCellVolt1";
+            this.textBoxCellVolt1.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt1.TabIndex = 1;
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(15, 70);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(59, 12);
+            this.label18.TabIndex = 2;
+            this.label18.Text = "单体2(mV)";
+            // 
+            // textBoxCellVolt2
+            // 
+            this.textBoxCellVolt2.Location = new System.Drawing.Point(90, 66);
+            this.textBoxCellVolt2.Name = "textBoxCellVolt2";
+            this.textBoxCellVolt2.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt2.TabIndex = 3;
+            // 
+            // label19
+            // 
+            this.label19.AutoSize = true;
+            this.label19.Location = new System.Drawing.Point(15, 112);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(59, 12);
+            this.label19.TabIndex = 4;
+            this.label19.Text = "单体3(mV)";
+            // 
+            // textBoxCellVolt3
+            // 
+            this.textBoxCellVolt3.Location = new System.Drawing.Point(90, 108);
+            this.textBoxCellVolt3.Name = "textBoxCellVolt3";
+            this.textBoxCellVolt3.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt3.TabIndex = 5;
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.Location = new System.Drawing.Point(15, 154);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(59, 12);
+            this.label20.TabIndex = 6;
+            this.label20.Text = "单体4(mV)";
+            // 
+            // textBoxCellVolt4
+            // 
+            this.textBoxCellVolt4.Location = new System.Drawing.Point(90, 150);
+            this.textBoxCellVolt4.Name = "textBoxCellVolt4";
+            this.textBoxCellVolt4.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt4.TabIndex = 7;
+            // 
+            // label21
+            // 
+            this.label21.AutoSize = true;
+            this.label21.Location = new System.Drawing.Point(15, 196);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(59, 12);
+            this.label21.TabIndex = 8;
+            this.label21.Text = "单体5(mV)";
+            // 
+            // textBoxCellVolt5
+            // 
+            this.textBoxCellVolt5.Location = new System.Drawing.Point(90, 192);
+            this.textBoxCellVolt5.Name = "textBoxCellVolt5";
+            this.textBoxCellVolt5.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt5.TabIndex = 9;
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.Location = new System.Drawing.Point(15, 238);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(59, 12);
+            this.label22.TabIndex = 10;
+            this.label22.Text = "单体6(mV)";
+            // 
+            // textBoxCellVolt6
+            // 
+            this.textBoxCellVolt6.Location = new System.Drawing.Point(90, 234);
+            this.textBoxCellVolt6.Name = "textBoxCellVolt6";
+            this.textBoxCellVolt6.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt6.TabIndex = 11;
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.Location = new System.Drawing.Point(15, 280);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(59, 12);
+            this.label23.TabIndex = 12;
+            this.label23.Text = "单体7(mV)";
+            // 
+            // textBoxCellVolt7
+            // 
+            this.textBoxCellVolt7.Location = new System.Drawing.Point(90, 276);
+            this.textBoxCellVolt7.Name = "textBoxCellVolt7";
+            this.textBoxCellVolt7.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt7.TabIndex = 13;
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Location = new System.Drawing.Point(15, 322);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(59, 12);
+            this.label24.TabIndex = 14;
+            this.label24.Text = "单体8(mV)";
+            // 
+            // textBoxCellVolt8
+            // 
+            this.textBoxCellVolt8.Location = new System.Drawing.Point(90, 318);
+            this.textBoxCellVolt8.Name = "textBoxCellVolt8";
+            this.textBoxCellVolt8.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt8.TabIndex = 15;
+            // 
+            // label27
+            // 
+            this.label27.AutoSize = true;
+            this.label27.Location = new System.Drawing.Point(175, 28);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(59, 12);
+            this.label27.TabIndex = 16;
+            this.label27.Text = "单体9(mV)";
+            // 
+            // textBoxCellVolt9
+            // 
+            this.textBoxCellVolt9.Location = new System.Drawing.Point(250, 24);
+            this.textBoxCellVolt9.Name = "textBoxCellVolt9";
+            this.textBoxCellVolt9.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt9.TabIndex = 17;
+            // 
+            // label28
+            // 
+            this.label28.AutoSize = true;
+            this.label28.Location = new System.Drawing.Point(175, 70);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(65, 12);
+            this.label28.TabIndex = 18;
+            this.label28.Text = "单体10(mV)";
+            // 
+            // textBoxCellVolt10
+            // 
+            this.textBoxCellVolt10.Location = new System.Drawing.Point(250, 66);
+            this.textBoxCellVolt10.Name = "textBoxCellVolt10";
+            this.textBoxCellVolt10.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt10.TabIndex = 19;
+            // 
+            // label29
+            // 
+            this.label29.AutoSize = true;
+            this.label29.Location = new System.Drawing.Point(175, 112);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(65, 12);
+            this.label29.TabIndex = 20;
+            this.label29.Text = "单体11(mV)";
+            // 
+            // textBoxCellVolt11
+            // 
+            this.textBoxCellVolt11.Location = new System.Drawing.Point(250, 108);
+            this.textBoxCellVolt11.Name = "textBoxCellVolt11";
+            this.textBoxCellVolt11.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt11.TabIndex = 21;
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.Location = new System.Drawing.Point(175, 154);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(65, 12);
+            this.label30.TabIndex = 22;
+            this.label30.Text = "单体12(mV)";
+            // 
+            // textBoxCellVolt12
+            // 
+            this.textBoxCellVolt12.Location = new System.Drawing.Point(250, 150);
+            this.textBoxCellVolt12.Name = "textBoxCellVolt12";
+            this.textBoxCellVolt12.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt12.TabIndex = 23;
+            // 
+            // label31
+            // 
+            this.label31.AutoSize = true;
+            this.label31.Location = new System.Drawing.Point(175, 196);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(65, 12);
+            this.label31.TabIndex = 24;
+            this.label31.Text = "单体13(mV)";
+            // 
+            // textBoxCellVolt13
+            // 
+            this.textBoxCellVolt13.Location = new System.Drawing.Point(250, 192);
+            this.textBoxCellVolt13.Name = "textBoxCellVolt13";
+            this.textBoxCellVolt13.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt13.TabIndex = 25;
+            // 
+            // label32
+            // 
+            this.label32.AutoSize = true;
+            this.label32.Location = new System.Drawing.Point(175, 238);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(65, 12);
+            this.label32.TabIndex = 26;
+            this.label32.Text = "单体14(mV)";
+            // 
+            // textBoxCellVolt14
+            // 
+            this.textBoxCellVolt14.Location = new System.Drawing.Point(250, 234);
+            this.textBoxCellVolt14.Name = "textBoxCellVolt14";
+            this.textBoxCellVolt14.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt14.TabIndex = 27;
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Location = new System.Drawing.Point(175, 280);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(65, 12);
+            this.label33.TabIndex = 28;
+            this.label33.Text = "单体15(mV)";
+            // 
+            // textBoxCellVolt15
+            // 
+            this.textBoxCellVolt15.Location = new System.Drawing.Point(250, 276);
+            this.textBoxCellVolt15.Name = "textBoxCellVolt15";
+            this.textBoxCellVolt15.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt15.TabIndex = 29;
+            // 
+            // label34
+            // 
+            this.label34.AutoSize = true;
+            this.label34.Location = new System.Drawing.Point(175, 322);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(65, 12);
+            this.label34.TabIndex = 30;
+            this.label34.Text = "单体16(mV)";
+            // 
+            // textBoxCellVolt16
+            // 
+            this.textBoxCellVolt16.Location = new System.Drawing.Point(250, 318);
+            this.textBoxCellVolt16.Name = "textBoxCellVolt16";
+            this.textBoxCellVolt16.Size = new System.Drawing.Size(70, 21);
+            this.textBoxCellVolt16.TabIndex = 31;
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(15, 376);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(107, 12);
+            this.label25.TabIndex = 32;
+            this.label25.Text = "最高电压(mV)/编号";
+            // 
+            // textBoxMaxVolt
+            // 
+            this.textBoxMaxVolt.Location = new System.Drawing.Point(130, 372);
+            this.textBoxMaxVolt.Name = "textBoxMaxVolt";
+            this.textBoxMaxVolt.Size = new System.Drawing.Size(90, 21);
+            this.textBoxMaxVolt.TabIndex = 33;
+            // 
+            // textBoxMaxVoltNum
+            // 
+            this.textBoxMaxVoltNum.Location = new System.Drawing.Point(230, 372);
+            this.textBoxMaxVoltNum.Name = "textBoxMaxVoltNum";
+            this.textBoxMaxVoltNum.Size = new System.Drawing.Size(50, 21);
+            this.textBoxMaxVoltNum.TabIndex = 34;
+            // 
+            // label26
+            // 
+            this.label26.AutoSize = true;
+            this.label26.Location = new System.Drawing.Point(15, 418);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(107, 12);
+            this.label26.TabIndex = 35;
+            this.label26.Text = "最低电压(mV)/编号";
+            // 
+            // textBoxMinVolt
+            // 
+            this.textBoxMinVolt.Location = new System.Drawing.Point(130, 414);
+            this.textBoxMinVolt.Name = "textBoxMinVolt";
+            this.textBoxMinVolt.Size = new System.Drawing.Size(90, 21);
+            this.textBoxMinVolt.TabIndex = 36;
+            // 
+            // textBoxMinVoltNum
+            // 
+            this.textBoxMinVoltNum.Location = new System.Drawing.Point(230, 414);
+            this.textBoxMinVoltNum.Name = "textBoxMinVoltNum";
+            this.textBoxMinVoltNum.Size = new System.Drawing.Size(50, 21);
+            this.textBoxMinVoltNum.TabIndex = 37;
+            // 
+            // label155
+            // 
+            this.label155.AutoSize = true;
+            this.label155.Location = new System.Drawing.Point(15, 460);
+            this.label155.Name = "label155";
+            this.label155.Size = new System.Drawing.Size(53, 12);
+            this.label155.TabIndex = 38;
+            this.label155.Text = "压差(mV)";
+            // 
+            // textBoxVoltDif
+            // 
+            this.textBoxVoltDif.Location = new System.Drawing.Point(130, 456);
+            this.textBoxVoltDif.Name = "textBoxVoltDif";
+            this.textBoxVoltDif.Size = new System.Drawing.Size(90, 21);
+            this.textBoxVoltDif.TabIndex = 39;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.buttonD1);
+            this.groupBox2.Controls.Add(this.buttonD2);
+            this.groupBox2.Controls.Add(this.buttonD3);
+            this.groupBox2.Controls.Add(this.buttonD4);
+            this.groupBox2.Controls.Add(this.buttonD5);
+            this.groupBox2.Controls.Add(this.buttonD6);
+            this.groupBox2.Controls.Add(this.buttonD7);
+            this.groupBox2.Controls.Add(this.buttonD8);
+            this.groupBox2.Controls.Add(this.buttonD9);
+            this.groupBox2.Controls.Add(this.buttonD10);
+            this.groupBox2.Controls.Add(this.buttonD11);
+            this.groupBox2.Controls.Add(this.buttonD12);
+            this.groupBox2.Controls.Add(this.buttonD13);
+            this.groupBox2.Controls.Add(this.buttonD14);
+            this.groupBox2.Controls.Add(this.buttonD15);
+            this.groupBox2.Controls.Add(this.buttonD16);
+            this.groupBox2.Controls.Add(this.button23);
+            this.groupBox2.Location = new System.Drawing.Point(6, 137);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(300, 205);
+            this.groupBox2.TabIndex = 8;
+            this.groupBox2.TabStop = false;
+            // 
+            // buttonD1
+            // 
+            this.buttonD1.Location = new System.Drawing.Point(12, 22);
+            this.buttonD1.Name = "buttonD1";
+            this.buttonD1.Size = new System.Drawing.Size(60, 30);
+            this.buttonD1.TabIndex = 0;
+            this.buttonD1.Text = "D1";
+            this.buttonD1.UseVisualStyleBackColor = true;
+            this.buttonD1.Click += new System.EventHandler(this.buttonD1_Click);
+            // 
+            // buttonD2
+            // 
+            this.buttonD2.Location = new System.Drawing.Point(82, 22);
+            this.buttonD2.Name = "buttonD2";
+            this.buttonD2.Size = new System.Drawing.Size(60, 30);
+            this.buttonD2.TabIndex = 1;
+            this.buttonD2.Text = "D2";
+            this.buttonD2.UseVisualStyleBackColor = true;
+            this.buttonD2.Click += new System.EventHandler(this.buttonD2_Click);
+            // 
+            // buttonD3
+            // 
+            this.buttonD3.Location = new System.Drawing.Point(152, 22);
+            this.buttonD3.Name = "buttonD3";
+            this.buttonD3.Size = new System.Drawing.Size(60, 30);
+            this.buttonD3.TabIndex = 2;
+            this.buttonD3.Text = "D3";
+            this.buttonD3.UseVisualStyleBackColor = true;
+            this.buttonD3.Click += new System.EventHandler(this.buttonD3_Click);
+            // 
+            // buttonD4
+            // 
+            this.buttonD4.Location = new System.Drawing.Point(222, 22);
+            this.buttonD4.Name = "buttonD4";
+            this.buttonD4.Size = new System.Drawing.Size(60, 30);
+            this.buttonD4.TabIndex = 3;
+            this.buttonD4.Text = "D4";
+            this.buttonD4.UseVisualStyleBackColor = true;
+            this.buttonD4.Click += new System.EventHandler(this.buttonD4_Click);
+            // 
+            // buttonD5
+            // 
+            this.buttonD5.Location = new System.Drawing.Point(12, 58);
+            this.buttonD5.Name = "buttonD5";
+            this.buttonD5.Size = new System.Drawing.Size(60, 30);
+            this.buttonD5.TabIndex = 4;
+            this.buttonD5.Text = "D5";
+            this.buttonD5.UseVisualStyleBackColor = true;
+            this.buttonD5.Click += new System.EventHandler(this.buttonD5_Click);
+            // 
+            // buttonD6
+            // 
+            this.buttonD6.Location = new System.Drawing.Point(82, 58);
+            this.buttonD6.Name = "buttonD6";
+            this.buttonD6.Size = new System.Drawing.Size(60, 30);
+            this.buttonD6.TabIndex = 5;
+            this.buttonD6.Text = "D6";
+            this.buttonD6.UseVisualStyleBackColor = true;
+            this.buttonD6.Click += new System.EventHandler(this.buttonD6_Click);
+            // 
+            // buttonD7
+            // 
+            this.buttonD7.Location = new System.Drawing.Point(152, 58);
+            this.buttonD7.Name = "buttonD7";
+            this.buttonD7.Size = new System.Drawing.Size(60, 30);
+            this.buttonD7.TabIndex = 6;
+            this.buttonD7.Text = "D7";
+            this.buttonD7.UseVisualStyleBackColor = true;
+            this.buttonD7.Click += new System.EventHandler(this.buttonD7_Click);
+            // 
+            // buttonD8
+            // 
+            this.buttonD8.Location = new System.Drawing.Point(222, 58);
+            this.buttonD8.Name = "buttonD8";
+            this.buttonD8.Size = new System.Drawing.Size(60, 30);
+            this.buttonD8.TabIndex = 7;
+            this.buttonD8.Text = "D8";
+            this.buttonD8.UseVisualStyleBackColor = true;
+            this.buttonD8.Click += new System.EventHandler(this.buttonD8_Click);
+            // 
+            // buttonD9
+            // 
+            this.buttonD9.Location = new System.Drawing.Point(12, 94);
+            this.buttonD9.Name = "buttonD9";
+            this.buttonD9.Size = new System.Drawing.Size(60, 30);
+            this.buttonD9.TabIndex = 8;
+            this.buttonD9.Text = "D9";
+            this.buttonD9.UseVisualStyleBackColor = true;
+            this.buttonD9.Click += new System.EventHandler(this.buttonD9_Click);
+            // 
+            // buttonD10
+            // 
+            this.buttonD10.Location = new System.Drawing.Point(82, 94);
+            this.buttonD10.Name = "buttonD10";
+            this.buttonD10.Size = new System.Drawing.Size(60, 30);
+            this.buttonD10.TabIndex = 9;
+            this.buttonD10.Text = "D10";
+            this.buttonD10.UseVisualStyleBackColor = true;
+            this.buttonD10.Click += new System.EventHandler(this.buttonD10_Click);
+            // 
+            // buttonD11
+            // 
+            this.buttonD11.Location = new System.Drawing.Point(152, 94);
+            this.buttonD11.Name = "buttonD11";
+            this.buttonD11.Size = new System.Drawing.Size(60, 30);
+            this.buttonD11.TabIndex = 10;
+            this.buttonD11.Text = "D11";
+            this.buttonD11.UseVisualStyleBackColor = true;
+            this.buttonD11.Click += new System.EventHandler(this.buttonD11_Click);
+            // 
+            // buttonD12
+            // 
+            this.buttonD12.Location = new System.Drawing.Point(222, 94);
+            this.buttonD12.Name = "buttonD12";
+            this.buttonD12.Size = new System.Drawing.Size(60, 30);
+            this.buttonD12.TabIndex = 11;
+            this.buttonD12.Text = "D12";
+            this.buttonD12.UseVisualStyleBackColor = true;
+            this.buttonD12.Click += new System.EventHandler(this.buttonD12_Click);
+            // 
+            // buttonD13
+            // 
+            this.buttonD13.Location = new System.Drawing.Point(12, 130);
+            this.buttonD13.Name = "buttonD13";
+            this.buttonD13.Size = new System.Drawing.Size(60, 30);
+            this.buttonD13.TabIndex = 12;
+            this.buttonD13.Text = "D13";
+            this.buttonD13.UseVisualStyleBackColor = true;
+            this.buttonD13.Click += new System.EventHandler(this.buttonD13_Click);
+            // 
+            // buttonD14
+            // 
+            this.buttonD14.Location = new System.Drawing.Point(82, 130);
+            this.buttonD14.Name = "buttonD14";
+            this.buttonD14.Size = new System.Drawing.Size(60, 30);
+            this.buttonD14.TabIndex = 13;
+            this.buttonD14.Text = "D14";
+            this.buttonD14.UseVisualStyleBackColor = true;
+            this.buttonD14.Click += new System.EventHandler(this.buttonD14_Click);
+            // 
+            // buttonD15
+            // 
+            this.buttonD15.Location = new System.Drawing.Point(152, 130);
+            this.buttonD15.Name = "buttonD15";
+            this.buttonD15.Size = new System.Drawing.Size(60, 30);
+            this.buttonD15.TabIndex = 14;
+            this.buttonD15.Text = "D15";
+            this.buttonD15.UseVisualStyleBackColor = true;
+            this.buttonD15.Click += new System.EventHandler(this.buttonD15_Click);
+            // 
+            // buttonD16
+            // 
+            this.buttonD16.Location = new System.Drawing.Point(222, 130);
+            this.buttonD16.Name = "buttonD16";
+            this.buttonD16.Size = new System.Drawing.Size(60, 30);
+            this.buttonD16.TabIndex = 15;
+            this.buttonD16.Text = "D16";
+            this.buttonD16.UseVisualStyleBackColor = true;
+            this.buttonD16.Click += new System.EventHandler(this.buttonD16_Click);
+            // 
+            // button23
+            // 
+            this.button23.Location = new System.Drawing.Point(12, 166);
+            this.button23.Name = "button23";
+            this.button23.Size = new System.Drawing.Size(270, 30);
+            this.button23.TabIndex = 16;
+            this.button23.Text = "自动搜索";
+            this.button23.UseVisualStyleBackColor = true;
+            this.button23.Click += new System.EventHandler(this.button23_Click);
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.label127);
+            this.groupBox5.Controls.Add(this.textBoxTemp1);
+            this.groupBox5.Controls.Add(this.label128);
+            this.groupBox5.Controls.Add(this.textBoxTemp2);
+            this.groupBox5.Controls.Add(this.label35);
+            this.groupBox5.Controls.Add(this.textBoxTemp3);
+            this.groupBox5.Controls.Add(this.label41);
+            this.groupBox5.Controls.Add(this.textBoxTemp4);
+            this.groupBox5.Controls.Add(this.label42);
+            this.groupBox5.Controls.Add(this.textBoxMosTemp);
+            this.groupBox5.Controls.Add(this.label43);
+            this.groupBox5.Controls.Add(this.textBoxEnvTemp);
+            this.groupBox5.Controls.Add(this.label40);
+            this.groupBox5.Controls.Add(this.textBoxMaxTemp);
+            this.groupBox5.Controls.Add(this.textBoxMaxTempNum);
+            this.groupBox5.Controls.Add(this.label39);
+            this.groupBox5.Controls.Add(this.textBoxMinTemp);
+            this.groupBox5.Controls.Add(this.textBoxMinTempNum);
+            this.groupBox5.Location = new System.Drawing.Point(312, 262);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(300, 250);
+            this.groupBox5.TabIndex = 9;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "温度";
+            // 
+            // label127
+            // 
+            this.label127.AutoSize = true;
+            this.label127.Location = new System.Drawing.Point(15, 26);
+            this.label127.Name = "label127";
+            this.label127.Size = new System.Drawing.Size(59, 12);
+            this.label127.TabIndex = 0;
+            this.label127.Text = "温度1(℃)";
+            // 
+            // textBoxTemp1
+            // 
+            this.textBoxTemp1.Location = new System.Drawing.Point(130, 22);
+            this.textBoxTemp1.Name = "textBoxTemp1";
+            this.textBoxTemp1.Size = new System.Drawing.Size(90, 21);
+            this.textBoxTemp1.TabIndex = 1;
+            // 
+            // label128
+            // 
+            this.label128.AutoSize = true;
+            this.label128.Location = new System.Drawing.Point(15, 54);
+            this.label128.Name = "label128";
+            this.label128.Size = new System.Drawing.Size(59, 12);
+            this.label128.TabIndex = 2;
+            this.label128.Text = "温度2(℃)";
+            // 
+            // textBoxTemp2
+            // 
+            this.textBoxTemp2.Location = new System.Drawing.Point(130, 50);
+            this.textBoxTemp2.Name = "textBoxTemp2";
+            this.textBoxTemp2.Size = new System.Drawing.Size(90, 21);
+            this.textBoxTemp2.TabIndex = 3;
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Location = new System.Drawing.Point(15, 82);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(59, 12);
+            this.label35.TabIndex = 4;
+            this.label35.Text = "温度3(℃)";
+            // 
+            // textBoxTemp3
+            // 
+            this.textBoxTemp3.Location = new System.Drawing.Point(130, 78);
+            this.textBoxTemp3.Name = "textBoxTemp3";
+            this.textBoxTemp3.Size = new System.Drawing.Size(90, 21);
+            this.textBoxTemp3.TabIndex = 5;
+            // 
+            // label41
+            // 
+            this.label41.AutoSize = true;
+            this.label41.Location = new System.Drawing.Point(15, 110);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(59, 12);
+            this.label41.TabIndex = 6;
+            this.label41.Text = "温度4(℃)";
+            // 
+            // textBoxTemp4
+            // 
+            this.textBoxTemp4.Location = new System.Drawing.Point(130, 106);
+            this.textBoxTemp4.Name = "textBoxTemp4";
+            this.textBoxTemp4.Size = new System.Drawing.Size(90, 21);
+            this.textBoxTemp4.TabIndex = 7;
+            // 
+            // label42
+            // 
+            this.label42.AutoSize = true;
+            this.label42.Location = new System.Drawing.Point(15, 138);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(71, 12);
+            this.label42.TabIndex = 8;
+            this.label42.Text = "MOS温度(℃)";
+            // 
+            // textBoxMosTemp
+            // 
+            this.textBoxMosTemp.Location = new System.Drawing.Point(130, 134);
+            this.textBoxMosTemp.Name = "textBoxMosTemp";
+            this.textBoxMosTemp.Size = new System.Drawing.Size(90, 21);
+            this.textBoxMosTemp.TabIndex = 9;
+            // 
+            // label43
+            // 
+            this.label43.AutoSize = true;
+            this.label43.Location = new System.Drawing.Point(15, 166);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(77, 12);
+            this.label43.TabIndex = 10;
+            this.label43.Text = "环境温度(℃)";
+            // 
+            // textBoxEnvTemp
+            // 
+            this.textBoxEnvTemp.Location = new System.Drawing.Point(130, 162);
+            this.textBoxEnvTemp.Name = "textBoxEnvTemp";
+            this.textBoxEnvTemp.Size = new System.Drawing.Size(90, 21);
+            this.textBoxEnvTemp.TabIndex = 11;
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.Location = new System.Drawing.Point(15, 194);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(107, 12);
+            this.label40.TabIndex = 12;
+            this.label40.Text = "最高温度(℃)/编号";
+            // 
+            // textBoxMaxTemp
+            // 
+            this.textBoxMaxTemp.Location = new System.Drawing.Point(130, 190);
+            this.textBoxMaxTemp.Name = "textBoxMaxTemp";
+            this.textBoxMaxTemp.Size = new System.Drawing.Size(90, 21);
+            this.textBoxMaxTemp.TabIndex = 13;
+            // 
+            // textBoxMaxTempNum
+            // 
+            this.textBoxMaxTempNum.Location = new System.Drawing.Point(230, 190);
+            this.textBoxMaxTempNum.Name = "textBoxMaxTempNum";
+            this.textBoxMaxTempNum.Size = new System.Drawing.Size(50, 21);
+            this.textBoxMaxTempNum.TabIndex = 14;
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.Location = new System.Drawing.Point(15, 222);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(107, 12);
+            this.label39.TabIndex = 15;
+            this.label39.Text = "最低温度(℃)/编号";
+            // 
+            // textBoxMinTemp
+            // 
+            this.textBoxMinTemp.Location = new System.Drawing.Point(130, 218);
+            this.textBoxMinTemp.Name = "textBoxMinTemp";
+            this.textBoxMinTemp.Size = new System.Drawing.Size(90, 21);
+            this.textBoxMinTemp.TabIndex = 16;
+            // 
+            // textBoxMinTempNum
+            // 
+            this.textBoxMinTempNum.Location = new System.Drawing.Point(230, 218);
+            this.textBoxMinTempNum.Name = "textBoxMinTempNum";
+            this.textBoxMinTempNum.Size = new System.Drawing.Size(50, 21);
+            this.textBoxMinTempNum.TabIndex = 17;
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.richTextBoxAlarm);
+            this.groupBox6.Location = new System.Drawing.Point(6, 414);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(300, 241);
+            this.groupBox6.TabIndex = 10;
+            this.groupBox6.TabStop = false;
+            this.groupBox6.Text = "告警";
+            // 
+            // richTextBoxAlarm
+            // 
+            this.richTextBoxAlarm.Location = new System.Drawing.Point(6, 20);
+            this.richTextBoxAlarm.Name = "richTextBoxAlarm";
+            this.richTextBoxAlarm.Size = new System.Drawing.Size(288, 215);
+            this.richTextBoxAlarm.TabIndex = 0;
+            this.richTextBoxAlarm.Text = "";
+            InitializeParamTab();
+            InitializeParamAndSettingTabs();
+            InitializeNetworkLogHelpTabs();
         }
 
-
+        #endregion
     }
 }

@@ -2,7 +2,7 @@ namespace EvdaNex
 {
     partial class Form1
     {
-        private void InitializeComponentPart2()
+        private void InitializeParamTab()
         {
             // 
             // tabPageParam

@@ -9,7 +9,7 @@ namespace EvdaNex
         /// <summary>
         /// Resumes layout for every container, so it must run after all control setup.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeNetworkLogHelpTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             // 
