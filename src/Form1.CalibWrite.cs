@@ -382,7 +382,7 @@ namespace EvdaNex
 
         private Boolean ReadReg(UInt16 address, UInt16 num_reg)
         {
-            const int LimitMosConn = 10;
+            const int MaxPolls = 10;
 
             if (serialPort1.IsOpen)
             {
@@ -441,20 +441,20 @@ namespace EvdaNex
                 int tt = 0;
                 while (Series_Recv_len == 0)
                 {
-                    // This polls every 100 ms up to LimitMosConn times, about one second. It
+                    // This polls every 100 ms up to MaxPolls times, about one second. It
                     // blocks the calling thread for that whole time, so calling it from the UI
                     // thread freezes the window until a reply or the timeout.
                     Thread.Sleep(100);
 
                     tt++;
-                    if (tt == LimitMosConn)
+                    if (tt == MaxPolls)
                         break;
                 }
 
                 // tt reaches the limit only when no byte arrived, so this return means timeout.
                 // Any nonzero length goes on to the frame check even if the frame is still
                 // partial.
-                if (tt == LimitMosConn)
+                if (tt == MaxPolls)
                     return false;
 
 
@@ -556,9 +556,9 @@ namespace EvdaNex
         }
 
         /// <summary>
-        /// Same as WriteRegOperate, except it logs to richTextBox1 and the wait is Func_Sleep x 100
-        /// ms. It has no catch, so exceptions from d1 or the UI reach the caller. If Func_Sleep is
-        /// 0 or below, tt never equals it and the loop runs until bytes arrive.
+        /// Same as WriteRegOperate, except it logs to richTextBox1 and the wait is 30 x 100
+        /// ms, about three seconds. It has no catch, so exceptions from d1 or the UI reach the
+        /// caller.
         /// </summary>
         private Boolean WriteRegOperateExtern(WriteRegFunc d1, string str, int addr)
         {
@@ -577,11 +577,11 @@ namespace EvdaNex
                 {
                     Thread.Sleep(100);
                     tt++;
-                    if (tt == Func_Sleep)
+                    if (tt == 30)
                         break;
                 }
 
-                if (tt == Func_Sleep)
+                if (tt == 30)
                     return false;
 
                 int d = Series_Recv_Data[2] << 8 | Series_Recv_Data[3];

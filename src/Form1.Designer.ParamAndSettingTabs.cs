@@ -7,14 +7,14 @@ namespace EvdaNex
 
             this.textBoxCutProtect.Location = new System.Drawing.Point(200, 47);
             this.textBoxCutProtect.Name = "textBoxCutProtect";
-            this.textBoxCutProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCutProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxCutProtect.TabIndex = 5;
             // 
             // textBoxCutAlarm
             // 
             this.textBoxCutAlarm.Location = new System.Drawing.Point(200, 17);
             this.textBoxCutAlarm.Name = "textBoxCutAlarm";
-            this.textBoxCutAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCutAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxCutAlarm.TabIndex = 1;
             // 
             // groupBox19
@@ -29,14 +29,14 @@ namespace EvdaNex
             this.groupBox19.Location = new System.Drawing.Point(599, 150);
             this.groupBox19.Name = "groupBox19";
             this.groupBox19.Size = new System.Drawing.Size(272, 113);
-            this.groupBox19.TabIndex = Func_FanMosDisconn;
+            this.groupBox19.TabIndex = 19;
             this.groupBox19.TabStop = false;
             this.groupBox19.Text = "放高温报警、保护";
             // 
             // checkBoxDot
             // 
             this.checkBoxDot.AutoSize = true;
-            this.checkBoxDot.Location = new System.Drawing.Point(12, Func_Sleep);
+            this.checkBoxDot.Location = new System.Drawing.Point(12, 30);
             this.checkBoxDot.Name = "checkBoxDot";
             this.checkBoxDot.Size = new System.Drawing.Size(15, 14);
             this.checkBoxDot.TabIndex = 14;
@@ -64,7 +64,7 @@ namespace EvdaNex
             // label77
             // 
             this.label77.AutoSize = true;
-            this.label77.Location = new System.Drawing.Point(35, Func_LimitMosDisconn);
+            this.label77.Location = new System.Drawing.Point(35, 21);
             this.label77.Name = "label77";
             this.label77.Size = new System.Drawing.Size(101, 12);
             this.label77.TabIndex = 1;
@@ -74,21 +74,21 @@ namespace EvdaNex
             // 
             this.textBoxDotRease.Location = new System.Drawing.Point(197, 75);
             this.textBoxDotRease.Name = "textBoxDotRease";
-            this.textBoxDotRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDotRease.Size = new System.Drawing.Size(65, 21);
             this.textBoxDotRease.TabIndex = 8;
             // 
             // textBoxDotProtect
             // 
             this.textBoxDotProtect.Location = new System.Drawing.Point(197, 46);
             this.textBoxDotProtect.Name = "textBoxDotProtect";
-            this.textBoxDotProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDotProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxDotProtect.TabIndex = 5;
             // 
             // textBoxDotAlarm
             // 
             this.textBoxDotAlarm.Location = new System.Drawing.Point(197, 16);
             this.textBoxDotAlarm.Name = "textBoxDotAlarm";
-            this.textBoxDotAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDotAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxDotAlarm.TabIndex = 1;
             // 
             // groupBox16
@@ -103,14 +103,14 @@ namespace EvdaNex
             this.groupBox16.Location = new System.Drawing.Point(305, 150);
             this.groupBox16.Name = "groupBox16";
             this.groupBox16.Size = new System.Drawing.Size(275, 113);
-            this.groupBox16.TabIndex = Func_FanMosConn;
+            this.groupBox16.TabIndex = 18;
             this.groupBox16.TabStop = false;
             this.groupBox16.Text = "充电高温报警、保护";
             // 
             // checkBoxCot
             // 
             this.checkBoxCot.AutoSize = true;
-            this.checkBoxCot.Location = new System.Drawing.Point(12, Func_Sleep);
+            this.checkBoxCot.Location = new System.Drawing.Point(12, 30);
             this.checkBoxCot.Name = "checkBoxCot";
             this.checkBoxCot.Size = new System.Drawing.Size(15, 14);
             this.checkBoxCot.TabIndex = 14;
@@ -137,7 +137,7 @@ namespace EvdaNex
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(35, Func_LimitMosDisconn);
+            this.label67.Location = new System.Drawing.Point(35, 21);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(101, 12);
             this.label67.TabIndex = 1;
@@ -147,21 +147,21 @@ namespace EvdaNex
             // 
             this.textBoxCotDelay.Location = new System.Drawing.Point(199, 74);
             this.textBoxCotDelay.Name = "textBoxCotDelay";
-            this.textBoxCotDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCotDelay.Size = new System.Drawing.Size(65, 21);
             this.textBoxCotDelay.TabIndex = 8;
             // 
             // textBoxCotProtect
             // 
             this.textBoxCotProtect.Location = new System.Drawing.Point(199, 45);
             this.textBoxCotProtect.Name = "textBoxCotProtect";
-            this.textBoxCotProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCotProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxCotProtect.TabIndex = 5;
             // 
             // textBoxCotAlarm
             // 
             this.textBoxCotAlarm.Location = new System.Drawing.Point(199, 16);
             this.textBoxCotAlarm.Name = "textBoxCotAlarm";
-            this.textBoxCotAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCotAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxCotAlarm.TabIndex = 1;
             // 
             // groupBox14
@@ -185,7 +185,7 @@ namespace EvdaNex
             // checkBoxCuvAlarm
             // 
             this.checkBoxCuvAlarm.AutoSize = true;
-            this.checkBoxCuvAlarm.Location = new System.Drawing.Point(12, Func_ReCord_Data);
+            this.checkBoxCuvAlarm.Location = new System.Drawing.Point(12, 29);
             this.checkBoxCuvAlarm.Name = "checkBoxCuvAlarm";
             this.checkBoxCuvAlarm.Size = new System.Drawing.Size(15, 14);
             this.checkBoxCuvAlarm.TabIndex = 14;
@@ -221,7 +221,7 @@ namespace EvdaNex
             // label59
             // 
             this.label59.AutoSize = true;
-            this.label59.Location = new System.Drawing.Point(38, Func_Dry2MosDisconn);
+            this.label59.Location = new System.Drawing.Point(38, 25);
             this.label59.Name = "label59";
             this.label59.Size = new System.Drawing.Size(101, 12);
             this.label59.TabIndex = 1;
@@ -231,28 +231,28 @@ namespace EvdaNex
             // 
             this.textBoxCuvDelay.Location = new System.Drawing.Point(199, 104);
             this.textBoxCuvDelay.Name = "textBoxCuvDelay";
-            this.textBoxCuvDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCuvDelay.Size = new System.Drawing.Size(65, 21);
             this.textBoxCuvDelay.TabIndex = 10;
             // 
             // textBoxCuvRease
             // 
             this.textBoxCuvRease.Location = new System.Drawing.Point(199, 76);
             this.textBoxCuvRease.Name = "textBoxCuvRease";
-            this.textBoxCuvRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCuvRease.Size = new System.Drawing.Size(65, 21);
             this.textBoxCuvRease.TabIndex = 8;
             // 
             // textBoxCuvProtect
             // 
             this.textBoxCuvProtect.Location = new System.Drawing.Point(199, 48);
             this.textBoxCuvProtect.Name = "textBoxCuvProtect";
-            this.textBoxCuvProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCuvProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxCuvProtect.TabIndex = 5;
             // 
             // textBoxCuvAlarm
             // 
-            this.textBoxCuvAlarm.Location = new System.Drawing.Point(199, Func_LimitMosConn);
+            this.textBoxCuvAlarm.Location = new System.Drawing.Point(199, 20);
             this.textBoxCuvAlarm.Name = "textBoxCuvAlarm";
-            this.textBoxCuvAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCuvAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxCuvAlarm.TabIndex = 1;
             // 
             // groupBox17
@@ -272,7 +272,7 @@ namespace EvdaNex
             this.groupBox17.Location = new System.Drawing.Point(6, 266);
             this.groupBox17.Name = "groupBox17";
             this.groupBox17.Size = new System.Drawing.Size(283, 178);
-            this.groupBox17.TabIndex = Func_FanMosDisconn;
+            this.groupBox17.TabIndex = 19;
             this.groupBox17.TabStop = false;
             this.groupBox17.Text = "放电过流报警、保护";
             // 
@@ -280,13 +280,13 @@ namespace EvdaNex
             // 
             this.textBoxDoc2Delay.Location = new System.Drawing.Point(199, 140);
             this.textBoxDoc2Delay.Name = "textBoxDoc2Delay";
-            this.textBoxDoc2Delay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDoc2Delay.Size = new System.Drawing.Size(65, 21);
             this.textBoxDoc2Delay.TabIndex = 17;
             // 
             // label68
             // 
             this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(Func_PCMosCance, 143);
+            this.label68.Location = new System.Drawing.Point(27, 143);
             this.label68.Name = "label68";
             this.label68.Size = new System.Drawing.Size(131, 12);
             this.label68.TabIndex = 16;
@@ -295,7 +295,7 @@ namespace EvdaNex
             // label72
             // 
             this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(Func_PCMosCance, 116);
+            this.label72.Location = new System.Drawing.Point(27, 116);
             this.label72.Name = "label72";
             this.label72.Size = new System.Drawing.Size(101, 12);
             this.label72.TabIndex = 15;
@@ -304,7 +304,7 @@ namespace EvdaNex
             // checkBoxDoc
             // 
             this.checkBoxDoc.AutoSize = true;
-            this.checkBoxDoc.Location = new System.Drawing.Point(5, Func_Sleep);
+            this.checkBoxDoc.Location = new System.Drawing.Point(5, 30);
             this.checkBoxDoc.Name = "checkBoxDoc";
             this.checkBoxDoc.Size = new System.Drawing.Size(15, 14);
             this.checkBoxDoc.TabIndex = 14;
@@ -313,7 +313,7 @@ namespace EvdaNex
             // label69
             // 
             this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(Func_PCMosCance, 85);
+            this.label69.Location = new System.Drawing.Point(27, 85);
             this.label69.Name = "label69";
             this.label69.Size = new System.Drawing.Size(131, 12);
             this.label69.TabIndex = 12;
@@ -322,7 +322,7 @@ namespace EvdaNex
             // label70
             // 
             this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(Func_PCMosCance, 54);
+            this.label70.Location = new System.Drawing.Point(27, 54);
             this.label70.Name = "label70";
             this.label70.Size = new System.Drawing.Size(101, 12);
             this.label70.TabIndex = 11;
@@ -331,7 +331,7 @@ namespace EvdaNex
             // label71
             // 
             this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(Func_PCMosCance, Func_Dry2MosConn);
+            this.label71.Location = new System.Drawing.Point(27, 24);
             this.label71.Name = "label71";
             this.label71.Size = new System.Drawing.Size(95, 12);
             this.label71.TabIndex = 1;
@@ -341,28 +341,28 @@ namespace EvdaNex
             // 
             this.textBoxDoc2Protect.Location = new System.Drawing.Point(199, 110);
             this.textBoxDoc2Protect.Name = "textBoxDoc2Protect";
-            this.textBoxDoc2Protect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDoc2Protect.Size = new System.Drawing.Size(65, 21);
             this.textBoxDoc2Protect.TabIndex = 10;
             // 
             // textBoxDoc1delay
             // 
             this.textBoxDoc1delay.Location = new System.Drawing.Point(199, 80);
             this.textBoxDoc1delay.Name = "textBoxDoc1delay";
-            this.textBoxDoc1delay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDoc1delay.Size = new System.Drawing.Size(65, 21);
             this.textBoxDoc1delay.TabIndex = 8;
             // 
             // textBoxDoc1Protect
             // 
             this.textBoxDoc1Protect.Location = new System.Drawing.Point(199, 50);
             this.textBoxDoc1Protect.Name = "textBoxDoc1Protect";
-            this.textBoxDoc1Protect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDoc1Protect.Size = new System.Drawing.Size(65, 21);
             this.textBoxDoc1Protect.TabIndex = 5;
             // 
             // textBoxDocAlarm
             // 
-            this.textBoxDocAlarm.Location = new System.Drawing.Point(199, Func_FanMosDisconn);
+            this.textBoxDocAlarm.Location = new System.Drawing.Point(199, 19);
             this.textBoxDocAlarm.Name = "textBoxDocAlarm";
-            this.textBoxDocAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxDocAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxDocAlarm.TabIndex = 1;
             // 
             // groupBox13
@@ -386,7 +386,7 @@ namespace EvdaNex
             // checkBoxPuv
             // 
             this.checkBoxPuv.AutoSize = true;
-            this.checkBoxPuv.Location = new System.Drawing.Point(12, Func_ReCord_Data);
+            this.checkBoxPuv.Location = new System.Drawing.Point(12, 29);
             this.checkBoxPuv.Name = "checkBoxPuv";
             this.checkBoxPuv.Size = new System.Drawing.Size(15, 14);
             this.checkBoxPuv.TabIndex = 14;
@@ -422,7 +422,7 @@ namespace EvdaNex
             // label55
             // 
             this.label55.AutoSize = true;
-            this.label55.Location = new System.Drawing.Point(38, Func_Dry2MosConn);
+            this.label55.Location = new System.Drawing.Point(38, 24);
             this.label55.Name = "label55";
             this.label55.Size = new System.Drawing.Size(95, 12);
             this.label55.TabIndex = 1;
@@ -432,28 +432,28 @@ namespace EvdaNex
             // 
             this.textBoxPuvDelay.Location = new System.Drawing.Point(197, 105);
             this.textBoxPuvDelay.Name = "textBoxPuvDelay";
-            this.textBoxPuvDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPuvDelay.Size = new System.Drawing.Size(65, 21);
             this.textBoxPuvDelay.TabIndex = 10;
             // 
             // textBoxPuvRease
             // 
             this.textBoxPuvRease.Location = new System.Drawing.Point(197, 76);
             this.textBoxPuvRease.Name = "textBoxPuvRease";
-            this.textBoxPuvRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPuvRease.Size = new System.Drawing.Size(65, 21);
             this.textBoxPuvRease.TabIndex = 8;
             // 
             // textBoxPuvProtect
             // 
             this.textBoxPuvProtect.Location = new System.Drawing.Point(197, 47);
             this.textBoxPuvProtect.Name = "textBoxPuvProtect";
-            this.textBoxPuvProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPuvProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxPuvProtect.TabIndex = 5;
             // 
             // textBoxPuvAlarm
             // 
-            this.textBoxPuvAlarm.Location = new System.Drawing.Point(197, Func_FanMosDisconn);
+            this.textBoxPuvAlarm.Location = new System.Drawing.Point(197, 19);
             this.textBoxPuvAlarm.Name = "textBoxPuvAlarm";
-            this.textBoxPuvAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPuvAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxPuvAlarm.TabIndex = 1;
             // 
             // groupBox18
@@ -475,7 +475,7 @@ namespace EvdaNex
             // checkBoxCoc
             // 
             this.checkBoxCoc.AutoSize = true;
-            this.checkBoxCoc.Location = new System.Drawing.Point(5, Func_Sleep);
+            this.checkBoxCoc.Location = new System.Drawing.Point(5, 30);
             this.checkBoxCoc.Name = "checkBoxCoc";
             this.checkBoxCoc.Size = new System.Drawing.Size(15, 14);
             this.checkBoxCoc.TabIndex = 14;
@@ -502,7 +502,7 @@ namespace EvdaNex
             // label75
             // 
             this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(38, Func_Dry1MosDisconn);
+            this.label75.Location = new System.Drawing.Point(38, 23);
             this.label75.Name = "label75";
             this.label75.Size = new System.Drawing.Size(95, 12);
             this.label75.TabIndex = 1;
@@ -512,21 +512,21 @@ namespace EvdaNex
             // 
             this.textBoxCocDelay.Location = new System.Drawing.Point(199, 76);
             this.textBoxCocDelay.Name = "textBoxCocDelay";
-            this.textBoxCocDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCocDelay.Size = new System.Drawing.Size(65, 21);
             this.textBoxCocDelay.TabIndex = 8;
             // 
             // textBoxCocProtect
             // 
             this.textBoxCocProtect.Location = new System.Drawing.Point(199, 47);
             this.textBoxCocProtect.Name = "textBoxCocProtect";
-            this.textBoxCocProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCocProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxCocProtect.TabIndex = 5;
             // 
             // textBoxCocAlarm
             // 
-            this.textBoxCocAlarm.Location = new System.Drawing.Point(199, Func_FanMosConn);
+            this.textBoxCocAlarm.Location = new System.Drawing.Point(199, 18);
             this.textBoxCocAlarm.Name = "textBoxCocAlarm";
-            this.textBoxCocAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCocAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxCocAlarm.TabIndex = 1;
             // 
             // groupBox12
@@ -550,7 +550,7 @@ namespace EvdaNex
             // checkBoxCov
             // 
             this.checkBoxCov.AutoSize = true;
-            this.checkBoxCov.Location = new System.Drawing.Point(12, Func_ReCord_Data);
+            this.checkBoxCov.Location = new System.Drawing.Point(12, 29);
             this.checkBoxCov.Name = "checkBoxCov";
             this.checkBoxCov.Size = new System.Drawing.Size(15, 14);
             this.checkBoxCov.TabIndex = 14;
@@ -586,7 +586,7 @@ namespace EvdaNex
             // label51
             // 
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(35, Func_Dry1MosDisconn);
+            this.label51.Location = new System.Drawing.Point(35, 23);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(101, 12);
             this.label51.TabIndex = 1;
@@ -596,28 +596,28 @@ namespace EvdaNex
             // 
             this.textBoxCovDelay.Location = new System.Drawing.Point(198, 105);
             this.textBoxCovDelay.Name = "textBoxCovDelay";
-            this.textBoxCovDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCovDelay.Size = new System.Drawing.Size(65, 21);
             this.textBoxCovDelay.TabIndex = 10;
             // 
             // textBoxCovRease
             // 
             this.textBoxCovRease.Location = new System.Drawing.Point(198, 76);
             this.textBoxCovRease.Name = "textBoxCovRease";
-            this.textBoxCovRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCovRease.Size = new System.Drawing.Size(65, 21);
             this.textBoxCovRease.TabIndex = 8;
             // 
             // textBoxCovProtect
             // 
             this.textBoxCovProtect.Location = new System.Drawing.Point(198, 47);
             this.textBoxCovProtect.Name = "textBoxCovProtect";
-            this.textBoxCovProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCovProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxCovProtect.TabIndex = 5;
             // 
             // textBoxCovAlarm
             // 
-            this.textBoxCovAlarm.Location = new System.Drawing.Point(198, Func_FanMosConn);
+            this.textBoxCovAlarm.Location = new System.Drawing.Point(198, 18);
             this.textBoxCovAlarm.Name = "textBoxCovAlarm";
-            this.textBoxCovAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxCovAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxCovAlarm.TabIndex = 1;
             // 
             // groupBox11
@@ -641,7 +641,7 @@ namespace EvdaNex
             // checkBoxPov
             // 
             this.checkBoxPov.AutoSize = true;
-            this.checkBoxPov.Location = new System.Drawing.Point(5, Func_ReCord_Data);
+            this.checkBoxPov.Location = new System.Drawing.Point(5, 29);
             this.checkBoxPov.Name = "checkBoxPov";
             this.checkBoxPov.Size = new System.Drawing.Size(15, 14);
             this.checkBoxPov.TabIndex = 14;
@@ -677,7 +677,7 @@ namespace EvdaNex
             // label44
             // 
             this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(38, Func_Dry1MosDisconn);
+            this.label44.Location = new System.Drawing.Point(38, 23);
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(95, 12);
             this.label44.TabIndex = 1;
@@ -687,35 +687,35 @@ namespace EvdaNex
             // 
             this.textBoxPovDelay.Location = new System.Drawing.Point(199, 105);
             this.textBoxPovDelay.Name = "textBoxPovDelay";
-            this.textBoxPovDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPovDelay.Size = new System.Drawing.Size(65, 21);
             this.textBoxPovDelay.TabIndex = 10;
             // 
             // textBoxPovRease
             // 
             this.textBoxPovRease.Location = new System.Drawing.Point(199, 76);
             this.textBoxPovRease.Name = "textBoxPovRease";
-            this.textBoxPovRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPovRease.Size = new System.Drawing.Size(65, 21);
             this.textBoxPovRease.TabIndex = 8;
             // 
             // textBoxPovProtext
             // 
             this.textBoxPovProtext.Location = new System.Drawing.Point(199, 47);
             this.textBoxPovProtext.Name = "textBoxPovProtext";
-            this.textBoxPovProtext.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPovProtext.Size = new System.Drawing.Size(65, 21);
             this.textBoxPovProtext.TabIndex = 5;
             // 
             // textBoxPovAlarm
             // 
-            this.textBoxPovAlarm.Location = new System.Drawing.Point(199, Func_FanMosConn);
+            this.textBoxPovAlarm.Location = new System.Drawing.Point(199, 18);
             this.textBoxPovAlarm.Name = "textBoxPovAlarm";
-            this.textBoxPovAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPovAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxPovAlarm.TabIndex = 1;
             // 
             // tabPage1
             // 
             this.tabPage1.BackColor = System.Drawing.SystemColors.Control;
             this.tabPage1.Controls.Add(this.groupBox40);
-            this.tabPage1.Location = new System.Drawing.Point(4, Func_Dry1MosConn);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage1.Size = new System.Drawing.Size(1174, 561);
@@ -743,7 +743,7 @@ namespace EvdaNex
             // checkBoxPnOtCK
             // 
             this.checkBoxPnOtCK.AutoSize = true;
-            this.checkBoxPnOtCK.Location = new System.Drawing.Point(12, Func_ReCord_Data);
+            this.checkBoxPnOtCK.Location = new System.Drawing.Point(12, 29);
             this.checkBoxPnOtCK.Name = "checkBoxPnOtCK";
             this.checkBoxPnOtCK.Size = new System.Drawing.Size(15, 14);
             this.checkBoxPnOtCK.TabIndex = 14;
@@ -779,7 +779,7 @@ namespace EvdaNex
             // label189
             // 
             this.label189.AutoSize = true;
-            this.label189.Location = new System.Drawing.Point(35, Func_Dry1MosDisconn);
+            this.label189.Location = new System.Drawing.Point(35, 23);
             this.label189.Name = "label189";
             this.label189.Size = new System.Drawing.Size(95, 12);
             this.label189.TabIndex = 1;
@@ -789,28 +789,28 @@ namespace EvdaNex
             // 
             this.textBoxPnOtDelay.Location = new System.Drawing.Point(198, 105);
             this.textBoxPnOtDelay.Name = "textBoxPnOtDelay";
-            this.textBoxPnOtDelay.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPnOtDelay.Size = new System.Drawing.Size(65, 21);
             this.textBoxPnOtDelay.TabIndex = 10;
             // 
             // textBoxPnOtRease
             // 
             this.textBoxPnOtRease.Location = new System.Drawing.Point(198, 76);
             this.textBoxPnOtRease.Name = "textBoxPnOtRease";
-            this.textBoxPnOtRease.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPnOtRease.Size = new System.Drawing.Size(65, 21);
             this.textBoxPnOtRease.TabIndex = 8;
             // 
             // textBoxPnOtProtect
             // 
             this.textBoxPnOtProtect.Location = new System.Drawing.Point(198, 47);
             this.textBoxPnOtProtect.Name = "textBoxPnOtProtect";
-            this.textBoxPnOtProtect.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPnOtProtect.Size = new System.Drawing.Size(65, 21);
             this.textBoxPnOtProtect.TabIndex = 5;
             // 
             // textBoxPnOtAlarm
             // 
-            this.textBoxPnOtAlarm.Location = new System.Drawing.Point(198, Func_FanMosConn);
+            this.textBoxPnOtAlarm.Location = new System.Drawing.Point(198, 18);
             this.textBoxPnOtAlarm.Name = "textBoxPnOtAlarm";
-            this.textBoxPnOtAlarm.Size = new System.Drawing.Size(65, Func_LimitMosDisconn);
+            this.textBoxPnOtAlarm.Size = new System.Drawing.Size(65, 21);
             this.textBoxPnOtAlarm.TabIndex = 1;
             // 
             // richTextBox
@@ -883,7 +883,7 @@ namespace EvdaNex
             this.tabPageSetting.Controls.Add(this.groupBox30);
             this.tabPageSetting.Controls.Add(this.groupBox28);
             this.tabPageSetting.Controls.Add(this.groupBox27);
-            this.tabPageSetting.Location = new System.Drawing.Point(4, Func_Dry1MosConn);
+            this.tabPageSetting.Location = new System.Drawing.Point(4, 22);
             this.tabPageSetting.Name = "tabPageSetting";
             this.tabPageSetting.Size = new System.Drawing.Size(1315, 661);
             this.tabPageSetting.TabIndex = 4;
@@ -897,13 +897,13 @@ namespace EvdaNex
             this.groupBox36.Location = new System.Drawing.Point(282, 565);
             this.groupBox36.Name = "groupBox36";
             this.groupBox36.Size = new System.Drawing.Size(417, 93);
-            this.groupBox36.TabIndex = Func_FSMosConn;
+            this.groupBox36.TabIndex = 32;
             this.groupBox36.TabStop = false;
             this.groupBox36.Text = "groupBox36";
             // 
             // buttonRtcCalibate
             // 
-            this.buttonRtcCalibate.Location = new System.Drawing.Point(305, Func_FSMosDisconn);
+            this.buttonRtcCalibate.Location = new System.Drawing.Point(305, 33);
             this.buttonRtcCalibate.Name = "buttonRtcCalibate";
             this.buttonRtcCalibate.Size = new System.Drawing.Size(75, 38);
             this.buttonRtcCalibate.TabIndex = 9;
@@ -951,7 +951,7 @@ namespace EvdaNex
             // radioButton2
             // 
             this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(125, Func_ReCord_Data);
+            this.radioButton2.Location = new System.Drawing.Point(125, 29);
             this.radioButton2.Name = "radioButton2";
             this.radioButton2.Size = new System.Drawing.Size(53, 16);
             this.radioButton2.TabIndex = 8;
@@ -962,7 +962,7 @@ namespace EvdaNex
             // radioButton1
             // 
             this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(Func_Dry2MosConn, Func_ReCord_Data);
+            this.radioButton1.Location = new System.Drawing.Point(24, 29);
             this.radioButton1.Name = "radioButton1";
             this.radioButton1.Size = new System.Drawing.Size(47, 16);
             this.radioButton1.TabIndex = 7;
@@ -1004,7 +1004,7 @@ namespace EvdaNex
             // 
             this.progressBar1.Location = new System.Drawing.Point(115, 115);
             this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Size = new System.Drawing.Size(313, Func_Dry1MosDisconn);
+            this.progressBar1.Size = new System.Drawing.Size(313, 23);
             this.progressBar1.TabIndex = 3;
             // 
             // buttonDownLoad
@@ -1022,7 +1022,7 @@ namespace EvdaNex
             this.textBox2.Enabled = false;
             this.textBox2.Location = new System.Drawing.Point(115, 64);
             this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(370, Func_LimitMosDisconn);
+            this.textBox2.Size = new System.Drawing.Size(370, 21);
             this.textBox2.TabIndex = 1;
             // 
             // buttonOpenBin
@@ -1079,7 +1079,7 @@ namespace EvdaNex
             this.buttonPcSleep.Location = new System.Drawing.Point(375, 62);
             this.buttonPcSleep.Name = "buttonPcSleep";
             this.buttonPcSleep.Size = new System.Drawing.Size(165, 35);
-            this.buttonPcSleep.TabIndex = Func_IpConfig;
+            this.buttonPcSleep.TabIndex = 31;
             this.buttonPcSleep.Text = "休眠";
             this.buttonPcSleep.UseVisualStyleBackColor = true;
             this.buttonPcSleep.Click += new System.EventHandler(this.buttonPcSleep_Click);
@@ -1089,7 +1089,7 @@ namespace EvdaNex
             this.buttonFsBreak.Location = new System.Drawing.Point(465, 207);
             this.buttonFsBreak.Name = "buttonFsBreak";
             this.buttonFsBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonFsBreak.TabIndex = Func_FSMosConn;
+            this.buttonFsBreak.TabIndex = 32;
             this.buttonFsBreak.Text = "断开";
             this.buttonFsBreak.UseVisualStyleBackColor = true;
             this.buttonFsBreak.Click += new System.EventHandler(this.buttonFsBreak_Click);
@@ -1099,7 +1099,7 @@ namespace EvdaNex
             this.buttonFsClose.Location = new System.Drawing.Point(375, 207);
             this.buttonFsClose.Name = "buttonFsClose";
             this.buttonFsClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonFsClose.TabIndex = Func_IpConfig;
+            this.buttonFsClose.TabIndex = 31;
             this.buttonFsClose.Text = "闭合";
             this.buttonFsClose.UseVisualStyleBackColor = true;
             this.buttonFsClose.Click += new System.EventHandler(this.buttonFsClose_Click);
@@ -1109,7 +1109,7 @@ namespace EvdaNex
             this.buttonLimitMosBreak.Location = new System.Drawing.Point(206, 62);
             this.buttonLimitMosBreak.Name = "buttonLimitMosBreak";
             this.buttonLimitMosBreak.Size = new System.Drawing.Size(75, 35);
-            this.buttonLimitMosBreak.TabIndex = Func_LimitMosDisconn;
+            this.buttonLimitMosBreak.TabIndex = 21;
             this.buttonLimitMosBreak.Text = "断开";
             this.buttonLimitMosBreak.UseVisualStyleBackColor = true;
             this.buttonLimitMosBreak.Click += new System.EventHandler(this.buttonLimitMosBreak_Click);
@@ -1120,7 +1120,7 @@ namespace EvdaNex
             this.label125.Location = new System.Drawing.Point(37, 73);
             this.label125.Name = "label125";
             this.label125.Size = new System.Drawing.Size(59, 12);
-            this.label125.TabIndex = Func_FanMosDisconn;
+            this.label125.TabIndex = 19;
             this.label125.Text = "限流板MOS";
             // 
             // label181
@@ -1129,7 +1129,7 @@ namespace EvdaNex
             this.label181.Location = new System.Drawing.Point(290, 218);
             this.label181.Name = "label181";
             this.label181.Size = new System.Drawing.Size(47, 12);
-            this.label181.TabIndex = Func_Sleep;
+            this.label181.TabIndex = 30;
             this.label181.Text = "风扇MOS";
             // 
             // buttonLimitMosClose
@@ -1137,7 +1137,7 @@ namespace EvdaNex
             this.buttonLimitMosClose.Location = new System.Drawing.Point(115, 62);
             this.buttonLimitMosClose.Name = "buttonLimitMosClose";
             this.buttonLimitMosClose.Size = new System.Drawing.Size(75, 35);
-            this.buttonLimitMosClose.TabIndex = Func_LimitMosConn;
+            this.buttonLimitMosClose.TabIndex = 20;
             this.buttonLimitMosClose.Text = "闭合";
             this.buttonLimitMosClose.UseVisualStyleBackColor = true;
             this.buttonLimitMosClose.Click += new System.EventHandler(this.buttonLimitMosClose_Click);
@@ -1147,7 +1147,7 @@ namespace EvdaNex
             this.buttonPcMosCance.Location = new System.Drawing.Point(375, 255);
             this.buttonPcMosCance.Name = "buttonPcMosCance";
             this.buttonPcMosCance.Size = new System.Drawing.Size(165, 35);
-            this.buttonPcMosCance.TabIndex = Func_ReCord_Data;
+            this.buttonPcMosCance.TabIndex = 29;
             this.buttonPcMosCance.Text = "取消上位机MOS控制";
             this.buttonPcMosCance.UseVisualStyleBackColor = true;
             this.buttonPcMosCance.Click += new System.EventHandler(this.buttonPcMosCance_Click);
@@ -1156,7 +1156,7 @@ namespace EvdaNex
             // 
             this.checkBoxSecret.AutoSize = true;
             this.checkBoxSecret.Enabled = false;
-            this.checkBoxSecret.Location = new System.Drawing.Point(303, Func_ReCord_Len);
+            this.checkBoxSecret.Location = new System.Drawing.Point(303, 28);
             this.checkBoxSecret.Name = "checkBoxSecret";
             this.checkBoxSecret.Size = new System.Drawing.Size(15, 14);
             this.checkBoxSecret.TabIndex = 7;
@@ -1168,14 +1168,14 @@ namespace EvdaNex
             this.buttonDryContact2Break.Location = new System.Drawing.Point(465, 156);
             this.buttonDryContact2Break.Name = "buttonDryContact2Break";
             this.buttonDryContact2Break.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact2Break.TabIndex = Func_PCMosCance;
+            this.buttonDryContact2Break.TabIndex = 27;
             this.buttonDryContact2Break.Text = "断开";
             this.buttonDryContact2Break.UseVisualStyleBackColor = true;
             this.buttonDryContact2Break.Click += new System.EventHandler(this.buttonDryContact2Break_Click);
             // 
             // buttonLogin
             // 
-            this.buttonLogin.Location = new System.Drawing.Point(222, Func_FanMosConn);
+            this.buttonLogin.Location = new System.Drawing.Point(222, 18);
             this.buttonLogin.Name = "buttonLogin";
             this.buttonLogin.Size = new System.Drawing.Size(75, 34);
             this.buttonLogin.TabIndex = 6;
@@ -1188,7 +1188,7 @@ namespace EvdaNex
             this.buttonDryContact2Close.Location = new System.Drawing.Point(375, 156);
             this.buttonDryContact2Close.Name = "buttonDryContact2Close";
             this.buttonDryContact2Close.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact2Close.TabIndex = Func_RestoreParam;
+            this.buttonDryContact2Close.TabIndex = 26;
             this.buttonDryContact2Close.Text = "闭合";
             this.buttonDryContact2Close.UseVisualStyleBackColor = true;
             this.buttonDryContact2Close.Click += new System.EventHandler(this.buttonDryContact2Close_Click);
@@ -1196,7 +1196,7 @@ namespace EvdaNex
             // label114
             // 
             this.label114.AutoSize = true;
-            this.label114.Location = new System.Drawing.Point(37, Func_ReCord_Data);
+            this.label114.Location = new System.Drawing.Point(37, 29);
             this.label114.Name = "label114";
             this.label114.Size = new System.Drawing.Size(41, 12);
             this.label114.TabIndex = 4;
@@ -1209,14 +1209,14 @@ namespace EvdaNex
             this.label126.Location = new System.Drawing.Point(287, 167);
             this.label126.Name = "label126";
             this.label126.Size = new System.Drawing.Size(47, 12);
-            this.label126.TabIndex = Func_Dry2MosDisconn;
+            this.label126.TabIndex = 25;
             this.label126.Text = "干接点2";
             // 
             // textBoxSecret
             // 
-            this.textBoxSecret.Location = new System.Drawing.Point(112, Func_Dry2MosDisconn);
+            this.textBoxSecret.Location = new System.Drawing.Point(112, 25);
             this.textBoxSecret.Name = "textBoxSecret";
-            this.textBoxSecret.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
+            this.textBoxSecret.Size = new System.Drawing.Size(100, 21);
             this.textBoxSecret.TabIndex = 5;
             // 
             // buttonDryContact1Break
@@ -1224,7 +1224,7 @@ namespace EvdaNex
             this.buttonDryContact1Break.Location = new System.Drawing.Point(465, 108);
             this.buttonDryContact1Break.Name = "buttonDryContact1Break";
             this.buttonDryContact1Break.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact1Break.TabIndex = Func_Dry2MosConn;
+            this.buttonDryContact1Break.TabIndex = 24;
             this.buttonDryContact1Break.Text = "断开";
             this.buttonDryContact1Break.UseVisualStyleBackColor = true;
             this.buttonDryContact1Break.Click += new System.EventHandler(this.buttonDryContact1Break_Click);
@@ -1234,7 +1234,7 @@ namespace EvdaNex
             this.buttonDryContact1Close.Location = new System.Drawing.Point(375, 108);
             this.buttonDryContact1Close.Name = "buttonDryContact1Close";
             this.buttonDryContact1Close.Size = new System.Drawing.Size(75, 35);
-            this.buttonDryContact1Close.TabIndex = Func_Dry1MosDisconn;
+            this.buttonDryContact1Close.TabIndex = 23;
             this.buttonDryContact1Close.Text = "闭合";
             this.buttonDryContact1Close.UseVisualStyleBackColor = true;
             this.buttonDryContact1Close.Click += new System.EventHandler(this.buttonDryContact1Close_Click);
@@ -1245,7 +1245,7 @@ namespace EvdaNex
             this.label124.Location = new System.Drawing.Point(287, 119);
             this.label124.Name = "label124";
             this.label124.Size = new System.Drawing.Size(47, 12);
-            this.label124.TabIndex = Func_Dry1MosConn;
+            this.label124.TabIndex = 22;
             this.label124.Text = "干接点1";
             // 
             // buttonFanMosBreak
@@ -1381,7 +1381,7 @@ namespace EvdaNex
             this.groupBox29.Location = new System.Drawing.Point(280, 205);
             this.groupBox29.Name = "groupBox29";
             this.groupBox29.Size = new System.Drawing.Size(420, 200);
-            this.groupBox29.TabIndex = Func_ReCord_Data;
+            this.groupBox29.TabIndex = 29;
             this.groupBox29.TabStop = false;
             this.groupBox29.Text = "光伏电流标定";
             // 
@@ -1419,7 +1419,7 @@ namespace EvdaNex
             // 
             this.textBox3.Location = new System.Drawing.Point(173, 47);
             this.textBox3.Name = "textBox3";
-            this.textBox3.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
+            this.textBox3.Size = new System.Drawing.Size(100, 21);
             this.textBox3.TabIndex = 36;
             // 
             // radioButtonMcuNecCurrent
@@ -1436,7 +1436,7 @@ namespace EvdaNex
             // radioButtonMcuPosCurrent
             // 
             this.radioButtonMcuPosCurrent.AutoSize = true;
-            this.radioButtonMcuPosCurrent.Location = new System.Drawing.Point(Func_Dry1MosConn, 16);
+            this.radioButtonMcuPosCurrent.Location = new System.Drawing.Point(22, 16);
             this.radioButtonMcuPosCurrent.Name = "radioButtonMcuPosCurrent";
             this.radioButtonMcuPosCurrent.Size = new System.Drawing.Size(14, 13);
             this.radioButtonMcuPosCurrent.TabIndex = 34;
@@ -1448,8 +1448,8 @@ namespace EvdaNex
             // 
             this.textBoxMcuNecCurrent.Location = new System.Drawing.Point(173, 152);
             this.textBoxMcuNecCurrent.Name = "textBoxMcuNecCurrent";
-            this.textBoxMcuNecCurrent.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxMcuNecCurrent.TabIndex = Func_ReCord_Len;
+            this.textBoxMcuNecCurrent.Size = new System.Drawing.Size(100, 21);
+            this.textBoxMcuNecCurrent.TabIndex = 28;
             // 
             // radioButtonMcuCurrentZ
             // 
@@ -1457,7 +1457,7 @@ namespace EvdaNex
             this.radioButtonMcuCurrentZ.Location = new System.Drawing.Point(2, 16);
             this.radioButtonMcuCurrentZ.Name = "radioButtonMcuCurrentZ";
             this.radioButtonMcuCurrentZ.Size = new System.Drawing.Size(14, 13);
-            this.radioButtonMcuCurrentZ.TabIndex = Func_FSMosDisconn;
+            this.radioButtonMcuCurrentZ.TabIndex = 33;
             this.radioButtonMcuCurrentZ.TabStop = true;
             this.radioButtonMcuCurrentZ.UseVisualStyleBackColor = true;
             this.radioButtonMcuCurrentZ.Visible = false;
@@ -1466,8 +1466,8 @@ namespace EvdaNex
             // 
             this.textBoxMcuPosCurrent.Location = new System.Drawing.Point(173, 98);
             this.textBoxMcuPosCurrent.Name = "textBoxMcuPosCurrent";
-            this.textBoxMcuPosCurrent.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxMcuPosCurrent.TabIndex = Func_PCMosCance;
+            this.textBoxMcuPosCurrent.Size = new System.Drawing.Size(100, 21);
+            this.textBoxMcuPosCurrent.TabIndex = 27;
             // 
             // label109
             // 
@@ -1475,7 +1475,7 @@ namespace EvdaNex
             this.label109.Location = new System.Drawing.Point(10, 157);
             this.label109.Name = "label109";
             this.label109.Size = new System.Drawing.Size(95, 12);
-            this.label109.TabIndex = Func_LimitMosDisconn;
+            this.label109.TabIndex = 21;
             this.label109.Text = "放电电流标定(A)";
             // 
             // label110
@@ -1484,7 +1484,7 @@ namespace EvdaNex
             this.label110.Location = new System.Drawing.Point(10, 103);
             this.label110.Name = "label110";
             this.label110.Size = new System.Drawing.Size(95, 12);
-            this.label110.TabIndex = Func_FanMosDisconn;
+            this.label110.TabIndex = 19;
             this.label110.Text = "充电电流标定(A)";
             // 
             // label111
@@ -1515,7 +1515,7 @@ namespace EvdaNex
             this.groupBox31.Location = new System.Drawing.Point(6, 10);
             this.groupBox31.Name = "groupBox31";
             this.groupBox31.Size = new System.Drawing.Size(268, 200);
-            this.groupBox31.TabIndex = Func_IpConfig;
+            this.groupBox31.TabIndex = 31;
             this.groupBox31.TabStop = false;
             this.groupBox31.Text = "容量";
             // 
@@ -1524,7 +1524,7 @@ namespace EvdaNex
             this.buttonDesignCap.Location = new System.Drawing.Point(71, 120);
             this.buttonDesignCap.Name = "buttonDesignCap";
             this.buttonDesignCap.Size = new System.Drawing.Size(75, 38);
-            this.buttonDesignCap.TabIndex = Func_FSMosConn;
+            this.buttonDesignCap.TabIndex = 32;
             this.buttonDesignCap.Text = "标定";
             this.buttonDesignCap.UseVisualStyleBackColor = true;
             this.buttonDesignCap.Click += new System.EventHandler(this.buttonDesignCap_Click);
@@ -1545,31 +1545,31 @@ namespace EvdaNex
             this.label105.Location = new System.Drawing.Point(14, 73);
             this.label105.Name = "label105";
             this.label105.Size = new System.Drawing.Size(53, 12);
-            this.label105.TabIndex = Func_LimitMosConn;
+            this.label105.TabIndex = 20;
             this.label105.Text = "充电次数";
             // 
             // textBoxDesginCapSet
             // 
-            this.textBoxDesginCapSet.Location = new System.Drawing.Point(144, Func_Dry1MosConn);
+            this.textBoxDesginCapSet.Location = new System.Drawing.Point(144, 22);
             this.textBoxDesginCapSet.Name = "textBoxDesginCapSet";
-            this.textBoxDesginCapSet.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxDesginCapSet.TabIndex = Func_Dry2MosConn;
+            this.textBoxDesginCapSet.Size = new System.Drawing.Size(100, 21);
+            this.textBoxDesginCapSet.TabIndex = 24;
             // 
             // label104
             // 
             this.label104.AutoSize = true;
-            this.label104.Location = new System.Drawing.Point(14, Func_RestoreParam);
+            this.label104.Location = new System.Drawing.Point(14, 26);
             this.label104.Name = "label104";
             this.label104.Size = new System.Drawing.Size(77, 12);
-            this.label104.TabIndex = Func_FanMosDisconn;
+            this.label104.TabIndex = 19;
             this.label104.Text = "设计容量(AH)";
             // 
             // textBoxChargeTimeSet
             // 
             this.textBoxChargeTimeSet.Location = new System.Drawing.Point(144, 69);
             this.textBoxChargeTimeSet.Name = "textBoxChargeTimeSet";
-            this.textBoxChargeTimeSet.Size = new System.Drawing.Size(100, Func_LimitMosDisconn);
-            this.textBoxChargeTimeSet.TabIndex = Func_Dry2MosDisconn;
+            this.textBoxChargeTimeSet.Size = new System.Drawing.Size(100, 21);
+            this.textBoxChargeTimeSet.TabIndex = 25;
             // 
             // groupBox30
             // 
@@ -1584,7 +1584,7 @@ namespace EvdaNex
             this.groupBox30.Location = new System.Drawing.Point(281, 412);
             this.groupBox30.Name = "groupBox30";
             this.groupBox30.Size = new System.Drawing.Size(420, 145);
-            this.groupBox30.TabIndex = Func_Sleep;
+            this.groupBox30.TabIndex = 30;
             this.groupBox30.TabStop = false;
             this.groupBox30.Text = "总压标定";
             // 

@@ -91,11 +91,11 @@ namespace EvdaNex
 							spec_conut = 0;
 							write_ack_flag = false;
 							// check_cnt counts the sends of the same page in a row. After
-							// Func_LimitMosConn repeats the transfer is given up.
+							// 20 repeats the transfer is given up.
 							if (tmp_page == addr_sn)
 							{
 								check_cnt++;
-								if (check_cnt >= Func_LimitMosConn)
+								if (check_cnt >= 20)
 								{
 									check_cnt = 0;
 									this.Invoke((Action)(() => { this.richTextBox1.AppendText("文件传输结束"); }));
@@ -239,7 +239,7 @@ namespace EvdaNex
 							if (tmp_page == addr_sn)
 							{
 								check_cnt++;
-								if (check_cnt >= Func_LimitMosConn)
+								if (check_cnt >= 20)
 								{
 									check_cnt = 0;
 									this.Invoke((Action)(() => { this.richTextBox1.AppendText("文件传输结束"); }));
@@ -779,7 +779,7 @@ namespace EvdaNex
                 try
                 {
                     byte command = 0x10;
-                    ushort start_ad = Func_FSMosConn;
+                    ushort start_ad = 32;
                     ushort regs_num = 1;
                     byte datain_num = 2;
                     ushort crc16 = 0;
@@ -815,7 +815,7 @@ namespace EvdaNex
                 try
                 {
                     byte command = 0x10;
-                    ushort start_ad = Func_FSMosConn;
+                    ushort start_ad = 32;
                     ushort regs_num = 1;
                     byte datain_num = 2;
                     ushort crc16 = 0;
@@ -854,7 +854,7 @@ namespace EvdaNex
                 try
                 {
                     byte command = 0x10;
-                    ushort start_ad = Func_FSMosConn;
+                    ushort start_ad = 32;
                     ushort regs_num = 1;
                     byte datain_num = 2;
                     ushort crc16 = 0;
@@ -1094,7 +1094,7 @@ namespace EvdaNex
             {
                 time1_enable = false;
                 rev_record_data = false;
-                ReadRegData((byte)bms_addr, 0x00F7, Func_LimitMosConn);
+                ReadRegData((byte)bms_addr, 0x00F7, 20);
                 Thread.Sleep(500);
                 if (rev_record_data)
                 {

@@ -32,15 +32,15 @@ namespace EvdaNex
             // Each switch box is set through its own Invoke, so the repaint is marshalled to the
             // UI thread. This method can therefore be called from the serial or worker thread. A
             // bit value of 1 shows ON; any other value shows OFF.
-            this.Invoke(new Action(() => { textBox26.Text = (brd.cstatu_fault_flag.bit[Func_FanMosConn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBox25.Text = (brd.cstatu_fault_flag.bit[Func_FanMosDisconn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBox24.Text = (brd.cstatu_fault_flag.bit[Func_LimitMosConn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBox23.Text = (brd.cstatu_fault_flag.bit[Func_LimitMosDisconn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBox22.Text = (brd.cstatu_fault_flag.bit[Func_Dry1MosConn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBox21.Text = (brd.cstatu_fault_flag.bit[Func_Dry1MosDisconn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBox20.Text = (brd.cstatu_fault_flag.bit[Func_Dry2MosConn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBoxFSSatu.Text = (brd.cstatu_fault_flag.bit[Func_Dry2MosDisconn] == 1) ? "ON" : "OFF"; }));
-            this.Invoke(new Action(() => { textBox29.Text = (brd.cstatu_fault_flag.bit[Func_RestoreParam] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox26.Text = (brd.cstatu_fault_flag.bit[18] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox25.Text = (brd.cstatu_fault_flag.bit[19] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox24.Text = (brd.cstatu_fault_flag.bit[20] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox23.Text = (brd.cstatu_fault_flag.bit[21] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox22.Text = (brd.cstatu_fault_flag.bit[22] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox21.Text = (brd.cstatu_fault_flag.bit[23] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox20.Text = (brd.cstatu_fault_flag.bit[24] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBoxFSSatu.Text = (brd.cstatu_fault_flag.bit[25] == 1) ? "ON" : "OFF"; }));
+            this.Invoke(new Action(() => { textBox29.Text = (brd.cstatu_fault_flag.bit[26] == 1) ? "ON" : "OFF"; }));
 
         }
 
@@ -489,9 +489,9 @@ namespace EvdaNex
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 17);
             tx_buffer[17] = (byte)(crc >> 0);
-            tx_buffer[Func_FanMosConn] = (byte)(crc >> 8);
+            tx_buffer[18] = (byte)(crc >> 8);
 
-            RsSendMsg(tx_buffer, Func_FanMosDisconn);
+            RsSendMsg(tx_buffer, 19);
         }
 
         private void WriteRegCot()
@@ -1006,20 +1006,20 @@ namespace EvdaNex
             tx_buffer[16] = (byte)(resucap1 >> 0);
 
             tx_buffer[17] = (byte)(resucap2 >> 8);
-            tx_buffer[Func_FanMosConn] = (byte)(resucap2 >> 0);
+            tx_buffer[18] = (byte)(resucap2 >> 0);
 
-            tx_buffer[Func_FanMosDisconn] = (byte)(fullcap1 >> 8);
-            tx_buffer[Func_LimitMosConn] = (byte)(fullcap1 >> 0);
+            tx_buffer[19] = (byte)(fullcap1 >> 8);
+            tx_buffer[20] = (byte)(fullcap1 >> 0);
 
-            tx_buffer[Func_LimitMosDisconn] = (byte)(fullcap2 >> 8);
-            tx_buffer[Func_Dry1MosConn] = (byte)(fullcap2 >> 0);
+            tx_buffer[21] = (byte)(fullcap2 >> 8);
+            tx_buffer[22] = (byte)(fullcap2 >> 0);
 
             // The CRC covers 7 + 16 = 23 bytes.
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 23);
-            tx_buffer[Func_Dry1MosDisconn] = (byte)(crc >> 0);
-            tx_buffer[Func_Dry2MosConn] = (byte)(crc >> 8);
+            tx_buffer[23] = (byte)(crc >> 0);
+            tx_buffer[24] = (byte)(crc >> 8);
 
-            RsSendMsg(tx_buffer, Func_Dry2MosDisconn);
+            RsSendMsg(tx_buffer, 25);
         }
 
     }

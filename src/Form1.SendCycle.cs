@@ -78,14 +78,12 @@ namespace EvdaNex
                     }
                     break;
 
-                // Reads a single register whose address is Func_FSMosDisconn. The same constant is
-                // used below as a byte index into a fault record, so changing its value affects
-                // both uses.
+                // Reads the single register 33, the total current.
                 case OP_SEND.OP_A_3:
                     {
                         try
                         {
-                            if (ReadReg(Func_FSMosDisconn, 1) == true)            //读取基本信息，1个寄存器
+                            if (ReadReg(33, 1) == true)            //读取基本信息，1个寄存器
                             {
                                 err_count = 0;                    //设置消息重发
 
@@ -205,10 +203,9 @@ namespace EvdaNex
                     if (Snmp_Param_flag == true)
                     {
 
-                        // Func_LimitMosConn is used here as a register count of 11. Below it is
-                        // used as a start address argument and as a byte index, so changing it
-                        // affects all three uses.
-                        if (ReadReg(Func_LimitMosConn, 11) == true)
+                        // Reads the 11 network registers from 20: MAC, IP, subnet, gateway and
+                        // DNS.
+                        if (ReadReg(20, 11) == true)
                         {
                             err_count = 0;
                             Snmp_dis_flag = true;
@@ -237,7 +234,7 @@ namespace EvdaNex
                     if (Snmp_write_flag == true)
                     {
                         Thread.Sleep(300);
-                        if (WriteRegOperateExtern1(WriteRegIp, GetControlName("写入IP参数"), Func_LimitMosConn) == true)
+                        if (WriteRegOperateExtern1(WriteRegIp, GetControlName("写入IP参数"), 20) == true)
                         {
                             reg_step = OP_SEND.OP_F_4;
                             write_t = 0;
@@ -273,7 +270,7 @@ namespace EvdaNex
                 case OP_SEND.OP_F_4:
                     if (brd.Read_Inverter == true)
                     {
-                        if (ReadReg(Func_FSMosConn, 1) == true)
+                        if (ReadReg(32, 1) == true)
                         {
                             err_count = 0;
                             Inver_dis_flag = true;
@@ -302,7 +299,7 @@ namespace EvdaNex
                         Thread.Sleep(300);
 
 
-                        if (WriteRegOperateExtern1(WriteRegInv, "write inverter type", Func_FSMosConn) == true)
+                        if (WriteRegOperateExtern1(WriteRegInv, "write inverter type", 32) == true)
                         {
                             reg_step = OP_SEND.OP_G;
 
@@ -1926,9 +1923,9 @@ namespace EvdaNex
                         Thread.Sleep(300);
                         if (serialPort1.IsOpen)
                         {
-                            // Func_LimitMosConn serves as the register count for one record. The
-                            // reply is read up to byte 44.
-                            ReadRegData((byte)bms_addr, 247, Func_LimitMosConn);   //读取一条故障记录，起始寄存器247
+                            // One record is 20 registers from 247. The reply is read up to byte
+                            // 44.
+                            ReadRegData((byte)bms_addr, 247, 20);   //读取一条故障记录，起始寄存器247
                             Series_Recv_len = 0;
                             for (int k = 0; k < 200; k++)
                                 Series_Recv_Data[k] = 0;
@@ -1998,7 +1995,7 @@ namespace EvdaNex
                                     faulitem.current = faulitem.current - 3000;
 
                                     //----故障状态
-                                    faulitem.fault = Series_Recv_Data[Func_FanMosConn] << 8 | Series_Recv_Data[Func_FanMosDisconn];
+                                    faulitem.fault = Series_Recv_Data[18] << 8 | Series_Recv_Data[19];
                                     faulitem.fault_s = Fault_statu_get(faulitem.fault);
 
                                     // The switch states are a big-endian 16-bit value taken from
@@ -2007,20 +2004,20 @@ namespace EvdaNex
                                     faulitem.switch_statu_s = switch_statu_get(faulitem.switch_statu);
 
                                     //----告警状态
-                                    faulitem.alarm = Series_Recv_Data[Func_LimitMosConn] << Func_Dry2MosConn | Series_Recv_Data[Func_LimitMosDisconn] << 16 | Series_Recv_Data[Func_Dry1MosConn] << 8 | Series_Recv_Data[Func_Dry1MosDisconn];
+                                    faulitem.alarm = Series_Recv_Data[20] << 24 | Series_Recv_Data[21] << 16 | Series_Recv_Data[22] << 8 | Series_Recv_Data[23];
                                     faulitem.alarm_s = Alarm_Statu_Get(faulitem.alarm);
 
                                     //----保护状态
-                                    faulitem.protect = Series_Recv_Data[Func_Dry2MosConn] << Func_Dry2MosConn | Series_Recv_Data[Func_Dry2MosDisconn] << 16 | Series_Recv_Data[Func_RestoreParam] << 8 | Series_Recv_Data[Func_PCMosCance];
+                                    faulitem.protect = Series_Recv_Data[24] << 24 | Series_Recv_Data[25] << 16 | Series_Recv_Data[26] << 8 | Series_Recv_Data[27];
                                     faulitem.protect_s = Protect_Statu_Get(faulitem.protect);
 
                                     //---最大电压，编号
-                                    faulitem.max_volt = Series_Recv_Data[Func_ReCord_Len] << 8 | Series_Recv_Data[Func_ReCord_Data];
-                                    faulitem.max_volt_num = Series_Recv_Data[Func_Sleep];
+                                    faulitem.max_volt = Series_Recv_Data[28] << 8 | Series_Recv_Data[29];
+                                    faulitem.max_volt_num = Series_Recv_Data[30];
 
                                     //---最小电压，编号
-                                    faulitem.min_volt = Series_Recv_Data[Func_IpConfig] << 8 | Series_Recv_Data[Func_FSMosConn];
-                                    faulitem.min_volt_num = Series_Recv_Data[Func_FSMosDisconn];
+                                    faulitem.min_volt = Series_Recv_Data[31] << 8 | Series_Recv_Data[32];
+                                    faulitem.min_volt_num = Series_Recv_Data[33];
 
                                     //---最大温度，编号
                                     faulitem.max_temp = Series_Recv_Data[34] - 50;

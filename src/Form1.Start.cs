@@ -10,7 +10,7 @@ namespace EvdaNex
     public partial class Form1 : Form
     {
         #region 常量
-        // 功能码, 同时用作寄存器地址、寄存器个数和故障记录的字节下标
+        // 功能码
         private const int Func_FanMosConn = 18;
         private const int Func_FanMosDisconn = 19;
         private const int Func_LimitMosConn = 20;
@@ -22,9 +22,7 @@ namespace EvdaNex
         private const int Func_RestoreParam = 26;
         private const int Func_PCMosCance = 27;
         private const int Func_ReCord_Len = 28;
-        private const int Func_ReCord_Data = 29;
         private const int Func_Sleep = 30;
-        private const int Func_IpConfig = 31;
         private const int Func_FSMosConn = 32;
         private const int Func_FSMosDisconn = 33;
         #endregion
