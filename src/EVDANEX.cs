@@ -62,7 +62,6 @@ namespace EvdaNex
                 // example, 0x00000005 sets bit[0] and bit[2].
                 this.bit[i] = (byte)((dat >> i) & 0x01);
             }
-            String warnName_chn = dat.ToString("X8") + "\n";
             // Always 8 uppercase hex digits, zero padded. For example, 26 gives "0000001A".
             warn_code = dat.ToString("X8");
             String printDat_chn = "";
@@ -129,7 +128,6 @@ namespace EvdaNex
             {
                 this.bit[i] = (byte)((dat >> i) & 0x01);
             }
-            String warnName_chn = dat.ToString("X8") + "\n";
             // Same format as the alarm code: 8 uppercase hex digits.
             code = dat.ToString("x8").ToUpper();
             String printDat_chn = "" ;
@@ -185,7 +183,6 @@ namespace EvdaNex
             {
                 this.bit[i] = (byte)((dat >> i) & 0x01);
             }
-            String warnName_chn = dat.ToString("X8") + "\n";
             String printDat_chn = "" ;
             String printDat_E = "" ;
             // Only bits 0 to 5 are listed as faults. Bits 16 to 24 are reported separately in the

@@ -411,7 +411,7 @@ namespace EvdaNex
 
                 // Checksum covers all bytes except the last two, the six header bytes, and its low
                 // byte goes first. The register address and count above go high byte first.
-                crc = PublicClassFunc.CAL_CRC16(send_buffer, (ushort)(send_buffer.Length - 2));
+                crc = PublicClassFunc.CAL_CRC16(send_buffer, send_buffer.Length - 2);
                 send_buffer[6] = (byte)crc;
                 send_buffer[7] = (byte)(crc >> 8);
 
@@ -471,7 +471,7 @@ namespace EvdaNex
                     // then the checksum low byte first. For num_reg = 2 the data is bytes 3..6,
                     // the checksum is bytes 7..8, and the check runs over the first 7 bytes.
                     crc_r = (UInt16)(Series_Recv_Data[num_reg * 2 + 3] | (Series_Recv_Data[num_reg * 2 + 4] << 8));
-                    crc_c = PublicClassFunc.CAL_CRC16(Series_Recv_Data, (UInt16)(num_reg * 2 + 3));
+                    crc_c = PublicClassFunc.CAL_CRC16(Series_Recv_Data, num_reg * 2 + 3);
 
                     if (crc_r == crc_c)
                     {

@@ -21,15 +21,13 @@ namespace EvdaNex
         private bool AppCodeTransport()
         {
             int addr_sn = 0;
-            int obj_len = 0,tmp_page = -1,check_cnt = 0;
+            int tmp_page = -1, check_cnt = 0;
             byte data_len = 0;
             bool sta_ret = false;
             write_ack_flag = true;
             recv_ack_flag = false;
             write_pages_num = 0;
-            int spec_conut = 0;
             transport_flag = true;
-            addr_sn = 0;
             addr_sn = write_pages_num;
 
 			// One radio button selects Boot_Data and 512-byte frames, the other selects Boot_Data1
@@ -80,15 +78,14 @@ namespace EvdaNex
 							// bytes (offsets 0 to 136), and 139 bytes are sent.
 							frame_len = (byte)(8 + data_len);
 							send_buf[2] = frame_len;
-							crc16_sn = PublicClassFunc.CAL_CRC16((byte[])send_buf, (ushort)(frame_len + 1));
+							crc16_sn = PublicClassFunc.CAL_CRC16(send_buf, frame_len + 1);
 							// This frame puts the CRC high byte first. The register writes further
 							// down put it low byte first.
 							send_buf[9 + data_len] = (byte)(crc16_sn >> 8);
 							send_buf[10 + data_len] = (byte)(crc16_sn & 0xFF);
-							RsSendMsg1(send_buf, (int)(frame_len + 3));
+							RsSendMsg1(send_buf, frame_len + 3);
 							progressBar1.Value = write_pages_num;
 
-							spec_conut = 0;
 							write_ack_flag = false;
 							// check_cnt counts the sends of the same page in a row. After
 							// 20 repeats the transfer is given up.
@@ -162,7 +159,7 @@ namespace EvdaNex
 						if (Series_Recv_len > protect_len + 2)
 						{
 							ushort crc16 = (ushort)((Series_Recv_Data[protect_len + 1] << 8) |  Series_Recv_Data[protect_len + 2]);
-							ushort crc16_tmp = PublicClassFunc.CAL_CRC16((byte[])Series_Recv_Data, (ushort)(protect_len + 1));
+							ushort crc16_tmp = PublicClassFunc.CAL_CRC16(Series_Recv_Data, protect_len + 1);
 							if (crc16_tmp == crc16)
 							{
 								byte src_addr = Series_Recv_Data[3];
@@ -175,7 +172,7 @@ namespace EvdaNex
 										write_ack_flag = true;
 										// The unit answers with the next page it wants. This
 										// becomes the index for the next send.
-										write_pages_num = (int)((Series_Recv_Data[6] << 8) | (Series_Recv_Data[7]));
+										write_pages_num = (Series_Recv_Data[6] << 8) | Series_Recv_Data[7];
 									}
 
 								}
@@ -228,13 +225,12 @@ namespace EvdaNex
 							}
 							frame_len = (byte)(8 + data_len);
 							send_buf[2] = frame_len;
-							crc16_sn = PublicClassFunc.CAL_CRC16((byte[])send_buf, (ushort)(frame_len + 1));
+							crc16_sn = PublicClassFunc.CAL_CRC16(send_buf, frame_len + 1);
 							send_buf[9 + data_len] = (byte)(crc16_sn >> 8);
 							send_buf[10 + data_len] = (byte)(crc16_sn & 0xFF);
-							RsSendMsg1(send_buf, (int)(frame_len + 3));
+							RsSendMsg1(send_buf, frame_len + 3);
 							progressBar1.Value = write_pages_num;
 
-							spec_conut = 0;
 							write_ack_flag = false;
 							if (tmp_page == addr_sn)
 							{
@@ -300,7 +296,7 @@ namespace EvdaNex
 						if (Series_Recv_Data[0] == 0x5A && Series_Recv_Data[1] == 0xA5)
 						{
 							ushort crc16 = (ushort)((Series_Recv_Data[protect_len + 1] << 8) | Series_Recv_Data[protect_len + 2]);
-							ushort crc16_tmp = PublicClassFunc.CAL_CRC16((byte[])Series_Recv_Data, (ushort)(protect_len + 1));
+							ushort crc16_tmp = PublicClassFunc.CAL_CRC16(Series_Recv_Data, protect_len + 1);
 							if (crc16_tmp == crc16)
 							{
 								byte src_addr = Series_Recv_Data[3];
@@ -311,7 +307,7 @@ namespace EvdaNex
 									if (recv_func == 0x03)
 									{
 										write_ack_flag = true;
-										write_pages_num = (int)((Series_Recv_Data[6] << 8) | (Series_Recv_Data[7]));
+										write_pages_num = (Series_Recv_Data[6] << 8) | Series_Recv_Data[7];
 									}
 								}
 							}
@@ -339,8 +335,6 @@ namespace EvdaNex
         {
             bool ret = true;
             file_check_ack = false;
-            int check_cnt = 0;
-            check_cnt = 0;
             while (ret)
             {
                 byte[] buff = new byte[0x30];
@@ -358,11 +352,11 @@ namespace EvdaNex
                 // with the data it stored.
                 buff[6] = (byte)((crc16_dat) >> 8);
                 buff[7] = (byte)((crc16_dat));
-                crc16_val = PublicClassFunc.CAL_CRC16((byte[])buff, (ushort)(length + 1));
+                crc16_val = PublicClassFunc.CAL_CRC16(buff, length + 1);
                 buff[8] = (byte)((crc16_val) >> 8);
                 buff[9] = (byte)((crc16_val));
                 
-                RsSendMsg1(buff, (int)(length + 3));
+                RsSendMsg1(buff, length + 3);
                 progressBar1.Value = write_pages_num;
 
                 Series_Recv_len = 0;
@@ -397,7 +391,7 @@ namespace EvdaNex
                     if (Series_Recv_Data[0] == 0x5A && Series_Recv_Data[1] == 0xA5 && len_read >= (protect_len+3) )
                     {
                         ushort crc16 = (ushort)((Series_Recv_Data[protect_len + 1] << 8) | Series_Recv_Data[protect_len + 2]);
-                        ushort crc16_tmp = PublicClassFunc.CAL_CRC16((byte[])Series_Recv_Data, (ushort)(protect_len + 1));
+                        ushort crc16_tmp = PublicClassFunc.CAL_CRC16(Series_Recv_Data, protect_len + 1);
                         if (crc16_tmp == crc16) 
                         {
                             byte src_addr = Series_Recv_Data[3];
@@ -614,10 +608,10 @@ namespace EvdaNex
             // The CRC covers the address, function, start, count, byte count and data: 7 header
             // bytes plus 12 data bytes makes 19. The CRC follows low byte first, the Modbus RTU
             // order.
-            crc16 = PublicClassFunc.CAL_CRC16((byte[])sent_buff, (ushort)(datain_num + 5 + 2));
+            crc16 = PublicClassFunc.CAL_CRC16(sent_buff, datain_num + 5 + 2);
             sent_buff[19] = (byte)crc16;
             sent_buff[20] = (byte)(crc16 >> 8);
-            RsSendMsg((byte[])sent_buff, (ushort)(datain_num + 5 + 2 + 2));
+            RsSendMsg(sent_buff, datain_num + 5 + 2 + 2);
         }
         //唤醒BMS
         private void WriteRegSleep()
@@ -640,10 +634,10 @@ namespace EvdaNex
             sent_buff[6] = datain_num;
             sent_buff[7] = (byte)(sleep_ctrl >> 8);
             sent_buff[8] = (byte)(sleep_ctrl);
-            crc16 = PublicClassFunc.CAL_CRC16((byte[])sent_buff, (ushort)(datain_num + 5 + 2));
+            crc16 = PublicClassFunc.CAL_CRC16(sent_buff, datain_num + 5 + 2);
             sent_buff[9] = (byte)crc16;
             sent_buff[10] = (byte)(crc16 >> 8);
-            RsSendMsg((byte[])sent_buff, (ushort)(datain_num + 5 + 2 + 2));
+            RsSendMsg(sent_buff, datain_num + 5 + 2 + 2);
         }
         //写IP参数
         private void WriteRegIp()
@@ -657,12 +651,6 @@ namespace EvdaNex
                 ushort regs_num = 11;
                 byte datain_num = 22;
                 ushort crc16 = 0;
-                ushort sleep_ctrl = 1;
-                ushort[] gateway = new ushort[3];
-                ushort[] ctrl_port = new ushort[2];
-                ushort[] monitor_port = new ushort[2];
-                ushort[] monitor_port1 = new ushort[2];
-                ushort[] dns_server_port = new ushort[2];
                 byte[] sent_buff = new byte[100];
                 sent_buff[0] = slave_addr;
                 sent_buff[1] = command;
@@ -695,10 +683,10 @@ namespace EvdaNex
                 sent_buff[26] = Convert.ToByte(textBoxDns2.Text);
                 sent_buff[27] = Convert.ToByte(textBoxDns3.Text);
                 sent_buff[28] = Convert.ToByte(textBoxDns4.Text);
-                crc16 = PublicClassFunc.CAL_CRC16((byte[])sent_buff, (ushort)(datain_num + 5 + 2));
+                crc16 = PublicClassFunc.CAL_CRC16(sent_buff, datain_num + 5 + 2);
                 sent_buff[29] = (byte)crc16;
                 sent_buff[30] = (byte)(crc16 >> 8);
-                RsSendMsg((byte[])sent_buff, (ushort)(datain_num + 5 + 2 + 2));
+                RsSendMsg(sent_buff, datain_num + 5 + 2 + 2);
             }
             catch (Exception ex)
             {
@@ -784,11 +772,6 @@ namespace EvdaNex
                     byte datain_num = 2;
                     ushort crc16 = 0;
                     ushort inver_val = 1;
-                    ushort[] gateway = new ushort[3];
-                    ushort[] ctrl_port = new ushort[2];
-                    ushort[] monitor_port = new ushort[2];
-                    ushort[] monitor_port1 = new ushort[2];
-                    ushort[] dns_server_port = new ushort[2];
                     inver_val = (ushort)(comboBoxInver.SelectedIndex);
                     byte[] sent_buff = new byte[100];
                     sent_buff[0] = slave_addr;
@@ -800,10 +783,10 @@ namespace EvdaNex
                     sent_buff[6] = datain_num;
                     sent_buff[7] = (byte)(inver_val >> 8);
                     sent_buff[8] = (byte)(inver_val);
-                    crc16 = PublicClassFunc.CAL_CRC16((byte[])sent_buff, (ushort)(datain_num + 5 + 2));
+                    crc16 = PublicClassFunc.CAL_CRC16(sent_buff, datain_num + 5 + 2);
                     sent_buff[9] = (byte)crc16;
                     sent_buff[10] = (byte)(crc16 >> 8);
-                    RsSendMsg((byte[])sent_buff, (ushort)(datain_num + 5 + 2 + 2));
+                    RsSendMsg(sent_buff, datain_num + 5 + 2 + 2);
                 }
                 catch (Exception ex)
                 {
@@ -823,11 +806,6 @@ namespace EvdaNex
                     // catch reports it.
                     string inv_name_tmp = comboBoxRs485InverW.SelectedItem.ToString();
                     ushort inver_val = 1;
-                    ushort[] gateway = new ushort[3];
-                    ushort[] ctrl_port = new ushort[2];
-                    ushort[] monitor_port = new ushort[2];
-                    ushort[] monitor_port1 = new ushort[2];
-                    ushort[] dns_server_port = new ushort[2];
                     inver_val = (ushort)(GetInverterType_Select(inv_name_tmp));
                     byte[] sent_buff = new byte[100];
                     sent_buff[0] = slave_addr;
@@ -839,10 +817,10 @@ namespace EvdaNex
                     sent_buff[6] = datain_num;
                     sent_buff[7] = (byte)(inver_val >> 8);
                     sent_buff[8] = (byte)(inver_val);
-                    crc16 = PublicClassFunc.CAL_CRC16((byte[])sent_buff, (ushort)(datain_num + 5 + 2));
+                    crc16 = PublicClassFunc.CAL_CRC16(sent_buff, datain_num + 5 + 2);
                     sent_buff[9] = (byte)crc16;
                     sent_buff[10] = (byte)(crc16 >> 8);
-                    RsSendMsg((byte[])sent_buff, (ushort)(datain_num + 5 + 2 + 2));
+                    RsSendMsg(sent_buff, datain_num + 5 + 2 + 2);
                 }
                 catch (Exception ex)
                 {
@@ -860,11 +838,6 @@ namespace EvdaNex
                     ushort crc16 = 0;
                     string inv_name_tmp = comboBoxCanInvertertW.SelectedItem.ToString();
                     ushort inver_val = 1;
-                    ushort[] gateway = new ushort[3];
-                    ushort[] ctrl_port = new ushort[2];
-                    ushort[] monitor_port = new ushort[2];
-                    ushort[] monitor_port1 = new ushort[2];
-                    ushort[] dns_server_port = new ushort[2];
                     inver_val = (ushort)(GetInverterType_Select(inv_name_tmp));
                     byte[] sent_buff = new byte[100];
                     sent_buff[0] = slave_addr;
@@ -876,10 +849,10 @@ namespace EvdaNex
                     sent_buff[6] = datain_num;
                     sent_buff[7] = (byte)(inver_val >> 8);
                     sent_buff[8] = (byte)(inver_val);
-                    crc16 = PublicClassFunc.CAL_CRC16((byte[])sent_buff, (ushort)(datain_num + 5 + 2));
+                    crc16 = PublicClassFunc.CAL_CRC16(sent_buff, datain_num + 5 + 2);
                     sent_buff[9] = (byte)crc16;
                     sent_buff[10] = (byte)(crc16 >> 8);
-                    RsSendMsg((byte[])sent_buff, (ushort)(datain_num + 5 + 2 + 2));
+                    RsSendMsg(sent_buff, datain_num + 5 + 2 + 2);
                 }
                 catch (Exception ex)
                 {
@@ -985,10 +958,10 @@ namespace EvdaNex
             sent_buff[6] = datain_num;
             sent_buff[7] = (byte)(restore_val >> 8);
             sent_buff[8] = (byte)(restore_val);
-            crc16 = PublicClassFunc.CAL_CRC16((byte[])sent_buff, (ushort)(datain_num + 5 + 2));
+            crc16 = PublicClassFunc.CAL_CRC16(sent_buff, datain_num + 5 + 2);
             sent_buff[9] = (byte)crc16;
             sent_buff[10] = (byte)(crc16 >> 8);
-            RsSendMsg((byte[])sent_buff, (ushort)(datain_num + 5 + 2 + 2));
+            RsSendMsg(sent_buff, datain_num + 5 + 2 + 2);
         }
         //恢复默认设置
         private void buttonRestoreDefaultValue_Click(object sender, EventArgs e)
@@ -1113,29 +1086,21 @@ namespace EvdaNex
         {
             byte[] tmp = new byte[8] { 0x01, 0x03, 0x00, 0x00, 0x00, 0x01, 0x00, 0x00 };
 
-            byte devAd = dev_addr;
             byte opc = 0x03;
-            ushort startAd1 = startAd;
-            ushort num1 = num;
             ushort crc16 = 0;
             read_addr = startAd;
 
-            tmp[0] = devAd;
+            tmp[0] = dev_addr;
             tmp[1] = opc;
-            tmp[2] = (byte)(startAd1 >> 8);
-            tmp[3] = (byte)startAd1;
-            tmp[4] = (byte)(num1 >> 8);
-            tmp[5] = (byte)num1;
+            tmp[2] = (byte)(startAd >> 8);
+            tmp[3] = (byte)startAd;
+            tmp[4] = (byte)(num >> 8);
+            tmp[5] = (byte)num;
 
-            crc16 = PublicClassFunc.CAL_CRC16((byte[])tmp, (ushort)(tmp.Length - 2));
+            crc16 = PublicClassFunc.CAL_CRC16(tmp, tmp.Length - 2);
             tmp[6] = (byte)crc16;
             tmp[7] = (byte)(crc16 >> 8);
 
-            string sendStr = "发送";
-            for (int i = 0; i < 8; i++)
-            {
-                sendStr += (tmp[i].ToString("x2") + " ");
-            }
             RsSendMsg(tmp, 8);
         }
         //读当前历史记录文件行数

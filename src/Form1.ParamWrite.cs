@@ -930,7 +930,7 @@ namespace EvdaNex
 
             // Capacity is scaled by 100. For example, 100 goes out as 10000. Values above 655.35
             // do not fit in the 16-bit register.
-            ushort cap = (ushort)Math.Round((double)(Convert.ToDouble(textBoxDesginCapSet.Text) * 100.0));
+            ushort cap = (ushort)Math.Round(Convert.ToDouble(textBoxDesginCapSet.Text) * 100.0);
             ushort chargtime = (ushort)Convert.ToDouble(textBoxChargeTimeSet.Text);
 
             byte[] tx_buffer = new byte[100];

@@ -62,7 +62,7 @@ namespace EvdaNex
 
                                 Thread.Sleep(300);                //delay 300ms,等待接收数据处理完成
 
-                                reg_step = OP_SEND.OP_A_3;;        //进入下一步
+                                reg_step = OP_SEND.OP_A_3;        //进入下一步
                             }
                             else
                             {

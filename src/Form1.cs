@@ -46,7 +46,7 @@ namespace EvdaNex
                                             // The column order here is the CSV layout. A reader of
                                             // the file depends on it, so add new fields only at
                                             // the end.
-                                            str += (write_count).ToString() + ",";//count
+                                            str += write_count.ToString() + ",";//count
                                             str += DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + ",";
 
                                             str += brd.volt_of_pack.ToString("0.0") + ",";
@@ -111,7 +111,7 @@ namespace EvdaNex
             try
             {
                 // slave_addr is 1-based, so slave 1 uses tpData[0] and bit 0 of Slave_Effect.
-                var tpData = brd.tpData[(slave_addr - 1)];
+                var tpData = brd.tpData[slave_addr - 1];
                 // A clear bit in Slave_Effect means this slave has not answered recently (see the
                 // timeout in Display_UI_UP). The cached values below are still shown either way.
                 if ((brd.Slave_Effect & (1 << (slave_addr - 1))) == 0)
@@ -125,38 +125,38 @@ namespace EvdaNex
      
                 // Current, voltage and capacities arrive in hundredths, e.g. pack_volt 5234 shows
                 // as 52.34.
-                textBoxCurrent.Text = ((double)(tpData.pack_current) / 100).ToString("0.00");
+                textBoxCurrent.Text = ((double)tpData.pack_current / 100).ToString("0.00");
                 textBoxTotalVolt.Text = ((double)tpData.pack_volt / 100).ToString("0.00");
                 // SOC comes from integer division, so it is truncated: remain_cap 9950 and
                 // full_cap 10000 gives 99. A pack with no full capacity (never heard, or cleared
                 // after a timeout) shows 0.
-                textBoxSoc.Text = (tpData.full_cap == 0 ? 0 : tpData.remain_cap * 100 / brd.tpData[slave_addr - 1].full_cap).ToString();
+                textBoxSoc.Text = (tpData.full_cap == 0 ? 0 : tpData.remain_cap * 100 / tpData.full_cap).ToString();
                 // SOH is not read from the board here; it is always shown as 100.
-                textBoxSoh.Text = ("100");
+                textBoxSoh.Text = "100";
                 textBoxRemainCap.Text = ((double)tpData.remain_cap / 100).ToString("0.0");
                 textBoxFullCap.Text = ((double)tpData.full_cap / 100).ToString("0.0");
                 textBoxRateCap.Text = ((double)tpData.rate_cap / 100).ToString("0.0");
-                textBoxChDischCount.Text = (tpData.cycle_time).ToString();
-                textBoxCellVolt1.Text = (tpData.cell_volt[0]).ToString();
-                textBoxCellVolt2.Text = (tpData.cell_volt[1]).ToString();
-                textBoxCellVolt3.Text = (tpData.cell_volt[2]).ToString();
-                textBoxCellVolt4.Text = (tpData.cell_volt[3]).ToString();
-                textBoxCellVolt5.Text = (tpData.cell_volt[4]).ToString();
-                textBoxCellVolt6.Text = (tpData.cell_volt[5]).ToString();
-                textBoxCellVolt7.Text = (tpData.cell_volt[6]).ToString();
-                textBoxCellVolt8.Text = (tpData.cell_volt[7]).ToString();
-                textBoxCellVolt9.Text = (tpData.cell_volt[8]).ToString();
-                textBoxCellVolt10.Text = (tpData.cell_volt[9]).ToString();
-                textBoxCellVolt11.Text = (tpData.cell_volt[10]).ToString();
-                textBoxCellVolt12.Text = (tpData.cell_volt[11]).ToString();
-                textBoxCellVolt13.Text = (tpData.cell_volt[12]).ToString();
-                textBoxCellVolt14.Text = (tpData.cell_volt[13]).ToString();
-                textBoxCellVolt15.Text = (tpData.cell_volt[14]).ToString();
-                textBoxCellVolt16.Text = (tpData.cell_volt[15]).ToString();
-                textBoxMaxVolt.Text = (tpData.max_volt).ToString(); ;
+                textBoxChDischCount.Text = tpData.cycle_time.ToString();
+                textBoxCellVolt1.Text = tpData.cell_volt[0].ToString();
+                textBoxCellVolt2.Text = tpData.cell_volt[1].ToString();
+                textBoxCellVolt3.Text = tpData.cell_volt[2].ToString();
+                textBoxCellVolt4.Text = tpData.cell_volt[3].ToString();
+                textBoxCellVolt5.Text = tpData.cell_volt[4].ToString();
+                textBoxCellVolt6.Text = tpData.cell_volt[5].ToString();
+                textBoxCellVolt7.Text = tpData.cell_volt[6].ToString();
+                textBoxCellVolt8.Text = tpData.cell_volt[7].ToString();
+                textBoxCellVolt9.Text = tpData.cell_volt[8].ToString();
+                textBoxCellVolt10.Text = tpData.cell_volt[9].ToString();
+                textBoxCellVolt11.Text = tpData.cell_volt[10].ToString();
+                textBoxCellVolt12.Text = tpData.cell_volt[11].ToString();
+                textBoxCellVolt13.Text = tpData.cell_volt[12].ToString();
+                textBoxCellVolt14.Text = tpData.cell_volt[13].ToString();
+                textBoxCellVolt15.Text = tpData.cell_volt[14].ToString();
+                textBoxCellVolt16.Text = tpData.cell_volt[15].ToString();
+                textBoxMaxVolt.Text = tpData.max_volt.ToString();
                 textBoxMaxVoltNum.Text = tpData.max_volt_num.ToString();
-                textBoxMinVolt.Text = (tpData.min_volt).ToString();
-                textBoxMinVoltNum.Text = (tpData.min_volt_num).ToString();
+                textBoxMinVolt.Text = tpData.min_volt.ToString();
+                textBoxMinVoltNum.Text = tpData.min_volt_num.ToString();
                 // The spread is in the same raw unit as the cell voltages.
                 textBoxVoltDif.Text = (tpData.max_volt - tpData.min_volt).ToString();
 
@@ -165,7 +165,7 @@ namespace EvdaNex
                 textBoxMaxTemp.Text = ((double)(tpData.max_temp - 500) / 10).ToString("0.0");
                 textBoxMaxTempNum.Text = tpData.max_temp_num.ToString();
                 textBoxMinTemp.Text = ((double)(tpData.min_temp - 500) / 10).ToString("0.0");
-                textBoxMinTempNum.Text = (tpData.min_temp_num).ToString();
+                textBoxMinTempNum.Text = tpData.min_temp_num.ToString();
                 textBoxTemp1.Text = ((double)(tpData.cell_temp[0] - 500) / 10).ToString("0.0");
                 textBoxTemp2.Text = ((double)(tpData.cell_temp[1] - 500) / 10).ToString("0.0");
                 textBoxTemp3.Text = ((double)(tpData.cell_temp[2] - 500) / 10).ToString("0.0");
@@ -439,28 +439,28 @@ namespace EvdaNex
         {
             // Fills the IP page with fixed defaults. Each box holds one decimal part of the
             // address.
-            textBoxMac1.Text = ("00");
-            textBoxMac2.Text = ("08");
-            textBoxMac3.Text = ("220");
-            textBoxMac4.Text = ("34");
-            textBoxMac5.Text = ("51");
-            textBoxMac6.Text = ("51");
-            textBoxIp1.Text = ("192");
-            textBoxIp2.Text = ("168");
-            textBoxIp3.Text = ("1");
-            textBoxIp4.Text = ("111");
-            textBoxSubnet1.Text = ("255");
-            textBoxSubnet2.Text = ("255");
-            textBoxSubnet3.Text = ("255");
-            textBoxSubnet4.Text = ("0");
-            textBoxGateway1.Text = ("192");
-            textBoxGateway2.Text = ("168");
-            textBoxGateway3.Text = ("1");
-            textBoxGateway4.Text = ("111");
-            textBoxDns1.Text = ("114");
-            textBoxDns2.Text = ("114");
-            textBoxDns3.Text = ("114");
-            textBoxDns4.Text = ("114");
+            textBoxMac1.Text = "00";
+            textBoxMac2.Text = "08";
+            textBoxMac3.Text = "220";
+            textBoxMac4.Text = "34";
+            textBoxMac5.Text = "51";
+            textBoxMac6.Text = "51";
+            textBoxIp1.Text = "192";
+            textBoxIp2.Text = "168";
+            textBoxIp3.Text = "1";
+            textBoxIp4.Text = "111";
+            textBoxSubnet1.Text = "255";
+            textBoxSubnet2.Text = "255";
+            textBoxSubnet3.Text = "255";
+            textBoxSubnet4.Text = "0";
+            textBoxGateway1.Text = "192";
+            textBoxGateway2.Text = "168";
+            textBoxGateway3.Text = "1";
+            textBoxGateway4.Text = "111";
+            textBoxDns1.Text = "114";
+            textBoxDns2.Text = "114";
+            textBoxDns3.Text = "114";
+            textBoxDns4.Text = "114";
         }
         /// <summary>
         /// 前台ip配置页面的清除函数
@@ -568,11 +568,11 @@ namespace EvdaNex
                 Language_Select = IniFileOperate.Read("language", "leg", "error", filepath);
                 if (Language_Select == "1")
                 {
-                    radioButtonChinese.Checked = (true);
+                    radioButtonChinese.Checked = true;
                 }
                 else
                 {
-                    radioButtonEnglish.Checked = (true);
+                    radioButtonEnglish.Checked = true;
                 }
                 button23.Text = GetControlName("button23");//加载文本框控件
                 groupBox1.Text = GetControlName("groupBox1");

@@ -313,10 +313,6 @@ namespace EvdaNex
             charger_voltage = GetData16(data, m_modbus.m_Charger_Voltage) / 100.0;
             balance_str = buf;
 
-            // max_v and min_v are computed here but never stored. The reported maxima and minima
-            // come from the registers below.
-            int max_v = 0;
-            ushort min_v = 10000;
             for (int i = 0; i < 16; i++)
             {
                 cell_volt[i] = (UInt16)((data[Convert.ToInt32(m_modbus.m_Cell_voltage) * 2 + i * 2] << 8)
@@ -327,35 +323,22 @@ namespace EvdaNex
             {
                 // The temperature is encoded in tenths of a degree with a 50 °C offset. For
                 // example, raw 750 gives 25.0.
-                cell_temp[i] = (((data[Convert.ToInt32(m_modbus.m_Cell_temperature) * 2 + i * 2] << 8) | (data[Convert.ToInt32(m_modbus.m_Cell_temperature) * 2 + 1 + i * 2])) - 500) / 10.0;
+                cell_temp[i] = (((data[Convert.ToInt32(m_modbus.m_Cell_temperature) * 2 + i * 2] << 8) | (data[Convert.ToInt32(m_modbus.m_Cell_temperature) * 2 + 1 + i * 2])) - temp_dif * 10) / 10.0;
             }
 
-            for (int i = 0; i < 16; i++)
-            {
-                if (max_v < cell_volt[i])
-                {
-                    max_v = cell_volt[i];
-                }
-                if (min_v > cell_volt[i])
-                {
-                    min_v = cell_volt[i];
-                }
-
-            }
-
-            mosfet_temp = GetData16(data, m_modbus.m_MOSFET_temperature) / 10.0 - 50.0;
-            env_temp = GetData16(data, m_modbus.m_Env_temperature) / 10.0 - 50.0;
+            mosfet_temp = GetData16(data, m_modbus.m_MOSFET_temperature) / 10.0 - temp_dif;
+            env_temp = GetData16(data, m_modbus.m_Env_temperature) / 10.0 - temp_dif;
 
             max_volt = GetData16(data, m_modbus.m_Cell_Max_Volt);
             max_volt_num = GetData16(data, m_modbus.m_Cell_Max_Volt_Num);
             min_volt = GetData16(data, m_modbus.m_Cell_Min_Volt);
             min_volt_num = GetData16(data, m_modbus.m_Cell_Min_Volt_Num);
-            max_temp = GetData16(data, m_modbus.m_Cell_Max_Tem) / 10.0 - 50.0;
+            max_temp = GetData16(data, m_modbus.m_Cell_Max_Tem) / 10.0 - temp_dif;
             max_temp_num = GetData16(data, m_modbus.m_Cell_Max_Tem_Num);
-            min_temp = GetData16(data, m_modbus.m_Cell_Min_Tem) / 10.0 - 50.0;
+            min_temp = GetData16(data, m_modbus.m_Cell_Min_Tem) / 10.0 - temp_dif;
             min_temp_num = GetData16(data, m_modbus.m_Cell_Min_Tem_Num);
-            pos_tem = GetData16(data, m_modbus.m_Pos_Tem) / 10.0 - 50.0;
-            neg_tem = GetData16(data, m_modbus.m_Neg_Tem) / 10.0 - 50.0;
+            pos_tem = GetData16(data, m_modbus.m_Pos_Tem) / 10.0 - temp_dif;
+            neg_tem = GetData16(data, m_modbus.m_Neg_Tem) / 10.0 - temp_dif;
             Pack_OV_alarm = GetData16(data, m_modbus.m_Pack_OV_alarm);
             Pack_OV_protection = GetData16(data, m_modbus.m_Pack_OV_protection);
             Pack_OV_release_protection = GetData16(data, m_modbus.m_Pack_OV_release_protection);
