@@ -1270,7 +1270,7 @@ namespace EvdaNex
             this.buttonConn.TabIndex = 5;
             this.buttonConn.Text = "连接";
             this.buttonConn.UseVisualStyleBackColor = true;
-            this.buttonConn.Click += new System.EventHandler(this.button1_Click);
+            this.buttonConn.Click += new System.EventHandler(this.buttonConn_Click);
             // 
             // label36
             // 

@@ -140,7 +140,7 @@ namespace EvdaNex
                     comboBoxCom.SelectedIndex = 0;
                 }
 
-                // The order of these items must match brate_table, because button1_Click indexes
+                // The order of these items must match brate_table, because buttonConn_Click indexes
                 // brate_table with the combo's SelectedIndex. Adding a rate here without adding it
                 // there breaks the lookup.
                 comboBoxBrate.Items.Clear();
@@ -160,7 +160,7 @@ namespace EvdaNex
 
 
         /* 串口连接按键 */
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonConn_Click(object sender, EventArgs e)
         {
             // A failure, for example an empty or busy port name, or no baud rate selected, which
             // gives index -1, is shown. The button text and status label stay as they were.
@@ -206,7 +206,7 @@ namespace EvdaNex
         /// big-endian, then the CRC16. The byte count and the CRC length must change together with
         /// the number of values.
         /// </summary>
-        private void writeRegPov()
+        private void WriteRegPov()
         {
             byte func = 0x10;
             ushort start_addr = 0xA0;
@@ -216,12 +216,12 @@ namespace EvdaNex
 
             // Voltages are sent in hundredths. For example, 3.5 in the box goes out as 350.
             // Non-numeric text makes Convert throw.
-            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxPovAlarm.Text) * 100);
-            ushort pov_protext = (ushort)Math.Round(Convert.ToDouble(textBoxPovProtext.Text) * 100);
-            ushort pov_rease = (ushort)Math.Round(Convert.ToDouble(textBoxPovRease.Text) * 100);
+            ushort alarm = (ushort)Math.Round(Convert.ToDouble(textBoxPovAlarm.Text) * 100);
+            ushort protect = (ushort)Math.Round(Convert.ToDouble(textBoxPovProtext.Text) * 100);
+            ushort release = (ushort)Math.Round(Convert.ToDouble(textBoxPovRease.Text) * 100);
             // The delay is sent as entered, with no scaling. It must be a whole number from 0 to
             // 65535, or Convert.ToUInt16 throws.
-            ushort pov_delay = Convert.ToUInt16(textBoxPovDelay.Text);
+            ushort delay = Convert.ToUInt16(textBoxPovDelay.Text);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -234,17 +234,17 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_rease >> 8);
-            tx_buffer[12] = (byte)(pov_rease >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
-            tx_buffer[13] = (byte)(pov_delay >> 8);
-            tx_buffer[14] = (byte)(pov_delay >> 0);
+            tx_buffer[13] = (byte)(delay >> 8);
+            tx_buffer[14] = (byte)(delay >> 0);
 
             // The CRC covers every byte before it: 15 bytes here, which are the 7 header bytes
             // plus 4 values × 2.
@@ -268,12 +268,12 @@ namespace EvdaNex
             byte bytenum = 0x08;
             ushort crc = 0;
 
-            // These values are truncated to whole units with no ×100 scaling, unlike writeRegPov.
+            // These values are truncated to whole units with no ×100 scaling, unlike WriteRegPov.
             // For example, 3650 entered goes out as 3650, and 3650.7 goes out as 3650.
-            ushort cov_alarm = (ushort)Convert.ToDouble(textBoxCovAlarm.Text);
-            ushort cov_protext = (ushort)Convert.ToDouble(textBoxCovProtect.Text);
-            ushort cov_rease = (ushort)Convert.ToDouble(textBoxCovRease.Text);
-            ushort cov_delay = Convert.ToUInt16(textBoxCovDelay.Text);
+            ushort alarm = (ushort)Convert.ToDouble(textBoxCovAlarm.Text);
+            ushort protect = (ushort)Convert.ToDouble(textBoxCovProtect.Text);
+            ushort release = (ushort)Convert.ToDouble(textBoxCovRease.Text);
+            ushort delay = Convert.ToUInt16(textBoxCovDelay.Text);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -287,17 +287,17 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(cov_alarm >> 8);
-            tx_buffer[8] = (byte)(cov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(cov_protext >> 8);
-            tx_buffer[10] = (byte)(cov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(cov_rease >> 8);
-            tx_buffer[12] = (byte)(cov_rease >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
-            tx_buffer[13] = (byte)(cov_delay >> 8);
-            tx_buffer[14] = (byte)(cov_delay >> 0);
+            tx_buffer[13] = (byte)(delay >> 8);
+            tx_buffer[14] = (byte)(delay >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 15);
             tx_buffer[15] = (byte)(crc >> 0);
@@ -315,10 +315,10 @@ namespace EvdaNex
             ushort crc = 0;
 
             // Scaled by 100 like the pack over-voltage values. For example, 48 goes out as 4800.
-            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxPuvAlarm.Text) * 100);
-            ushort pov_protext = (ushort)Math.Round(Convert.ToDouble(textBoxPuvProtect.Text) * 100);
-            ushort pov_rease = (ushort)Math.Round(Convert.ToDouble(textBoxPuvRease.Text) * 100);
-            ushort pov_delay = Convert.ToUInt16(textBoxPuvDelay.Text);
+            ushort alarm = (ushort)Math.Round(Convert.ToDouble(textBoxPuvAlarm.Text) * 100);
+            ushort protect = (ushort)Math.Round(Convert.ToDouble(textBoxPuvProtect.Text) * 100);
+            ushort release = (ushort)Math.Round(Convert.ToDouble(textBoxPuvRease.Text) * 100);
+            ushort delay = Convert.ToUInt16(textBoxPuvDelay.Text);
 
 
             byte[] tx_buffer = new byte[100];
@@ -332,17 +332,17 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_rease >> 8);
-            tx_buffer[12] = (byte)(pov_rease >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
-            tx_buffer[13] = (byte)(pov_delay >> 8);
-            tx_buffer[14] = (byte)(pov_delay >> 0);
+            tx_buffer[13] = (byte)(delay >> 8);
+            tx_buffer[14] = (byte)(delay >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 15);
             tx_buffer[15] = (byte)(crc >> 0);
@@ -360,10 +360,10 @@ namespace EvdaNex
             ushort crc = 0;
 
             // Sent unscaled and truncated, like WriteRegCov.
-            ushort pov_alarm = (ushort)Convert.ToDouble(textBoxCuvAlarm.Text);
-            ushort pov_protext = (ushort)Convert.ToDouble(textBoxCuvProtect.Text);
-            ushort pov_rease = (ushort)Convert.ToDouble(textBoxCuvRease.Text);
-            ushort pov_delay = Convert.ToUInt16(textBoxCuvDelay.Text);
+            ushort alarm = (ushort)Convert.ToDouble(textBoxCuvAlarm.Text);
+            ushort protect = (ushort)Convert.ToDouble(textBoxCuvProtect.Text);
+            ushort release = (ushort)Convert.ToDouble(textBoxCuvRease.Text);
+            ushort delay = Convert.ToUInt16(textBoxCuvDelay.Text);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -376,17 +376,17 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_rease >> 8);
-            tx_buffer[12] = (byte)(pov_rease >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
-            tx_buffer[13] = (byte)(pov_delay >> 8);
-            tx_buffer[14] = (byte)(pov_delay >> 0);
+            tx_buffer[13] = (byte)(delay >> 8);
+            tx_buffer[14] = (byte)(delay >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 15);
             tx_buffer[15] = (byte)(crc >> 0);
@@ -407,10 +407,9 @@ namespace EvdaNex
 
             // The two current values are scaled by 100. For example, 10.5 goes out as 1050. The
             // third value comes from the delay box and is sent unscaled.
-            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxCocAlarm.Text) * 100);
-            ushort pov_protext = (ushort)Math.Round(Convert.ToDouble(textBoxCocProtect.Text) * 100);
-            // This variable holds the delay, despite its name.
-            ushort pov_rease = (ushort)Convert.ToDouble(textBoxCocDelay.Text);
+            ushort alarm = (ushort)Math.Round(Convert.ToDouble(textBoxCocAlarm.Text) * 100);
+            ushort protect = (ushort)Math.Round(Convert.ToDouble(textBoxCocProtect.Text) * 100);
+            ushort delay = (ushort)Convert.ToDouble(textBoxCocDelay.Text);
 
 
             byte[] tx_buffer = new byte[100];
@@ -425,14 +424,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_rease >> 8);
-            tx_buffer[12] = (byte)(pov_rease >> 0);
+            tx_buffer[11] = (byte)(delay >> 8);
+            tx_buffer[12] = (byte)(delay >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -454,11 +453,11 @@ namespace EvdaNex
 
             // Current thresholds are scaled by 100, while the two delays are truncated and sent
             // unscaled.
-            ushort pov_alarm = (ushort)Math.Round(Convert.ToDouble(textBoxDocAlarm.Text) * 100);
-            ushort pov_protext1 = (ushort)Math.Round(Convert.ToDouble(textBoxDoc1Protect.Text) * 100);
-            ushort pov_delay1 = (ushort)Convert.ToDouble(textBoxDoc1delay.Text);
-            ushort pov_protext2 = (ushort)Math.Round(Convert.ToDouble(textBoxDoc2Protect.Text) * 100);
-            ushort pov_delay2 = (ushort)Convert.ToDouble(textBoxDoc2Delay.Text);
+            ushort alarm = (ushort)Math.Round(Convert.ToDouble(textBoxDocAlarm.Text) * 100);
+            ushort protect1 = (ushort)Math.Round(Convert.ToDouble(textBoxDoc1Protect.Text) * 100);
+            ushort delay1 = (ushort)Convert.ToDouble(textBoxDoc1delay.Text);
+            ushort protect2 = (ushort)Math.Round(Convert.ToDouble(textBoxDoc2Protect.Text) * 100);
+            ushort delay2 = (ushort)Convert.ToDouble(textBoxDoc2Delay.Text);
 
 
             byte[] tx_buffer = new byte[100];
@@ -472,20 +471,20 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext1 >> 8);
-            tx_buffer[10] = (byte)(pov_protext1 >> 0);
+            tx_buffer[9] = (byte)(protect1 >> 8);
+            tx_buffer[10] = (byte)(protect1 >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay1 >> 8);
-            tx_buffer[12] = (byte)(pov_delay1 >> 0);
+            tx_buffer[11] = (byte)(delay1 >> 8);
+            tx_buffer[12] = (byte)(delay1 >> 0);
 
-            tx_buffer[13] = (byte)(pov_protext2 >> 8);
-            tx_buffer[14] = (byte)(pov_protext2 >> 0);
+            tx_buffer[13] = (byte)(protect2 >> 8);
+            tx_buffer[14] = (byte)(protect2 >> 0);
 
-            tx_buffer[15] = (byte)(pov_delay2 >> 8);
-            tx_buffer[16] = (byte)(pov_delay2 >> 0);
+            tx_buffer[15] = (byte)(delay2 >> 8);
+            tx_buffer[16] = (byte)(delay2 >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 17);
             tx_buffer[17] = (byte)(crc >> 0);
@@ -504,9 +503,9 @@ namespace EvdaNex
 
             // Temperatures are sent with an offset of +50. For example, 45 goes out as 95, and -20
             // goes out as 30. The third value here also gets the +50 offset.
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxCotAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxCotProtect.Text) + 50);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxCotDelay.Text) + 50);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxCotAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxCotProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxCotDelay.Text) + 50);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -520,14 +519,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay >> 8);
-            tx_buffer[12] = (byte)(pov_delay >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -546,9 +545,9 @@ namespace EvdaNex
             byte bytenum = 0x06;
             ushort crc = 0;
 
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxDotAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxDotProtect.Text) + 50);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxDotRease.Text) + 50);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxDotAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxDotProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxDotRease.Text) + 50);
 
 
             byte[] tx_buffer = new byte[100];
@@ -563,14 +562,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay >> 8);
-            tx_buffer[12] = (byte)(pov_delay >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -588,9 +587,9 @@ namespace EvdaNex
             ushort crc = 0;
 
             // Low-temperature limits use the same +50 offset. For example, 0 goes out as 50.
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxCutAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxCutProtect.Text) + 50);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxCutRease.Text) + 50);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxCutAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxCutProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxCutRease.Text) + 50);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -604,14 +603,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay >> 8);
-            tx_buffer[12] = (byte)(pov_delay >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -628,9 +627,9 @@ namespace EvdaNex
             byte bytenum = 0x06;
             ushort crc = 0;
 
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxDutAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxDutProtect.Text) + 50);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxDutRease.Text) + 50);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxDutAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxDutProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxDutRease.Text) + 50);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -644,14 +643,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay >> 8);
-            tx_buffer[12] = (byte)(pov_delay >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -668,9 +667,9 @@ namespace EvdaNex
             byte bytenum = 0x06;
             ushort crc = 0;
 
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxMotAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxMotProtect.Text) + 50);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxMotRease.Text) + 50);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxMotAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxMotProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxMotRease.Text) + 50);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -684,14 +683,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay >> 8);
-            tx_buffer[12] = (byte)(pov_delay >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -708,9 +707,9 @@ namespace EvdaNex
             byte bytenum = 0x06;
             ushort crc = 0;
 
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxEotAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxEotProtect.Text) + 50);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxEotRelease.Text) + 50);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxEotAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxEotProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxEotRelease.Text) + 50);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -724,14 +723,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay >> 8);
-            tx_buffer[12] = (byte)(pov_delay >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -748,9 +747,9 @@ namespace EvdaNex
             byte bytenum = 0x06;
             ushort crc = 0;
 
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxEutAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxEutProtect.Text) + 50);
-            ushort pov_delay = (ushort)(Convert.ToDouble(textBoxEutRease.Text) + 50);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxEutAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxEutProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxEutRease.Text) + 50);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -764,14 +763,14 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_delay >> 8);
-            tx_buffer[12] = (byte)(pov_delay >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 13);
             tx_buffer[13] = (byte)(crc >> 0);
@@ -791,10 +790,10 @@ namespace EvdaNex
 
             // The three temperatures get the +50 offset. For example, 80 goes out as 130. The
             // fourth value is a plain whole-number delay.
-            ushort pov_alarm = (ushort)(Convert.ToDouble(textBoxPnOtAlarm.Text) + 50);
-            ushort pov_protext = (ushort)(Convert.ToDouble(textBoxPnOtProtect.Text) + 50);
-            ushort pov_rease = (ushort)(Convert.ToDouble(textBoxPnOtRease.Text) + 50);
-            ushort pov_delay = Convert.ToUInt16(textBoxPnOtDelay.Text);
+            ushort alarm = (ushort)(Convert.ToDouble(textBoxPnOtAlarm.Text) + 50);
+            ushort protect = (ushort)(Convert.ToDouble(textBoxPnOtProtect.Text) + 50);
+            ushort release = (ushort)(Convert.ToDouble(textBoxPnOtRease.Text) + 50);
+            ushort delay = Convert.ToUInt16(textBoxPnOtDelay.Text);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -807,17 +806,17 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(alarm >> 8);
+            tx_buffer[8] = (byte)(alarm >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(protect >> 8);
+            tx_buffer[10] = (byte)(protect >> 0);
 
-            tx_buffer[11] = (byte)(pov_rease >> 8);
-            tx_buffer[12] = (byte)(pov_rease >> 0);
+            tx_buffer[11] = (byte)(release >> 8);
+            tx_buffer[12] = (byte)(release >> 0);
 
-            tx_buffer[13] = (byte)(pov_delay >> 8);
-            tx_buffer[14] = (byte)(pov_delay >> 0);
+            tx_buffer[13] = (byte)(delay >> 8);
+            tx_buffer[14] = (byte)(delay >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 15);
             tx_buffer[15] = (byte)(crc >> 0);
@@ -838,10 +837,10 @@ namespace EvdaNex
             // The balance start voltage and the start difference are sent unscaled and truncated.
             // The full-charge voltage and current are scaled by 100; for example, 3.5 goes out as
             // 350.
-            ushort pov_alarm = (ushort)Convert.ToDouble(textBoxBalStartVolt.Text);
-            ushort pov_protext = (ushort)Convert.ToDouble(textBoxBalStartDif.Text);
-            ushort pov_rease = (ushort)Math.Round(Convert.ToDouble(textBoxFullChVolt.Text) * 100);
-            ushort pov_delay = (ushort)Math.Round(Convert.ToDouble(textBoxFullChCurrent.Text) * 100);
+            ushort start_volt = (ushort)Convert.ToDouble(textBoxBalStartVolt.Text);
+            ushort start_dif = (ushort)Convert.ToDouble(textBoxBalStartDif.Text);
+            ushort full_volt = (ushort)Math.Round(Convert.ToDouble(textBoxFullChVolt.Text) * 100);
+            ushort full_current = (ushort)Math.Round(Convert.ToDouble(textBoxFullChCurrent.Text) * 100);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -854,17 +853,17 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(start_volt >> 8);
+            tx_buffer[8] = (byte)(start_volt >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(start_dif >> 8);
+            tx_buffer[10] = (byte)(start_dif >> 0);
 
-            tx_buffer[11] = (byte)(pov_rease >> 8);
-            tx_buffer[12] = (byte)(pov_rease >> 0);
+            tx_buffer[11] = (byte)(full_volt >> 8);
+            tx_buffer[12] = (byte)(full_volt >> 0);
 
-            tx_buffer[13] = (byte)(pov_delay >> 8);
-            tx_buffer[14] = (byte)(pov_delay >> 0);
+            tx_buffer[13] = (byte)(full_current >> 8);
+            tx_buffer[14] = (byte)(full_current >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 15);
             tx_buffer[15] = (byte)(crc >> 0);
@@ -883,10 +882,10 @@ namespace EvdaNex
             ushort crc = 0;
 
             // All four values are truncated to whole numbers and sent without scaling.
-            ushort pov_alarm = (ushort)Convert.ToDouble(textBoxCellSleepVolt.Text);
-            ushort pov_protext = (ushort)Convert.ToDouble(textBoxCellSleepTime.Text);
-            ushort pov_rease = (ushort)Convert.ToDouble(textBoxShourCuirtTime.Text);
-            ushort pov_delay = (ushort)Convert.ToDouble(textBoxSocMark.Text);
+            ushort sleep_volt = (ushort)Convert.ToDouble(textBoxCellSleepVolt.Text);
+            ushort sleep_time = (ushort)Convert.ToDouble(textBoxCellSleepTime.Text);
+            ushort short_circuit_time = (ushort)Convert.ToDouble(textBoxShourCuirtTime.Text);
+            ushort soc_alarm = (ushort)Convert.ToDouble(textBoxSocMark.Text);
 
             byte[] tx_buffer = new byte[100];
             tx_buffer[0] = slave_addr;
@@ -899,17 +898,17 @@ namespace EvdaNex
 
             tx_buffer[6] = bytenum;
 
-            tx_buffer[7] = (byte)(pov_alarm >> 8);
-            tx_buffer[8] = (byte)(pov_alarm >> 0);
+            tx_buffer[7] = (byte)(sleep_volt >> 8);
+            tx_buffer[8] = (byte)(sleep_volt >> 0);
 
-            tx_buffer[9] = (byte)(pov_protext >> 8);
-            tx_buffer[10] = (byte)(pov_protext >> 0);
+            tx_buffer[9] = (byte)(sleep_time >> 8);
+            tx_buffer[10] = (byte)(sleep_time >> 0);
 
-            tx_buffer[11] = (byte)(pov_rease >> 8);
-            tx_buffer[12] = (byte)(pov_rease >> 0);
+            tx_buffer[11] = (byte)(short_circuit_time >> 8);
+            tx_buffer[12] = (byte)(short_circuit_time >> 0);
 
-            tx_buffer[13] = (byte)(pov_delay >> 8);
-            tx_buffer[14] = (byte)(pov_delay >> 0);
+            tx_buffer[13] = (byte)(soc_alarm >> 8);
+            tx_buffer[14] = (byte)(soc_alarm >> 0);
 
             crc = PublicClassFunc.CAL_CRC16(tx_buffer, 15);
             tx_buffer[15] = (byte)(crc >> 0);

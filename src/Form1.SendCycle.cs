@@ -534,7 +534,7 @@ namespace EvdaNex
                         // Only this first write waits 500 ms. The remaining threshold writes wait
                         // 300 ms.
                         Thread.Sleep(500);
-                        if (WriteRegOperate(writeRegPov, GetControlName("总压过压标定"), 160) == true)
+                        if (WriteRegOperate(WriteRegPov, GetControlName("总压过压标定"), 160) == true)
                         {
                             reg_step = OP_SEND.OP_M;
 

@@ -1,7 +1,7 @@
 // Stand-in for the 16-cell battery board, a device that is not rebuilt here. It lets the program
-// run unchanged: a Modbus RTU slave over the board side of a pseudo-terminal pair (register map of
-// GUIDE.md), the bootloader that takes a firmware download, the "~...\r" frames that other packs
-// send in polling mode, and the SNMP v1 agent of the network module.
+// run unchanged: a Modbus RTU slave over the board side of a pseudo-terminal pair (the register map
+// that the program reads), the bootloader that takes a firmware download, the "~...\r" frames that
+// other packs send in polling mode, and the SNMP v1 agent of the network module.
 //
 // Board.exe --port PATH [--addr 1] [--polling N] [--snmp-address 127.0.0.1] [--snmp-port 161]
 //           [--community YOUR_SNMP_COMMUNITY]        (--snmp-port 0: no agent)
