@@ -387,27 +387,23 @@ namespace EvdaNex
             if (serialPort1.IsOpen)
             {
                 byte[] send_buffer = { 0x01, 0x03, 0x00, 0x00, 0x00, 0x01, 0x00, 0x00 };
-                byte slave_addr;
+                byte dev_addr;
                 byte cmd;
-                UInt16 add, num;
                 UInt16 crc;
 
-                // This local slave_addr hides the field used by the WriteReg methods, so reads go
-                // to bms_addr.
-                slave_addr = (byte)bms_addr;
+                // Reads go to bms_addr.
+                dev_addr = (byte)bms_addr;
                 cmd = 0x03;
-                add = address;
-                num = num_reg;
                 crc = 0x0000;
 
-                send_buffer[0] = slave_addr;
+                send_buffer[0] = dev_addr;
                 send_buffer[1] = cmd;
 
-                send_buffer[2] = (byte)(add >> 8);
-                send_buffer[3] = (byte)add;
+                send_buffer[2] = (byte)(address >> 8);
+                send_buffer[3] = (byte)address;
 
-                send_buffer[4] = (byte)(num >> 8);
-                send_buffer[5] = (byte)num;
+                send_buffer[4] = (byte)(num_reg >> 8);
+                send_buffer[5] = (byte)num_reg;
 
                 // Checksum covers all bytes except the last two, the six header bytes, and its low
                 // byte goes first. The register address and count above go high byte first.

@@ -499,20 +499,19 @@ namespace EvdaNex
         /// <returns></returns>
         private string GetControlName(string key)
         {
-            // A local path that hides the filepath field. It is relative to the working directory,
-            // not the exe folder.
-            string filepath = ".\\config\\config.ini";
+            // The settings file, relative to the working directory, not the exe folder.
+            string ini_path = ".\\config\\config.ini";
             // "1" selects the Chinese section and "2" the English section. Any other value shows
             // the raw key.
             if (Language_Select == "1")
             {
                 // The key is also the default value, so a missing entry shows the control's own
                 // key in place of a blank.
-                return IniFileOperate.Read("china", key, key, filepath);
+                return IniFileOperate.Read("china", key, key, ini_path);
             }
             else if (Language_Select == "2")
             {
-                return IniFileOperate.Read("english", key, key, filepath);
+                return IniFileOperate.Read("english", key, key, ini_path);
             }
             else
             {
@@ -561,11 +560,11 @@ namespace EvdaNex
         {
             try
             {
-                string filepath = ".\\config\\config.ini";
+                string ini_path = ".\\config\\config.ini";
                 // If the "leg" entry or the file is missing, the default "error" is returned. That
                 // counts as not "1", so English is selected and GetControlName falls back to raw
                 // keys.
-                Language_Select = IniFileOperate.Read("language", "leg", "error", filepath);
+                Language_Select = IniFileOperate.Read("language", "leg", "error", ini_path);
                 if (Language_Select == "1")
                 {
                     radioButtonChinese.Checked = true;
